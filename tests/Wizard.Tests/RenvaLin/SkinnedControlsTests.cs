@@ -1,0 +1,55 @@
+using System.Drawing;
+using System.Windows.Forms;
+using RenvaLin;
+using Xunit;
+
+namespace Wizard.Tests
+{
+    public class SkinnedControlsTests
+    {
+        /// <summary>
+        /// A form as the dialogs build it: a disabled label, two radio buttons, a check box and a
+        /// DropDownList combo box, shown and then used.
+        /// </summary>
+        [Fact]
+        public void FormWithSkinnedControlsShowsAndBehaves()
+        {
+            using (var form = new Form { ClientSize = new Size(300, 200) })
+            {
+                var label = new BtLabel { Text = "MMMM", Location = new Point(5, 5), Size = new Size(120, 30), Enabled = false,
+                    DisabledTextColor = Color.FromArgb(255, 0, 0), Font = new Font(FontFamily.GenericSansSerif, 18, FontStyle.Bold) };
+                var radio1 = new BtRadioButton { Text = "One", Location = new Point(5, 40), Size = new Size(120, 30), Checked = true };
+                var radio2 = new BtRadioButton { Text = "Two", Location = new Point(5, 75), Size = new Size(120, 30) };
+                var check = new BtCheckBox { Text = "Check", Location = new Point(150, 40), Size = new Size(120, 30), Checked = true };
+                var combo = new BtComboBox { Location = new Point(150, 75), Size = new Size(120, 24), DropDownStyle = ComboBoxStyle.DropDownList };
+                combo.Items.AddRange(new object[] { "A", "B" });
+                combo.SelectedIndex = 1;
+                form.Controls.AddRange(new Control[] { label, radio1, radio2, check, combo });
+
+                form.Show();
+                Application.DoEvents();
+
+                Assert.True(combo.Visible);
+                Assert.Equal("B", combo.Text);
+                Assert.True(check.Checked);
+
+                radio2.PerformClick();
+                Assert.True(radio2.Checked);
+                Assert.False(radio1.Checked);
+
+                using (var bmp = new Bitmap(label.Width, label.Height))
+                {
+                    label.DrawToBitmap(bmp, new Rectangle(Point.Empty, label.Size));
+                    bool found = false;
+                    for (int x = 0; x < bmp.Width && !found; x++)
+                        for (int y = 0; y < bmp.Height && !found; y++)
+                        {
+                            Color c = bmp.GetPixel(x, y);
+                            found = c.R > 200 && c.G < 60 && c.B < 60;
+                        }
+                    Assert.True(found, "disabled BtLabel is not painted with DisabledTextColor");
+                }
+            }
+        }
+    }
+}
