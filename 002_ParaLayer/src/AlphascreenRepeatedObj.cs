@@ -82,27 +82,27 @@ namespace ParaLayer
             RFIDFilter rFIDFilter = new RFIDFilter(HasRFID);
 
             #region screeningTime, countingTime
-            NewNode.Nodes.Add(Properties.Resources.strScreeningTime + ScreeningTime.ToString("f2", Constants.OSCultureInfo));
-            NewNode.Nodes.Add(Properties.Resources.strCountingTime + CountingTime.ToString("f2", Constants.OSCultureInfo));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strScreeningTime + ScreeningTime.ToString("f2", Constants.OSCultureInfo));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strCountingTime + CountingTime.ToString("f2", Constants.OSCultureInfo));
             // Counter
-            NewNode.Nodes.Add(Properties.Resources.strCounter + (Counter == (int)Counters.AL_CURRENT ? Properties.Resources.strCurrent : Properties.Resources.strPhoton));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strCounter + (Counter == (int)Counters.AL_CURRENT ? Utilities.Properties.Resources.strCurrent : Utilities.Properties.Resources.strPhoton));
             string strHv = "";
             // If ExpertHv matches none of these cases, or no sensitivity flag is set, strHv stays
             // empty and an empty line may be added below.
             switch (ExpertHv)
             {
                 case (int)HVFlags.HV_NET:
-                    strHv = Properties.Resources.strHv + HV.ToString("f0", Constants.OSCultureInfo);
+                    strHv = Utilities.Properties.Resources.strHv + HV.ToString("f0", Constants.OSCultureInfo);
                     break;
                 case (int)HVFlags.HV_SENSITIVITY:
-                    if (Low) strHv = Properties.Resources.strSensitivity + Properties.Resources.strLowUpper;
-                    if (Medium) strHv = Properties.Resources.strSensitivity + Properties.Resources.strMediumUpper;
+                    if (Low) strHv = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strLowUpper;
+                    if (Medium) strHv = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strMediumUpper;
                     // When several sensitivity flags are set, the last true one wins, with High
                     // over Medium over Low.
-                    if (High) strHv = Properties.Resources.strSensitivity + Properties.Resources.strHighUpper;
+                    if (High) strHv = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strHighUpper;
                     break;
                 case (int)HVFlags.HV_CALIBRATED:
-                    strHv = Properties.Resources.strHv + Properties.Resources.strCalibrated;
+                    strHv = Utilities.Properties.Resources.strHv + Utilities.Properties.Resources.strCalibrated;
                     break;
             }
             // The high-voltage line is shown only in current-counter mode and only if the fitted
@@ -116,9 +116,9 @@ namespace ParaLayer
             #region Emission
             if (Use == (uint)UseType.MONO)      //Monocrometer
             {
-                str = string.Format(Properties.Resources.strEmsWaveLength, "");
+                str = string.Format(Utilities.Properties.Resources.strEmsWaveLength, "");
                 NewNode.Nodes.Add(str + EmsWavelength.ToString());
-                str = string.Format(Properties.Resources.strEmsSlitWidth, "");
+                str = string.Format(Utilities.Properties.Resources.strEmsSlitWidth, "");
                 NewNode.Nodes.Add(str + EmsSlitWidth.ToString());
             }
             else
@@ -126,7 +126,7 @@ namespace ParaLayer
                 int nUsedFilterID = 0;
                 String strName;
 
-                str = string.Format(Properties.Resources.strEmsFilter, "");
+                str = string.Format(Utilities.Properties.Resources.strEmsFilter, "");
                 if (HasRFID)
                 {
                     nUsedFilterID = EmsFilter;
@@ -148,19 +148,19 @@ namespace ParaLayer
             #endregion
 
             #region other property parameters
-            NewNode.Nodes.Add(Properties.Resources.strMeasOperation + (this.MeasMode == (uint)MeasModes.MM_BYPLATE ? Properties.Resources.strByPlate : Properties.Resources.strByWell));
-            NewNode.Nodes.Add(Properties.Resources.strTotalTime + TotalTime.ToString("f0", Constants.OSCultureInfo));
-            NewNode.Nodes.Add(Properties.Resources.strCycleTime + CycleTime.ToString("f2", Constants.OSCultureInfo));
-            NewNode.Nodes.Add(Properties.Resources.strRepeats + Repeats.ToString());
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strMeasOperation + (this.MeasMode == (uint)MeasModes.MM_BYPLATE ? Utilities.Properties.Resources.strByPlate : Utilities.Properties.Resources.strByWell));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strTotalTime + TotalTime.ToString("f0", Constants.OSCultureInfo));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strCycleTime + CycleTime.ToString("f2", Constants.OSCultureInfo));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strRepeats + Repeats.ToString());
             #endregion
 
             #region injector parameters
             if (UseInjector1)
             {
                 // The injector label shows the numeric value of the position enum, not a name.
-                NewNode.Nodes.Add(Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_LEFT);
-                NewNode.Nodes.Add(Properties.Resources.strInjectorCycle + InjectorRepeat1);
-                NewNode.Nodes.Add(Properties.Resources.strVolume + Volume1);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_LEFT);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjectorCycle + InjectorRepeat1);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strVolume + Volume1);
 
                 // CAN injectors show the raw speed number; other injectors map it to a word, and
                 // an unknown value leaves the previous text in str.
@@ -173,25 +173,25 @@ namespace ParaLayer
                     switch (Speed1)
                     {
                         case (int)InjectionSpeed.INJECTION_SLOW:
-                            str = Properties.Resources.strLow;
+                            str = Utilities.Properties.Resources.strLow;
                             break;
                         case (int)InjectionSpeed.INJECTION_NORMAL:
-                            str = Properties.Resources.strMiddle;
+                            str = Utilities.Properties.Resources.strMiddle;
                             break;
                         case (int)InjectionSpeed.INJECTION_FAST:
-                            str = Properties.Resources.strHigh;
+                            str = Utilities.Properties.Resources.strHigh;
                             break;
                     }
                 }
                 // str is shared, so an unmatched speed repeats whatever text was set before.
-                NewNode.Nodes.Add(Properties.Resources.strSpeed + str);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strSpeed + str);
             }
                 
             if (UseInjector2)
             {
-                NewNode.Nodes.Add(Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_RIGHT);
-                NewNode.Nodes.Add(Properties.Resources.strInjectorCycle + InjectorRepeat2);
-                NewNode.Nodes.Add(Properties.Resources.strVolume + Volume2);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_RIGHT);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjectorCycle + InjectorRepeat2);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strVolume + Volume2);
 
                 if (HasCanInjector)
                 {
@@ -202,24 +202,24 @@ namespace ParaLayer
                     switch (Speed2)
                     {
                         case (int)InjectionSpeed.INJECTION_SLOW:
-                            str = Properties.Resources.strLow;
+                            str = Utilities.Properties.Resources.strLow;
                             break;
                         case (int)InjectionSpeed.INJECTION_NORMAL:
-                            str = Properties.Resources.strMiddle;
+                            str = Utilities.Properties.Resources.strMiddle;
                             break;
                         case (int)InjectionSpeed.INJECTION_FAST:
-                            str = Properties.Resources.strHigh;
+                            str = Utilities.Properties.Resources.strHigh;
                             break;
                     }
                 }
-                NewNode.Nodes.Add(Properties.Resources.strSpeed + str);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strSpeed + str);
             }
                 
             if (UseInjector3)
             {
-                NewNode.Nodes.Add(Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_IRON);
-                NewNode.Nodes.Add(Properties.Resources.strInjectorCycle + InjectorRepeat3);
-                NewNode.Nodes.Add(Properties.Resources.strVolume + Volume3);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_IRON);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjectorCycle + InjectorRepeat3);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strVolume + Volume3);
 
                 if (HasCanInjector)
                 {
@@ -230,24 +230,24 @@ namespace ParaLayer
                     switch (Speed3)
                     {
                         case (int)InjectionSpeed.INJECTION_SLOW:
-                            str = Properties.Resources.strLow;
+                            str = Utilities.Properties.Resources.strLow;
                             break;
                         case (int)InjectionSpeed.INJECTION_NORMAL:
-                            str = Properties.Resources.strMiddle;
+                            str = Utilities.Properties.Resources.strMiddle;
                             break;
                         case (int)InjectionSpeed.INJECTION_FAST:
-                            str = Properties.Resources.strHigh;
+                            str = Utilities.Properties.Resources.strHigh;
                             break;
                     }
                 }
-                NewNode.Nodes.Add(Properties.Resources.strSpeed + str);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strSpeed + str);
             }
                 
             if (UseInjector4)
             {
-                NewNode.Nodes.Add(Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_VIAL);
-                NewNode.Nodes.Add(Properties.Resources.strInjectorCycle + InjectorRepeat4);
-                NewNode.Nodes.Add(Properties.Resources.strVolume + Volume4);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjector + (int)InjectionPosition.INJECTOR_VIAL);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strInjectorCycle + InjectorRepeat4);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strVolume + Volume4);
 
                 if (HasCanInjector)
                 {
@@ -258,17 +258,17 @@ namespace ParaLayer
                     switch (Speed4)
                     {
                         case (int)InjectionSpeed.INJECTION_SLOW:
-                            str = Properties.Resources.strLow;
+                            str = Utilities.Properties.Resources.strLow;
                             break;
                         case (int)InjectionSpeed.INJECTION_NORMAL:
-                            str = Properties.Resources.strMiddle;
+                            str = Utilities.Properties.Resources.strMiddle;
                             break;
                         case (int)InjectionSpeed.INJECTION_FAST:
-                            str = Properties.Resources.strHigh;
+                            str = Utilities.Properties.Resources.strHigh;
                             break;
                     }
                 }
-                NewNode.Nodes.Add(Properties.Resources.strSpeed + str);
+                NewNode.Nodes.Add(Utilities.Properties.Resources.strSpeed + str);
             }
                 
             #endregion

@@ -122,24 +122,24 @@ namespace ParaLayer
             string str = "";
 
             #region countingTime
-            NewNode.Nodes.Add(Properties.Resources.strCountingTime + CountingTime.ToString("f2", Constants.OSCultureInfo));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strCountingTime + CountingTime.ToString("f2", Constants.OSCultureInfo));
             #endregion
 
             #region counter
-            NewNode.Nodes.Add(Properties.Resources.strCounter + (Counter == (int)Counters.AL_CURRENT ? Properties.Resources.strCurrent : Properties.Resources.strPhoton));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strCounter + (Counter == (int)Counters.AL_CURRENT ? Utilities.Properties.Resources.strCurrent : Utilities.Properties.Resources.strPhoton));
             string strHv = "";
             switch (ExpertHv)
             {
                 case (int)HVFlags.HV_NET:
-                    strHv = Properties.Resources.strHv + HV.ToString("f0", Constants.OSCultureInfo);
+                    strHv = Utilities.Properties.Resources.strHv + HV.ToString("f0", Constants.OSCultureInfo);
                     break;
                 case (int)HVFlags.HV_SENSITIVITY:
-                    if (Low) strHv = Properties.Resources.strSensitivity + Properties.Resources.strLowUpper;
-                    if (Medium) strHv = Properties.Resources.strSensitivity + Properties.Resources.strMediumUpper;
-                    if (High) strHv = Properties.Resources.strSensitivity + Properties.Resources.strHighUpper;
+                    if (Low) strHv = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strLowUpper;
+                    if (Medium) strHv = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strMediumUpper;
+                    if (High) strHv = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strHighUpper;
                     break;
                 case (int)HVFlags.HV_CALIBRATED:
-                    strHv = Properties.Resources.strHv + Properties.Resources.strCalibrated;
+                    strHv = Utilities.Properties.Resources.strHv + Utilities.Properties.Resources.strCalibrated;
                     break;
             }
             // The high-voltage line is shown only in current mode when the PMT fitted for the
@@ -151,15 +151,15 @@ namespace ParaLayer
             #endregion
 
             #region emmission
-            NewNode.Nodes.Add(Properties.Resources.strEmsStartWaveLength + EmsStartWavelength.ToString());
-            str = string.Format(Properties.Resources.strEmsSlitWidth, "");
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strEmsStartWaveLength + EmsStartWavelength.ToString());
+            str = string.Format(Utilities.Properties.Resources.strEmsSlitWidth, "");
             NewNode.Nodes.Add(str + EmsSlitWidth.ToString());
-            NewNode.Nodes.Add(Properties.Resources.strEmsIncrement + EmsIncrement.ToString());
-            NewNode.Nodes.Add(Properties.Resources.strEmsEndWaveLength + EmsEndWavelength.ToString());
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strEmsIncrement + EmsIncrement.ToString());
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strEmsEndWaveLength + EmsEndWavelength.ToString());
             #endregion
 
             #region other property parameters
-            NewNode.Nodes.Add(Properties.Resources.strMeasOperation + (this.MeasMode == (uint)MeasModes.MM_BYPLATE ? Properties.Resources.strByPlate : Properties.Resources.strByWell));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strMeasOperation + (this.MeasMode == (uint)MeasModes.MM_BYPLATE ? Utilities.Properties.Resources.strByPlate : Utilities.Properties.Resources.strByWell));
             #endregion
         }
     }

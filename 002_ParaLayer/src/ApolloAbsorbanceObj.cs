@@ -114,13 +114,13 @@ namespace ParaLayer
                 NewNode.Nodes.Clear();              //delete all subnodes if exist
             }
 
-            string str = string.Format(Properties.Resources.strMeasFilter, "");
+            string str = string.Format(Utilities.Properties.Resources.strMeasFilter, "");
             String strValue = this.ApolloMeasFilter.FilterName;
             NewNode.Nodes.Add(str + strValue);
 
             if (this.ApolloRefFilter != null && !(this.ApolloRefFilter.FilterName.Equals("")))
             {
-                str = string.Format(Properties.Resources.strRefFilter, "");
+                str = string.Format(Utilities.Properties.Resources.strRefFilter, "");
                 strValue = this.ApolloRefFilter.FilterName;
                 NewNode.Nodes.Add(str + strValue);
             }

@@ -109,28 +109,28 @@ namespace ParaLayer
                 NewNode.Nodes.Clear();              //delete all subnodes if exist
             }
 
-            string str = string.Format(Properties.Resources.strTotalTime, "");
+            string str = string.Format(Utilities.Properties.Resources.strTotalTime, "");
             // Times are shown with the current culture's default format, not a fixed number of
             // decimals.
             String strValue = Convert.ToString(this.TotalTime);
             NewNode.Nodes.Add(str + strValue);
 
-            str = string.Format(Properties.Resources.strCycleTime, "");
+            str = string.Format(Utilities.Properties.Resources.strCycleTime, "");
             strValue = Convert.ToString(this.CycleTime);
             NewNode.Nodes.Add(str + strValue);
 
-            str = string.Format(Properties.Resources.strRepeats, "");
+            str = string.Format(Utilities.Properties.Resources.strRepeats, "");
             strValue = Convert.ToString(this.Repeats);
             NewNode.Nodes.Add(str + strValue);
 
-            str = string.Format(Properties.Resources.strMeasFilter, "");
+            str = string.Format(Utilities.Properties.Resources.strMeasFilter, "");
             // The measurement filter must be set before the tree is built.
             strValue = this.ApolloMeasFilter.FilterName;
             NewNode.Nodes.Add(str + strValue);
 
             if (this.ApolloRefFilter != null && !(this.ApolloRefFilter.FilterName.Equals("")))
             {
-                str = string.Format(Properties.Resources.strRefFilter, "");
+                str = string.Format(Utilities.Properties.Resources.strRefFilter, "");
                 strValue = this.ApolloRefFilter.FilterName;
                 NewNode.Nodes.Add(str + strValue);
             }

@@ -63,10 +63,10 @@ namespace ParaLayer
 
             NewNode.StateImageIndex = (int)this.MeasMode;
 
-            NewNode.Nodes.Add(Properties.Resources.strDuration + Duration.ToString("f1", Constants.OSCultureInfo));
-            NewNode.Nodes.Add(Properties.Resources.strMeasOperation + (this.MeasMode == (uint)MeasModes.MM_BYPLATE ? Properties.Resources.strByPlate : Properties.Resources.strByWell));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strDuration + Duration.ToString("f1", Constants.OSCultureInfo));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strMeasOperation + (this.MeasMode == (uint)MeasModes.MM_BYPLATE ? Utilities.Properties.Resources.strByPlate : Utilities.Properties.Resources.strByWell));
             // Shows Yes when RepeatedOper is false, the same as DelayObj.
-            NewNode.Nodes.Add(Properties.Resources.strRepeatedOperation + (!this.RepeatedOper ? Properties.Resources.strYes : Properties.Resources.strNo));
+            NewNode.Nodes.Add(Utilities.Properties.Resources.strRepeatedOperation + (!this.RepeatedOper ? Utilities.Properties.Resources.strYes : Utilities.Properties.Resources.strNo));
 
         }
 

@@ -86,7 +86,7 @@ namespace ParaLayer
                 NewNode.Nodes.Clear();              //delete all subnodes if exist
             }
 
-            String str = string.Format(Properties.Resources.strDiameter, "");
+            String str = string.Format(Utilities.Properties.Resources.strDiameter, "");
             String strValue = "";
             // Width 1 to 3 maps to a label; other values show an empty label.
             if (ShakeWidth == 1)
@@ -103,7 +103,7 @@ namespace ParaLayer
             }
             NewNode.Nodes.Add(str + strValue);
 
-            str = string.Format(Properties.Resources.strSpeed, "");
+            str = string.Format(Utilities.Properties.Resources.strSpeed, "");
             // Other speed values reuse the width label left in strValue.
             if (Speed == 1)
             {
@@ -119,7 +119,7 @@ namespace ParaLayer
             }
             NewNode.Nodes.Add(str + strValue);
 
-            str = string.Format(Properties.Resources.strDuration, "");
+            str = string.Format(Utilities.Properties.Resources.strDuration, "");
             // Duration is shown as the raw stored number.
             NewNode.Nodes.Add(str + ShakeDuration);
         }

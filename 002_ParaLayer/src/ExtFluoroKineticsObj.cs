@@ -552,7 +552,7 @@ namespace ParaLayer
             }
             set
             {
-                this.protocol.dwVal[13] = (uint) ((value * 100.0) + base.m_dRoundFactor);
+                this.protocol.dwVal[13] = (uint) ((value * 100.0) + m_dRoundFactor);
             }
         }
 

@@ -303,7 +303,7 @@ namespace ParaLayer
             }
             set
             {
-                this.protocol.dwVal[0x10] = (uint) ((value * 100.0) + base.m_dRoundFactor);
+                this.protocol.dwVal[0x10] = (uint) ((value * 100.0) + m_dRoundFactor);
             }
         }
 

@@ -6,6 +6,29 @@ namespace ParaLayer
 {
 	public class FluoroKineticsObj:ProtocolObj
 	{
+		/// <summary>
+		/// Use slot values under the names FluorKineticsCtrl compares Use (an int) with; the values
+		/// follow its combo order Filter/Filter, Mono/Mono, Exc Filter/Ems Mono, Exc Mono/Ems Filter.
+		/// </summary>
+		public static class USE
+		{
+			public const int BOTH_MONOS = 0;
+			public const int EMISSION = 1;
+			public const int EXC_MONO_EMS_FILTER = 3;
+			public const int EXC_FILTER_EMS_MONO = 4;
+		}
+
+		/// <summary>
+		/// Use slot values as TrfKineticsCtrl names them, in the same combo order.
+		/// </summary>
+		public enum FlashUseEnum : int
+		{
+			Mixed = 0,
+			Emission = 1,
+			Excitation = 3,
+			Alpha = 4
+		}
+
 		private const int nMeasOperation = 0;
 
 		private const int nCountingTime = 1;

@@ -11,6 +11,15 @@ namespace ParaLayer
 	public class FluoroSpectralScanObj : ProtocolObj
 
 	{
+		/// <summary>
+		/// Values of the FlashLamp slot (see Halogen and Flash).
+		/// </summary>
+		public enum LampType : int
+		{
+			HalogenLamp = 0,
+			FlashLamp = 1
+		}
+
     #region Private Data
 		private const Int32 nMeasOperation         = 0;  
 		private const Int32 nCountingTime          = 1;  

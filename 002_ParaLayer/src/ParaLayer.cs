@@ -89,6 +89,8 @@ public  bool Initialize()
 public bool Initialize ()
     {
     IntPtr ptr = Marshal.AllocHGlobal(Marshal.SizeOf(this));
+    // The block is cleared first: a marshaller may leave the place of a null array untouched.
+    Marshal.Copy(new byte[Marshal.SizeOf(this)], 0, ptr, Marshal.SizeOf(this));
       
 	try
 	  {

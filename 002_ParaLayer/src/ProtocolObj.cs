@@ -7,6 +7,15 @@ namespace ParaLayer
 
     public class ProtocolObj
     {
+        /// <summary>
+        /// MeasMode values under the names the step dialogs use: a new spectral scan is measured
+        /// by well (1).
+        /// </summary>
+        public enum MeasureMode : int
+        {
+            Fluorescence = 1
+        }
+
         #region Constants
 
         protected const Double m_dRoundFactor = 0.000001;   // used to get cast to Int32 working correctly
@@ -902,91 +911,91 @@ namespace ParaLayer
             switch (protocol.OperationType)
             {
                 case OperationTypes.MOT_LABEL:
-                    para.Technology = (int)Constants.Meas.Lumi;
+                    para.Technology = (int)Technologies.TECH_LUMINOMETRY;
                     break;
                 case OperationTypes.MOT_KINETIC:
-                     para.Technology = (int)Constants.Meas.Lumi;
+                     para.Technology = (int)Technologies.TECH_LUMINOMETRY;
                    break;
                 case OperationTypes.MOT_SCANNING:
-                    para.Technology = (int)Constants.Meas.Lumi;
+                    para.Technology = (int)Technologies.TECH_LUMINOMETRY;
                    break;
                 case OperationTypes.MOT_REPEATED:
-                    para.Technology = (int)Constants.Meas.Lumi;
+                    para.Technology = (int)Technologies.TECH_LUMINOMETRY;
                    break;
                 case OperationTypes.MOT_FLUORO_LABEL:
-                    para.Technology = (int)Constants.Meas.Fluor;
+                    para.Technology = (int)Technologies.TECH_FLUOROMETRY;
                    break;
                 case OperationTypes.MOT_FLUORO_KINETIC:
-                    para.Technology = (int)Constants.Meas.Fluor;
+                    para.Technology = (int)Technologies.TECH_FLUOROMETRY;
                    break;
                 case OperationTypes.MOT_FLUORO_SCANNING:
-                    para.Technology = (int)Constants.Meas.Fluor;
+                    para.Technology = (int)Technologies.TECH_FLUOROMETRY;
                    break;
                 case OperationTypes.MOT_FLUORO_REPEATED:
-                    para.Technology = (int)Constants.Meas.Fluor;
+                    para.Technology = (int)Technologies.TECH_FLUOROMETRY;
                    break;
                 case OperationTypes.MOT_ABSORBANCE:
-                    para.Technology = (int)Constants.Meas.Absorbance;
+                    para.Technology = (int)Technologies.TECH_ABSORBANCE;
                    break;
                 case OperationTypes.MOT_ABSORBANCE_KINETIC:
-                    para.Technology = (int)Constants.Meas.Absorbance;
+                    para.Technology = (int)Technologies.TECH_ABSORBANCE;
                    break;
                 case OperationTypes.MOT_ABSORBANCE_SCANNING:
-                    para.Technology = (int)Constants.Meas.Absorbance;
+                    para.Technology = (int)Technologies.TECH_ABSORBANCE;
                     break;
                 case OperationTypes.MOT_ABSORBANCE_REPEATED:
-                    para.Technology = (int)Constants.Meas.Absorbance;
+                    para.Technology = (int)Technologies.TECH_ABSORBANCE;
                    break;
                 case OperationTypes.MOT_TRFLUORO_LABEL:
-                    para.Technology = (int)Constants.Meas.TR_Fluor;
+                    para.Technology = (int)Technologies.TECH_TRFLUOROMETRY;
                    break;
                 case OperationTypes.MOT_TRFLUORO_KINETIC:
-                    para.Technology = (int)Constants.Meas.TR_Fluor;
+                    para.Technology = (int)Technologies.TECH_TRFLUOROMETRY;
                    break; 
                 case OperationTypes.MOT_TRFLUORO_SCANNING:
-                    para.Technology = (int)Constants.Meas.TR_Fluor;
+                    para.Technology = (int)Technologies.TECH_TRFLUOROMETRY;
                    break;
                 case OperationTypes.MOT_ALPHASCREEN:
-                    para.Technology = (int)Constants.Meas.AlphaScreen;
+                    para.Technology = (int)Technologies.TECH_ALPHASCREEN;
                    break;
                 case OperationTypes.MOT_ALPHASCREEN_KINETIC:
-                    para.Technology = (int)Constants.Meas.AlphaScreen;
+                    para.Technology = (int)Technologies.TECH_ALPHASCREEN;
                    break;
                 case OperationTypes.MOT_ALPHASCREEN_REPEATED:
-                    para.Technology = (int)Constants.Meas.AlphaScreen;
+                    para.Technology = (int)Technologies.TECH_ALPHASCREEN;
                    break;
                 case OperationTypes.MOT_FLUORO_POL:
-                    para.Technology = (int)Constants.Meas.FP;
+                    para.Technology = (int)Technologies.TECH_FP;
                    break;
                 case OperationTypes.MOT_FLUORO_POL_KINETIC:
-                    para.Technology = (int)Constants.Meas.FP;
+                    para.Technology = (int)Technologies.TECH_FP;
                    break;
                 case OperationTypes.MOT_FLUORO_POL_REPEATED:
-                    para.Technology = (int)Constants.Meas.FP;
+                    para.Technology = (int)Technologies.TECH_FP;
                    break;
                 case OperationTypes.MOT_UVABSORBANCE:
-                    para.Technology = (int)Constants.Meas.Uvabs;
+                    para.Technology = (int)Technologies.TECH_UVABSORBANCE;
                    break;
                 case OperationTypes.MOT_UVABSORBANCE_KINETIC:
-                    para.Technology = (int)Constants.Meas.Uvabs;
+                    para.Technology = (int)Technologies.TECH_UVABSORBANCE;
                    break;
                 case OperationTypes.MOT_UVABSORBANCE_SCANNING:
-                    para.Technology = (int)Constants.Meas.Uvabs;
+                    para.Technology = (int)Technologies.TECH_UVABSORBANCE;
                    break;
                 case OperationTypes.MOT_UVABSORBANCE_REPEATED:
-                    para.Technology = (int)Constants.Meas.Uvabs;
+                    para.Technology = (int)Technologies.TECH_UVABSORBANCE;
                    break;
                 case OperationTypes.MOT_LUMI_SPECTRAL_SCAN:
-                    para.Technology = (int)Constants.Meas.Lumi;
+                    para.Technology = (int)Technologies.TECH_LUMINOMETRY;
                    break;
                 case OperationTypes.MOT_FLUORO_SPECTRAL_SCAN:
-                    para.Technology = (int)Constants.Meas.Fluor;
+                    para.Technology = (int)Technologies.TECH_FLUOROMETRY;
                    break;
                 case OperationTypes.MOT_ABSORBANCE_SPECTRAL_SCAN:
-                    para.Technology = (int)Constants.Meas.Absorbance;
+                    para.Technology = (int)Technologies.TECH_ABSORBANCE;
                    break;
                 case OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN:
-                    para.Technology = (int)Constants.Meas.TR_Fluor;
+                    para.Technology = (int)Technologies.TECH_TRFLUOROMETRY;
                    break;
                 case OperationTypes.MOT_WAIT:
                     break;

@@ -16,8 +16,7 @@ namespace ParaLayer
             ProtocolObj prot = null;
             Object[] param = null;
 
-            // The fallback lookup searches this file by relative path, not the executing assembly.
-            Assembly assemb = Assembly.LoadFrom("ParaLayer.dll");
+            Assembly assemb = typeof(ProtocolObj).Assembly;
 
             // When str is null, param stays null and the parameterless constructor is chosen.
             // Otherwise the argument count picks the (str, type) or (str, type, MainPara)

@@ -61,6 +61,9 @@ namespace ParaLayer
 			// marshaller fill KaviStat and Protocol with arrays of their declared sizes; without
 			// it, the helpers below would index a null array.
 			IntPtr intptr = System.Runtime.InteropServices.Marshal.AllocHGlobal(System.Runtime.InteropServices.Marshal.SizeOf(this));
+			// The block is cleared first, so the arrays come back zeroed: a marshaller may leave the
+			// place of a null array untouched (Mono does).
+			System.Runtime.InteropServices.Marshal.Copy(new byte[System.Runtime.InteropServices.Marshal.SizeOf(this)], 0, intptr, System.Runtime.InteropServices.Marshal.SizeOf(this));
 			try
 			{
 				System.Runtime.InteropServices.Marshal.StructureToPtr(this, intptr, false);

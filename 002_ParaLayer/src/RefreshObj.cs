@@ -3,7 +3,6 @@ namespace ParaLayer
     using System;
     using System.Windows.Forms;
     using Utilities;
-    using Utilities.Forms;
 
     /// <summary>
     /// (Cell-)Refreshment...

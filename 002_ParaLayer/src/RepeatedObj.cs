@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Windows.Forms;
 using System.Drawing;
 using Utilities;
-using Utilities.Components;
 
 namespace ParaLayer
 {
@@ -576,7 +575,7 @@ namespace ParaLayer
                                     dEvTime += dTemp;
                                 }
                                 break;
-                            case OperationTypes.MOT_DELAY:
+                            case OperationTypes.MOT_WAIT:
                                 if (objTmp.MeasMode == 1)
                                 {
                                     dTemp = ((DelayObj)objTmp).Duration;

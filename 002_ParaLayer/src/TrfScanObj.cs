@@ -11,6 +11,18 @@ namespace ParaLayer
     public class TrfScanObj : FluoroScanObj
     {
         /// <summary>
+        /// Use slot values as TrfScanCtrl names them, in its combo order Filter/Filter, Mono/Mono,
+        /// Exc Filter/Ems Mono, Exc Mono/Ems Filter.
+        /// </summary>
+        public enum UseEnum : int
+        {
+            INFINITE_FILTER_FILTER = 0,
+            INFINITE_MONO_MONO = 1,
+            INFINITE_FILTER_EMS_MONO_EXC = 3,
+            INFINITE_MONO_EXC_FILTER_EMS = 4
+        }
+
+        /// <summary>
         /// Slots 11 to 19 of protocol.dwVal hold this step's TRF settings; each index is read and
         /// written by exactly one property below, so two constants must never share a slot.
         /// </summary>

@@ -276,5 +276,42 @@ namespace Utilities {
 		public const int IDCONTINUE = 11;
 		public const int IDTIMEOUT = 32000;
 
+		/// <summary>
+		/// Values of ProtocolObj.MeasMode: bit 0 of a step's flags word is clear by plate and set
+		/// by well.
+		/// </summary>
+		public enum MeasUnit
+		{
+			PLATE = 0,
+			WELL = 1,
+		}
+
+		/// <summary>
+		/// Devices of Protocol.Device whose numbers are not known; the negative values match no
+		/// device.
+		/// </summary>
+		public enum eDevice
+		{
+			AD340 = -1,
+			AD600 = -2,
+			simulation = -3,
+		}
+
+		/// <summary>
+		/// Reader idents whose numbers are not known; the negative values match no ident.
+		/// </summary>
+		public const int CLARIOstar_IDENT = -11;
+		public const int CLARIOstarPlus_IDENT = -12;
+		public const int FLUOstar_PLUS_IDENT = -13;
+		public const int FLUOstar_Galaxy_IDENT = -14;
+		public const int FLUOstar_Gamma_IDENT = -15;
+		public const int INFINITE_F500_PLUS_IDENT = -16;
+
+		/// <summary>
+		/// Extra time in seconds added to a kinetic interval when the counting time is below
+		/// 0.5 s. The value is not known; 0 adds nothing.
+		/// </summary>
+		public const double MEASUREMENT_READING_OFFSET = 0.0;
+
 	}
 }

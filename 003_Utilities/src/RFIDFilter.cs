@@ -196,7 +196,7 @@ namespace Utilities
 					Exc = false;
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.Exi;
+						filterData.stUse |= (int)eFilterUse.eExi;
 						Exc = true;
 					}
 				}
@@ -205,7 +205,7 @@ namespace Utilities
 					Ems = false;
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.Emi;
+						filterData.stUse |= (int)eFilterUse.eEmi;
 						Ems = true;
 					}
 				}
@@ -214,7 +214,7 @@ namespace Utilities
 					Osf = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.OshFilter;
+						filterData.stUse |= (int)eFilterUse.eOsf;
 						Osf = true;
 					}
 				}
@@ -223,7 +223,7 @@ namespace Utilities
 					FpS = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.FpStandard;
+						filterData.stUse |= (int)eFilterUse.eFpS;
 						FpS = true;
 					}
 				}
@@ -232,7 +232,7 @@ namespace Utilities
 					FpP = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.FpPolarized;
+						filterData.stUse |= (int)eFilterUse.eFpP;
 						FpP = true;
 					}
 				}
@@ -241,7 +241,7 @@ namespace Utilities
 					UseWithFluorometry = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.WithFluorometry;
+						filterData.stUse |= (int)eFilterUse.eFluorescence;
 						UseWithFluorometry = true;
 					}
 				}
@@ -250,7 +250,7 @@ namespace Utilities
 					UseWithLuminometry = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.WithLuminometry;
+						filterData.stUse |= (int)eFilterUse.eLuminescence;
 						UseWithLuminometry = true;
 					}
 				}
@@ -259,7 +259,7 @@ namespace Utilities
 					UseWithPhotometry = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.WithPhotometry;
+						filterData.stUse |= (int)eFilterUse.eAbs;
 						UseWithPhotometry = true;
 					}
 				}
@@ -268,7 +268,7 @@ namespace Utilities
 					UseWithAlphaScreen = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.WithAlphaScreen;
+						filterData.stUse |= (int)eFilterUse.eAlphaScreen;
 						UseWithAlphaScreen = true;
 					}
 				}
@@ -277,7 +277,7 @@ namespace Utilities
 					UseWithTrFluorometry = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.WithTrFluoro;
+						filterData.stUse |= (int)eFilterUse.eTrf;
 						UseWithTrFluorometry = true;
 					}
 				}
@@ -286,7 +286,7 @@ namespace Utilities
 					Fp = false; 
 					if (parameter[nPos++] == "x")
 					{
-						filterData.stUse |= (int)EFilterUse.WithFP;
+						filterData.stUse |= (int)eFilterUse.eFp;
 						Fp = true;
 					}
 				}

@@ -1,0 +1,141 @@
+using System.IO;
+using Utilities;
+using Xunit;
+
+namespace Wizard.Tests
+{
+    // Constants.MprIniPath/Ident are process-wide, and the forms need one thread at a time.
+    [CollectionDefinition("Utilities", DisableParallelization = true)]
+    public class UtilitiesCollection { }
+
+    [Collection("Utilities")]
+    public class FilterCatalogueTests
+    {
+        static string WriteIni(string text)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            string ini = Path.Combine(dir, "Mpr.ini");
+            File.WriteAllText(ini, text);
+            Constants.Ident = 0;
+            Constants.MprIniPath = ini;
+            return ini;
+        }
+
+        static void Clean(string ini)
+        {
+            Constants.MprIniPath = "";
+            Directory.Delete(Path.GetDirectoryName(ini), true);
+        }
+
+        // The dialogs' filter lists walk the catalogue with FirstID/NextID until -1 and read the
+        // current filter's use flags after each lookup; the step texts look filters up by slide and slot.
+        [Fact]
+        public void FilterCatalogueFromMprIniWalksToMinusOne()
+        {
+            string ini = WriteIni("[Filter]\r\nFilterID1=1,Emission 450,F450,0,1,2,49\r\n" +
+                                  "FilterID2=2,Excitation 340,X340,1,2,3,530,1\r\n");
+            try
+            {
+                var filter = new Filter();
+                Assert.Equal(2, filter.Count);
+
+                Assert.Equal(1, filter.FirstID());
+                Assert.Equal("Emission 450", filter.GetNameFromID(1));
+                Assert.Equal(1, filter.GetSlideIDFromID(1));
+                Assert.Equal(2, filter.GetSlotNumberFromID(1));
+                Assert.True(filter.Ems && filter.UseWithFluorometry && filter.UseWithLuminometry);
+                Assert.False(filter.Exc || filter.UseWithTrFluorometry || filter.BottomReading);
+
+                Assert.Equal(2, filter.NextID());
+                Assert.Equal(Constants.ExcFilterType, filter.GetFilterTypeFromID(2));
+                Assert.True(filter.Exc && filter.UseWithTrFluorometry && filter.BottomReading);
+                Assert.False(filter.Ems || filter.UseWithLuminometry);
+                Assert.Equal(-1, filter.NextID());
+
+                Assert.Equal("X340", filter.GetShortName(2, 3));
+                Assert.Equal("", filter.GetShortName(2, 2));
+                Assert.Equal("X340", filter.GetTRExcFilter());
+                Assert.Equal("F450", new RFIDFilter(false).GetShortNameFromID(1));
+            }
+            finally
+            {
+                Clean(ini);
+            }
+        }
+
+        [Fact]
+        public void EmptyCataloguesGiveNoFilterAndNoSlide()
+        {
+            string ini = WriteIni("[Plates]\r\n");
+            try
+            {
+                var filter = new Filter();
+                Assert.Equal(0, filter.Count);
+                Assert.Equal(-1, filter.FirstID());
+                Assert.Equal("", filter.GetNameFromID(1));
+                Assert.Equal("", filter.GetTRExcFilter());
+                Assert.Equal("", new FilterSlide().GetNameFromID(1));
+            }
+            finally
+            {
+                Clean(ini);
+            }
+        }
+
+        // With RFID the catalogue is the tab-separated filter file beside Mpr.ini; IDs are line numbers.
+        [Fact]
+        public void RfidFilterFileGivesNamesTypesAndIdents()
+        {
+            string ini = WriteIni("[Plates]\r\n");
+            File.WriteAllText(Path.Combine(Path.GetDirectoryName(ini), "Filter.txt"),
+                "F485\tFluorescein\t485\t10\t50\t25\t12.5\t1-2\t\tx\t\t\t\tx\t\t\t\t\t\n" +
+                "X340\tEuropium\t340\t30\t60\t25\t12.5\t3-1\tx\tx\t\t\t\t\t\t\t\tx\t\n");
+            try
+            {
+                var filter = new RFIDFilter(true);
+                Assert.Equal(2, filter.Count);
+                Assert.Equal("F485 Fluorescein", filter.GetNameFromID(1));
+                Assert.Equal((int)EFilterType.Emi, filter.GetFilterTypeFromID(1));
+                Assert.True(filter.Ems && filter.UseWithFluorometry && !filter.Exc);
+                Assert.Equal((int)EFilterType.ExiEmi, filter.GetFilterTypeFromID(2));
+                Assert.True(filter.UseWithTrFluorometry && !filter.UseWithFluorometry);
+                Assert.Equal(2, filter.GetIDFromName("X340"));
+                // position 1 in the low word, slide type 2 in the high byte
+                Assert.Equal(0x02000001u, filter.GetIdentNoFromID(1));
+            }
+            finally
+            {
+                Clean(ini);
+            }
+        }
+    }
+
+    public class BitHelperTests
+    {
+        // The protocol slots pack two 16-bit values; the flags word is toggled bit by bit.
+        [Fact]
+        public void WordsPackUnpackAndBitsToggle()
+        {
+            int dw = BitHelper.MakeDword(3, 250);
+            Assert.Equal(3, BitHelper.LoWord(dw));
+            Assert.Equal(250, BitHelper.HiWord(dw));
+            // a low word above 0x7FFF arrives as a negative short and must not spill into the high word
+            dw = BitHelper.MakeDword(unchecked((short)0xA001), 1);
+            Assert.Equal(0xA001, BitHelper.LoWord(dw));
+            Assert.Equal(1, BitHelper.HiWord(dw));
+            Assert.Equal(0xFFFF, BitHelper.HiWord(unchecked((int)0xFFFF0000u)));
+
+            short flags = 0x2101;
+            flags = BitHelper.ChangeBit(flags, 1);
+            Assert.Equal(0x2100, flags);
+            flags = BitHelper.ChangeBit(flags, 0x2000);
+            Assert.Equal(0x0100, flags);
+            Assert.Equal(0x2101, BitHelper.ChangeBit(BitHelper.ChangeBit(flags, 1), 0x2000));
+
+            Assert.Equal(0x34, BitHelper.LoByte(0x1234));
+            Assert.Equal(0x0201, BitHelper.MakeUshort(1, 2));
+            Assert.Equal(0xFFFF0001u, BitHelper.MakeUint(1, 0xFFFF));
+        }
+    }
+}
