@@ -10,7 +10,7 @@ namespace Utilities
         {
             if (assemblyName.Contains("ProtocolWizard") && typeName.Contains("Protocol"))
             {
-                assemblyName = Assembly.ReflectionOnlyLoadFrom("ParaLayer.dll").FullName;
+                assemblyName = Assembly.ReflectionOnlyLoadFrom(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(SeBinder).Assembly.Location), "ParaLayer.dll")).FullName;
                 string[] split = assemblyName.Split(new Char[] { ',' });
                 if (split.Length>0)
                 {
@@ -19,7 +19,7 @@ namespace Utilities
             }
 			else if (assemblyName.Contains("Output") && typeName.Contains("PrintObj"))
 			{
-				assemblyName = Assembly.ReflectionOnlyLoadFrom("ParaLayer.dll").FullName;
+				assemblyName = Assembly.ReflectionOnlyLoadFrom(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(SeBinder).Assembly.Location), "ParaLayer.dll")).FullName;
 				string[] split = assemblyName.Split(new Char[] { ',' });
 				if (split.Length>0)
 				{
@@ -28,7 +28,7 @@ namespace Utilities
 			}
 			else if (assemblyName.Contains("Output") && typeName.Contains("ExportObj"))
 			{
-				assemblyName = Assembly.ReflectionOnlyLoadFrom("ParaLayer.dll").FullName;
+				assemblyName = Assembly.ReflectionOnlyLoadFrom(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(SeBinder).Assembly.Location), "ParaLayer.dll")).FullName;
 				string[] split = assemblyName.Split(new Char[] { ',' });
 				if (split.Length>0)
 				{

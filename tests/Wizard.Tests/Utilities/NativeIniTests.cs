@@ -4,6 +4,7 @@ using Xunit;
 
 namespace Wizard.Tests
 {
+    [Collection("Utilities")]
     public class NativeIniTests
     {
         // The filter slide catalogue reads Mpr.ini and adds to it through the kernel32 ini entry points
