@@ -17,12 +17,14 @@ namespace Wizard
             this.numUpDownRefWavelength.Enter += new EventHandler(NumericUpDownEnter);
             this.numUpDownRefSlitWidth.Enter += new EventHandler(NumericUpDownEnter);
 
-            Obj = new AbsorbanceObj("Label", OperationTypes.Absorbance, null);
+            Obj = new AbsorbanceObj("Label", OperationTypes.MOT_ABSORBANCE, null);
         }
 
         private bool bNew;
         public AbsorbanceObj Obj;
         private int l_nLampEnergy;
+        private enum Monochromator { Disabled = 0, Enabled = 1 }
+        private enum Lamp { Halogen = 0, Xenon = 1 }
 
         #region Load and Update
 
@@ -41,7 +43,7 @@ namespace Wizard
             if (Ident == 56600)
             {
                 Device = "Mithras2";
-                ActiveDevice = (int)Constants.Devices.Mithras2;
+                ActiveDevice = (int)Devices.Mithras2;
             }
 
             SetSlitWithLimits(null, null, this.numUpDownMeasSlitWidth, this.numUpDownRefSlitWidth);

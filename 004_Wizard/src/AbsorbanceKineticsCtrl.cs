@@ -31,7 +31,7 @@ namespace Wizard
 
             // Obj is created here with zero counting time, which UpdateControl treats as a new
             // setup and fills with defaults.
-            Obj = new ExtAbsorbanceKineticsObj("Kinetics", OperationTypes.Kinetics, null);
+            Obj = new ExtAbsorbanceKineticsObj("Kinetics", OperationTypes.MOT_ABSORBANCE_KINETIC, null);
         }
 
         #region Events
@@ -567,7 +567,7 @@ namespace Wizard
             if (checkBoxUseShake.Checked && m_bDispShake)
             {
                 m_bDispShake = false;
-                ShakeObj obj = new ShakeObj("Shake", OperationTypes.Shake, null);
+                ShakeObj obj = new ShakeObj("Shake", OperationTypes.MOT_SHAKE, null);
                 obj.Duration = m_dDuration;
                 obj.Speed = m_nSpeed;
                 obj.Diameter = m_dDiameter;

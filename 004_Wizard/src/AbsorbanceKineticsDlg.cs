@@ -10,6 +10,7 @@ namespace Wizard
 	public class AbsorbanceKineticsDlg : Dialog
 	{
 		private ExtAbsorbanceKineticsObj obj;
+		private enum AbsorbanceModes { ABS = 1 }
 
 		/// <summary>
 		/// Required designer variable.
@@ -498,7 +499,7 @@ namespace Wizard
 			{
 				m_bDispShake = false;
 
-				ShakeObj shakeObj = new ShakeObj("Shake", OperationTypes.LIST, null);
+				ShakeObj shakeObj = new ShakeObj("Shake", OperationTypes.MOT_SHAKE, null);
 				shakeObj.Duration = m_dDuration;
 				shakeObj.Speed = m_nSpeed;
 				shakeObj.Diameter = m_dDiameter;

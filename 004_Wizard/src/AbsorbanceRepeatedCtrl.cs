@@ -24,6 +24,9 @@ namespace Wizard
         private bool bNew = false;
         public ParaLayer.AbsorbanceRepeatedObj Obj;
         private int l_nLampEnergy;
+        private enum MeasModes { Normal = 1 }
+        private const int DefaultLampEnergy = 5000;
+        private const int MaxRepeats = Constants.RepeatMax;
         private System.ComponentModel.IContainer components;
         private Panel panelReferenceMeasurement;
         private BtCheckBox checkBoxReferenceMeasurement;
@@ -147,7 +150,7 @@ namespace Wizard
             numericUpDown_Vol_Inj4.Enter += new EventHandler(NumericUpDownEnter);
             // A default object exists before Load, so UpdateControl and the bindings never see a
             // null Obj.
-            Obj = new AbsorbanceRepeatedObj("Repeated", OperationTypes.Repeated, null);
+            Obj = new AbsorbanceRepeatedObj("Repeated", OperationTypes.MOT_ABSORBANCE_REPEATED, null);
         }
 
         private void AbsorbanceRepeatedCtrl_Load(object sender, EventArgs e)
@@ -466,13 +469,13 @@ namespace Wizard
                     // enabled.
                     for (int i = 0; i < nWellCount; i++)
                     {
-                        if ((MainPara.Para.KaviStat[i] & Constants.INJECTOR4) == Constants.INJECTOR4)
+                        if ((MainPara.Para.KaviStat[i] & (int)ePlateLayout.eInjF) == (int)ePlateLayout.eInjF)
                             m_bUseInjector4 = true;
-                        if ((MainPara.Para.KaviStat[i] & Constants.INJECTOR3) == Constants.INJECTOR3)
+                        if ((MainPara.Para.KaviStat[i] & (int)ePlateLayout.eInjM) == (int)ePlateLayout.eInjM)
                             m_bUseInjector3 = true;
-                        if ((MainPara.Para.KaviStat[i] & Constants.INJECTOR2) == Constants.INJECTOR2)
+                        if ((MainPara.Para.KaviStat[i] & (int)ePlateLayout.eInjP) == (int)ePlateLayout.eInjP)
                             m_bUseInjector2 = true;
-                        if ((MainPara.Para.KaviStat[i] & Constants.INJECTOR1) == Constants.INJECTOR1)
+                        if ((MainPara.Para.KaviStat[i] & (int)ePlateLayout.eInjQ) == (int)ePlateLayout.eInjQ)
                             m_bUseInjector1 = true;
                     }
                 }

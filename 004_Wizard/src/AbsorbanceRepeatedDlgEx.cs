@@ -284,7 +284,7 @@ namespace Wizard
 			this.absorbanceRepeatedCtrl.MeasSlitWidth = 15;
 			this.absorbanceRepeatedCtrl.MeasWavelength = 450;
 			this.absorbanceRepeatedCtrl.Name = "absorbanceRepeatedCtrl";
-			this.absorbanceRepeatedCtrl.OverHead = 230D;
+			this.absorbanceRepeatedCtrl.OverHead = 230;
 			this.absorbanceRepeatedCtrl.RefFilter = 0;
 			this.absorbanceRepeatedCtrl.RefSlitWidth = 15;
 			this.absorbanceRepeatedCtrl.RefWavelength = 450;

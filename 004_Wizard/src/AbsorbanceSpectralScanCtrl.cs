@@ -28,7 +28,7 @@ namespace Wizard
             numUpDownMeasEndWavelength.Enter += new EventHandler(NumericUpDownEnter);
 
             Obj = new AbsorbanceSpectralScanObj("Absorbance Spectral Scanning",
-                OperationTypes.AbsorbanceSpectralScanning, null);
+                OperationTypes.MOT_ABSORBANCE_SPECTRAL_SCAN, null);
         }
         #endregion
 

@@ -20,7 +20,7 @@ namespace Wizard
             InitializeComponent();
             numUpDownEmsWavelength.Enter += new EventHandler(NumericUpDownEnter);
             numUpDownEmsSlitWidth.Enter += new EventHandler(NumericUpDownEnter);
-            Obj = new ParaLayer.AlphascreenObj("Label", ParaLayer.OperationTypes.AlPHASCREEN, null);
+            Obj = new ParaLayer.AlphascreenObj("Label", ParaLayer.OperationTypes.MOT_ALPHASCREEN, null);
         }
         #endregion // Constructors
 
@@ -43,7 +43,7 @@ namespace Wizard
             if (Ident == 56600)
             {
                 Device = "Mithras2";
-                ActiveDevice = (int)Utilities.Constants.DeviceTypes.MITHRAS;
+                ActiveDevice = (int)Utilities.Devices.Mithras2;
             }
             // Settings
             panelHv.Visible = ((ExpertHv == 0) || (ExpertHv == 2)) && (HasCurrentFilterPMT || HasCurrentMonoPMT);  // Normal HV settings 

@@ -76,7 +76,7 @@ namespace Wizard
             numUpDownEmsWavelength.Enter += new EventHandler(this.NumericUpDownEnter);
             numUpDownEmsSlitWidth.Enter += new EventHandler(this.NumericUpDownEnter);
 
-            Obj = new AlphascreenKineticsObj("Kinetics", ParaLayer.OperationTypes.AlphaEvent, null);
+            Obj = new AlphascreenKineticsObj("Kinetics", ParaLayer.OperationTypes.MOT_ALPHASCREEN_KINETIC, null);
         }
 
         #region Design
@@ -357,7 +357,7 @@ namespace Wizard
                 {
                     m_bDispShake = false;
 
-                    ShakeObj oShake = new ShakeObj("Shake", ParaLayer.OperationTypes.ShakeStep, null);
+                    ShakeObj oShake = new ShakeObj("Shake", ParaLayer.OperationTypes.MOT_SHAKE, null);
                     oShake.Duration = m_dDuration;
                     oShake.Speed = m_nSpeed; ;
                     oShake.Diameter = m_dDiameter;

@@ -33,7 +33,7 @@ namespace Wizard
             numUpDownEmsSlitWidth.Enter += NumericUpDownEnter;
 
             // A default object exists before Load, so the bindings always have a source.
-            Obj = new AlphascreenRepeatedObj("Repeated", ParaLayer.OperationTypes.AlphascreenRepeated, null);
+            Obj = new AlphascreenRepeatedObj("Repeated", ParaLayer.OperationTypes.MOT_ALPHASCREEN_REPEATED, null);
         }
 
         #endregion
@@ -57,7 +57,7 @@ namespace Wizard
             if (Ident == 0x00DD18)
             {
                 Device = "Mithras2";
-                ActiveDevice = (int)Constants.Device.Mithras2SingleDispenser;
+                ActiveDevice = (int)Devices.Mithras2;
             }
 
             // Ranges must be set before the volume checks below, because those checks read Minimum

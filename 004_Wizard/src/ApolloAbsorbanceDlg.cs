@@ -21,7 +21,7 @@ namespace Wizard
 
         public ApolloAbsorbanceDlg()
         {
-            Obj = new ApolloAbsorbanceObj("Label", OperationTypes.absb, null);
+            Obj = new ApolloAbsorbanceObj("Label", OperationTypes.MOT_ABSORBANCE, null);
             InitializeComponent();
         }
 

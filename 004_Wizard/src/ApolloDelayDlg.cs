@@ -23,6 +23,12 @@ namespace Wizard
             InitializeComponent();
         }
 
+        public ApolloDelayDlg(Object o)
+            : base(o)
+        {
+            InitializeComponent();
+        }
+
         protected override void DelayDlg_Load(object sender, EventArgs e)
         {
             base.DelayDlg_Load(sender, e);

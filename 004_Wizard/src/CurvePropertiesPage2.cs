@@ -42,6 +42,7 @@ namespace Wizard
         #endregion
 
         private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.BindingSource bs;
         private System.Windows.Forms.Panel panel_Controls;
         private RenvaLin.BtPictureBox pictureBox_Info_ctrls;
         private RenvaLin.BtDataGridView dataGridView_Controls;
@@ -579,6 +580,7 @@ namespace Wizard
         /// </summary>
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CurvePropertiesPage2));
             RenvaLin.BtDataGridHeaderStyle btDataGridHeaderStyle1 = new RenvaLin.BtDataGridHeaderStyle();
             RenvaLin.BtDataGridCellStyle btDataGridCellStyle1 = new RenvaLin.BtDataGridCellStyle();
@@ -591,6 +593,7 @@ namespace Wizard
             this.dataGridView_Controls = new RenvaLin.BtDataGridView();
             this.dataGridView_Std_Conc = new RenvaLin.BtDataGridView();
             this.pictureBox_Info_stds = new RenvaLin.BtPictureBox();
+            this.bs = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.bs)).BeginInit();
             this.panel_Controls.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Info_ctrls)).BeginInit();

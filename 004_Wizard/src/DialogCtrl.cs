@@ -3081,6 +3081,10 @@ namespace Wizard
 			}
 		}
 
+		public virtual void SetSlitWithLimits(object EmsSlitWidth, object EmsSlitWidth2 = null, object ExcSlitWidth = null)
+		{
+			SetSlitWithLimits(EmsSlitWidth, EmsSlitWidth2, ExcSlitWidth, null);
+		}
 		public virtual void SetSlitWithLimits(object EmsSlitWidth, object EmsSlitWidth2, object ExcSlitWidth, object ExcSlitWidth2)
 		{
 			int nMinSlitWithExc = 2;
@@ -3124,6 +3128,10 @@ namespace Wizard
 			}
 		}
 
+		public virtual void SetSlitWithUnits(object EmsSlitWidth, object EmsSlitWidth2 = null, object ExcSlitWidth = null)
+		{
+			SetSlitWithUnits(EmsSlitWidth, EmsSlitWidth2, ExcSlitWidth, null);
+		}
 		public virtual void SetSlitWithUnits(object EmsSlitWidth, object EmsSlitWidth2, object ExcSlitWidth, object ExcSlitWidth2)
 		{
 			int nMinSlitWithExc = 2;
@@ -4141,6 +4149,10 @@ namespace Wizard
 				comboBoxExcFilter.SelectedIndex = m_nExcFilter;
 		}
 
+		public virtual void OnFilterLoad(bool bNew, ProtocolObj obj, int EmsSlide, int EmsSlide2, int EmsFilter, int EmsFilter2, ComboBox comboBoxEmsFilter)
+		{
+			OnFilterLoad(bNew, obj, EmsSlide, EmsSlide2, EmsFilter, EmsFilter2, comboBoxEmsFilter, null);
+		}
 		public virtual void OnFilterLoad(
 			bool bNew, 
 			ProtocolObj obj, 
@@ -4603,6 +4615,14 @@ namespace Wizard
 			}
 		}
 
+		public virtual void OnFilterSave(ComboBox comboBoxEmsFilter)
+		{
+			OnFilterSave(comboBoxEmsFilter, null, null, null);
+		}
+		public virtual void OnFilterSave(ComboBox comboBoxEmsFilter, ComboBox comboBoxEmsFilter2, ComboBox comboBoxExcFilter)
+		{
+			OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2, comboBoxExcFilter, null);
+		}
 		public virtual void OnFilterSave(ComboBox comboBoxEmsFilter, ComboBox comboBoxEmsFilter2)
 		{
 			// The measurement-only overload passes null excitation lists, so excitation fields are

@@ -126,7 +126,7 @@ namespace Wizard {
 				}
 			}
 			else if (this.checkBoxLabelExport.Checked == true) {
-				if (mainPara.protocol.RawDataType == Convert.ToInt32(Utilities.Enumerators.RawDataType.karus)) {
+				if (mainPara.protocol.RawDataType == Convert.ToInt32(ParaLayer.Protocol.eRawDataType.eKineticSingle)) {
 					this.checkBoxLabelExport.Checked = false;
 					this.checkBoxRawDataExport.Checked = true;
 				}
@@ -135,10 +135,10 @@ namespace Wizard {
 			this.checkBoxRawDataExport.Text = Utilities.Properties.Resources.strKinetics + " " + Utilities.Properties.Resources.strExport;
 			// This branch sets the same text as the line above; only the spectra branch changes
 			// the caption.
-			if (mainPara.protocol.RawDataType == Convert.ToInt32(Utilities.Enumerators.RawDataType.karus)) {
+			if (mainPara.protocol.RawDataType == Convert.ToInt32(ParaLayer.Protocol.eRawDataType.eKineticSingle)) {
 				this.checkBoxRawDataExport.Text = Utilities.Properties.Resources.strKinetics + " " + Utilities.Properties.Resources.strExport;
 			}
-			if (mainPara.protocol.RawDataType == Convert.ToInt32(Utilities.Enumerators.RawDataType.spectra)) {
+			if (mainPara.protocol.RawDataType == Convert.ToInt32(ParaLayer.Protocol.eRawDataType.eScanning)) {
 				this.checkBoxRawDataExport.Text = Utilities.Properties.Resources.strScanning + " " + Utilities.Properties.Resources.strExport;
 			}
 
@@ -188,50 +188,39 @@ namespace Wizard {
 			this.storeValues();
 			int count = 0;
 
-			// The protocol list ends at the first OP_END entry or at the end of the array,
+			// The protocol list ends at the first MOT_INVALID_OPERATION entry or at the end of the array,
 			// whichever comes first. Each operation counts once, and absorbance or fluorescence
 			// labels with a second measurement count twice. Example: one absorbance label with a
 			// second measurement gives a count of 2.
 			if (mainPara.protocol.ProtType == "Raw Data") {
 				ParaLayer.RPARA para_r = mainPara.Para;
 				int protocolIndex = 0;
-				while (para_r.Protocol[protocolIndex].OperationType != ParaLayer.OperationTypes.OP_END) {
+				while (para_r.Protocol[protocolIndex].OperationType != ParaLayer.OperationTypes.MOT_INVALID_OPERATION) {
 					switch (para_r.Protocol[protocolIndex].OperationType) {
-						case ParaLayer.OperationTypes.OP_ABSORPTION:
+						case ParaLayer.OperationTypes.MOT_ABSORBANCE:
 							count++;
-							ParaLayer.LabelObj labelObject = new ParaLayer.LabelObj(Utilities.ConvertTypes.ArrayToString(para_r.Protocol[protocolIndex].szName, '\0'), ParaLayer.OperationTypes.OP_ABSORPTION, mainPara) {
+							ParaLayer.LabelObj labelObject = new ParaLayer.LabelObj(Utilities.ConvertTypes.ArrayToString(para_r.Protocol[protocolIndex].szName, '\0'), ParaLayer.OperationTypes.MOT_ABSORBANCE, mainPara) {
 								Protocol = mainPara.Para.Protocol[protocolIndex]
 							};
 							// Second Measurement
 							if (labelObject.SecondMeasurement)
 								count++;
 							break;
-						case ParaLayer.OperationTypes.OP_FLUO:
+						case ParaLayer.OperationTypes.MOT_FLUORO_LABEL:
 							count++;
-							ParaLayer.FluoroLabelObj fluoroLabelObject = new ParaLayer.FluoroLabelObj(Utilities.ConvertTypes.ArrayToString(para_r.Protocol[protocolIndex].szName, '\0'), ParaLayer.OperationTypes.OP_FLUO, mainPara) {
+							ParaLayer.FluoroLabelObj fluoroLabelObject = new ParaLayer.FluoroLabelObj(Utilities.ConvertTypes.ArrayToString(para_r.Protocol[protocolIndex].szName, '\0'), ParaLayer.OperationTypes.MOT_FLUORO_LABEL, mainPara) {
 								Protocol = mainPara.Para.Protocol[protocolIndex]
 							};
 							// Second Measurement
 							if (fluoroLabelObject.SecondMeasurement)
 								count++;
 							break;
-						case ParaLayer.OperationTypes.OP_KINMEAS:
-						case ParaLayer.OperationTypes.OP_RMEAS:
-						case ParaLayer.OperationTypes.OP_FLUOINJECT:
-						case ParaLayer.OperationTypes.OP_LUMINJECT:
-						case ParaLayer.OperationTypes.OP_LUMIGLOW:
+						case ParaLayer.OperationTypes.MOT_KINETIC:
+						case ParaLayer.OperationTypes.MOT_REPEATED:
+						case ParaLayer.OperationTypes.MOT_LABEL:
 							count++;
 							break;
-						case ParaLayer.OperationTypes.OP_SCAN:	// scan mode
-							count++;
-							break;
-						case ParaLayer.OperationTypes.OP_ABSOLUTE_FLUOR:	// absolute fluorescence photon count
-							count++;
-							break;
-						case ParaLayer.OperationTypes.OP_PERFORMCALCULATION:
-							count++;
-							break;
-						case ParaLayer.OperationTypes.OP_MESSAGE:
+						case ParaLayer.OperationTypes.MOT_SCANNING:	// scan mode
 							count++;
 							break;
 					}

@@ -127,7 +127,7 @@ namespace Wizard
 
             // A default step object exists so the control can load without a caller. A caller that
             // sets Obj before Load replaces it.
-            Obj = new ParaLayer.FpLabelObj("FP", ParaLayer.OperationTypes.ft_FpLabel, null);
+            Obj = new ParaLayer.FpLabelObj("FP", ParaLayer.OperationTypes.MOT_FLUORO_POL, null);
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using RenvaLin;
 using ParaLayer;
+using Utilities;
 
 namespace Wizard
 {
@@ -42,8 +43,8 @@ namespace Wizard
 					// For the defaults, 1 / 0.1 = 10 readings plus 1 gives 11, plus RoundFactor
 					// before truncation to int.
 					Obj.Repeats = (int)(Obj.TotalTime / Obj.CountingTime + 1 + Obj.RoundFactor);
-					Obj.CounterPosition = PlateReaderCounter.BOTTOM;
-					if (Ident == DeviceAPI.MPLATE)
+					Obj.CounterPosition = 0;
+					if (Ident == Constants.MITHRAS)
 					{
 						if (!DesignMode)
 						{
@@ -82,9 +83,9 @@ namespace Wizard
 						}
 					}
 
-					Obj.ShakeSpeed = BtShakeControl.ShakeSpeed.LOW;
+					Obj.ShakeSpeed = 1;
 					Obj.Diameter = 0.5;
-					Obj.Type = BtShakeControl.ShakeTypes.ORBITAL;
+					Obj.Type = 1;
 				}
 
 				if (!HasPercentHv)
@@ -122,7 +123,7 @@ namespace Wizard
 				txtBoxHv2.Enabled = Obj.Manual;
 				bs.ResetBindings(false);
 
-				if (Ident == DeviceAPI.PHERASTAR || Ident == DeviceAPI.OMEGA || Ident == DeviceAPI.OMEGA_PLUS)
+				if (Ident == Constants.TRISTAR2S || Ident == Constants.TRISTAR3 || Ident == Constants.TRISTAR5)
 				{
 					if (HasEmsMono && HasExcMono)
 					{
@@ -363,7 +364,7 @@ namespace Wizard
 				BindChecked(radioBtnBeamSizeWide, "WideBeam");
 			}
 
-			if (Ident == DeviceAPI.MPLATE)
+			if (Ident == Constants.MITHRAS)
 			{
 				BindChecked(radioBtnApertureSmall, "Small");
 				BindChecked(radioBtnApertureWide, "Wide");
@@ -501,5 +502,11 @@ namespace Wizard
 			Obj.LampEnergy = trackBarLampEnergy.Value;
 			bs.ResetBindings(false);
 		}
+
+		// Values of the names above, as the other fluorescence controls write them: a kinetic
+		// step is measured by well, and plate orientation 4 takes excitation aperture 1.
+		private static class PlateReaderMode { public const uint FLUORESCENCE_INTENSITY = 1; }
+		private static class PlateReaderOrientation { public const int BOTTOM = 4; }
+		private static class APERTURE { public const int APERTURE_WIDE = 1, APERTURE_SMALL = 2; }
 	}
 }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Globalization;
 
 using Utilities;
-using InstrumentProgrammingLayer.Devices.Fluorometer;
 using ParaLayer;
 using RenvaLin;
 
@@ -258,7 +257,7 @@ namespace Wizard
 			if((checkBoxUseShake.Checked) && (m_bDispShake == true))				// gets called by Validate() deal with that
 			{
 				m_bDispShake = false;							// disallow loop
-				ShakeObj oShakeObj = new ShakeObj( "Shake", OperationTypes.TYPE_SHAKE, null );
+				ShakeObj oShakeObj = new ShakeObj( "Shake", OperationTypes.MOT_SHAKE, null );
 				oShakeObj.Duration			= m_dDuration;
 				oShakeObj.Speed				= m_nSpeed;
 				oShakeObj.Diameter			= m_dDiameter;
@@ -314,7 +313,7 @@ namespace Wizard
 		/// </summary>
 		private void CalculateRepeats()
 		{
-			Utilities.Times Time = new Utilities.Times(Xcal.NONE);
+			Utilities.Times Time = new Utilities.Times((int)Devices.NoDevice);
 			if(Obj.SecondMeasurement == true)
 			{
 				// dOvershoot is 0.0 on both branches of the test, so it adds nothing to the
@@ -568,6 +567,8 @@ namespace Wizard
         }
 		#endregion
 
-
+		// Use values as the single-file fluorescence controls write them (0 filter, 1 mono, 3 and
+		// 4 the mixed paths on the two-monochromator readers).
+		private enum FluoroKineticsUseModes { FILTER = 0, MONO = 1, EXC_MONO_CLA = 3, EMS_MONO_CLA = 4 }
 	}
 }

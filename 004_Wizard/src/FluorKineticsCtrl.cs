@@ -143,7 +143,7 @@ namespace Wizard
 
             // This object starts with default values. A CountingTime of 0 on it later makes Load
             // skip copying stored values.
-            Obj = new ExtFluoroKineticsObj("Fluorescence Kinetics", OperationTypes.FluoroKinetics, null);
+            Obj = new ExtFluoroKineticsObj("Fluorescence Kinetics", OperationTypes.MOT_FLUORO_KINETIC, null);
         }
 
         void FluorKineticsCtrl_Load(object sender, EventArgs e)

@@ -38,9 +38,9 @@ namespace Wizard
             Ident = Constants.Ident;
 
             // Readers with a fixed lamp that only use filters
-            if ((Ident == (int)Constants.ReaderIdents.ReaderXMet) ||
-                (Ident == (int)Constants.ReaderIdents.ReaderMPlex) ||
-                (Ident == (int)Constants.ReaderIdents.ReaderI4))
+            if ((Ident == (int)ReaderIdents.ReaderXMet) ||
+                (Ident == (int)ReaderIdents.ReaderMPlex) ||
+                (Ident == (int)ReaderIdents.ReaderI4))
             {
                 radioBtnHalogen.Checked = true;
                 radioBtnFilters.Checked = true;
@@ -49,8 +49,8 @@ namespace Wizard
                 panelLamp.Visible = false;
                 panelUse.Visible = false;
                 panelCounterPos.Visible = false;
-                panelExcAperture.Visible = (Ident == (int)Constants.ReaderIdents.ReaderXMet) ? true : false;
-                obj.Use = (int)Constants.ExcType.Filters;
+                panelExcAperture.Visible = (Ident == (int)ReaderIdents.ReaderXMet) ? true : false;
+                obj.Use = (int)ExcType.Filters;
             }
 
             // default invisible, only for multiplate readings
@@ -69,7 +69,7 @@ namespace Wizard
                 // radio button is set and written again on OK.
                 obj.MeasMode = 0x1;  // int by well
                 obj.LampEnergy = 5000;// default
-                obj.CounterPosition = (int)Constants.CounterPosition.Top;// default
+                obj.CounterPosition = (int)CounterPosition.Top;// default
                 obj.ExcAperture = 0;// default
                 obj.SecondMeasurement = false;
                 // Repeats are the total time divided by the counting time, plus one, plus
@@ -96,7 +96,7 @@ namespace Wizard
             m_dIntervalTime = obj.IntervalTime;
 
             int tempInt = 0;
-            if (Ident == (int)Constants.ReaderIdents.ReaderI4)
+            if (Ident == (int)ReaderIdents.ReaderI4)
                 tempInt = obj.LampEnergy;
             else
                 tempInt = (int)(Math.Round((Convert.ToDouble(obj.LampEnergy) * 100 / 65535)));
@@ -104,12 +104,12 @@ namespace Wizard
 
             // See if the ini info has the tag: HasBottomReading = 1;
             if (!Convert.ToBoolean(Win32.GetPrivateProfileInt("Device32Nrm1", "HasBottomReading", 0, IniPath)))
-                obj.CounterPosition = (int)Constants.CounterPosition.Top;
+                obj.CounterPosition = (int)CounterPosition.Top;
 
             // Initialize radio buttons
-            radioBtnBottom.Checked = (obj.CounterPosition == (int)Constants.CounterPosition.Bottom);
+            radioBtnBottom.Checked = (obj.CounterPosition == (int)CounterPosition.Bottom);
 
-            radioBtnApertureWide.Checked = (obj.ExcAperture == (int)Constants.ExcAperture.Wide);
+            radioBtnApertureWide.Checked = (obj.ExcAperture == (int)ExcAperture.Wide);
             
 
             //Initialize objects check boxes and text boxes
@@ -165,13 +165,13 @@ namespace Wizard
             obj.Para = para;
 
             double val = Convert.ToDouble(txtBoxLampEnergy.Text);
-            if (Ident == (int)Constants.ReaderIdents.ReaderI4)
+            if (Ident == (int)ReaderIdents.ReaderI4)
                 obj.LampEnergy = (int)val;
             else
                 obj.LampEnergy = (int)Math.Round((val * 65535 / 100));
 
-            obj.CounterPosition = (radioBtnBottom.Checked ? (int)Constants.CounterPosition.Bottom : (int)Constants.CounterPosition.Top);
-            obj.ExcAperture = (radioBtnApertureWide.Checked ? (int)Constants.ExcAperture.Wide : (int)Constants.ExcAperture.Small);
+            obj.CounterPosition = (radioBtnBottom.Checked ? (int)CounterPosition.Bottom : (int)CounterPosition.Top);
+            obj.ExcAperture = (radioBtnApertureWide.Checked ? (int)ExcAperture.Wide : (int)ExcAperture.Small);
  
             //Objects check boxes and text boxes
             obj.SecondMeasurement = checkBoxSecondMeasurement.Checked;
@@ -208,9 +208,9 @@ namespace Wizard
             
             // m_bCancel is set and the method does not return, so both this check and the slide
             // check above can show their messages in one click.
-            if ((obj.Repeats < (int)Constants.Limits.MIN) || (obj.Repeats > Constants.MOTORSTEPSMAX))
+            if ((obj.Repeats < RepeatsMin) || (obj.Repeats > Constants.RepeatMax))
             {
-                String strMsg = string.Format(Resources.strRepeatsLimitation, Constants.MOTORSTEPSMAX);
+                String strMsg = string.Format(Resources.strRepeatsLimitation, Constants.RepeatMax);
                 MessageBox.Show(this, strMsg, this.Text);
                 this.ActiveControl = txtBoxTotalTime;
                 m_bCancel = true;
@@ -310,7 +310,7 @@ namespace Wizard
             if (checkBoxUseShake.Checked && m_bDispShake)
             {
                 m_bDispShake = false;
-                ShakeObj shakeobj = new ShakeObj("Shake", OperationTypes.Shake, null);
+                ShakeObj shakeobj = new ShakeObj("Shake", OperationTypes.MOT_SHAKE, null);
                 shakeobj.Duration = m_dDuration;
                 shakeobj.Speed = m_nSpeed;
                 shakeobj.Diameter = m_dDiameter;
@@ -365,7 +365,7 @@ namespace Wizard
             m_dTotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Constants.OSCultureInfo);
             m_dTime = Convert.ToDouble(txtBoxCountingTime.Text, Constants.OSCultureInfo);
             m_dDelay = Convert.ToDouble(txtBoxDelay.Text, Constants.OSCultureInfo);
-            Times times = new Times((int)Constants.DeviceType.InfiniteF500);
+            Times times = new Times(4);
 
             if (checkBoxSecondMeasurement.Checked)
             {
@@ -424,5 +424,12 @@ namespace Wizard
             DelayTime_Validated(txtBoxDelay);
             CalculateRepeats();
         }
+
+        // Names this dialog reads. ReaderXMet is the ident the other fluorescence dialogs give the
+        // excitation aperture to; ReaderMPlex and ReaderI4 match no known ident.
+        private enum ReaderIdents { ReaderXMet = Constants.MITHRAS, ReaderMPlex = -1, ReaderI4 = -2 }
+        private enum ExcType { Filters = 0 }
+        private enum CounterPosition { Top = 0, Bottom = 1 }
+        private enum ExcAperture { Small = 1, Wide = 2 }
     }
 }

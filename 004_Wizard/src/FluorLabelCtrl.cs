@@ -17,7 +17,7 @@ namespace Wizard
 	/// <summary>
 	/// Zusammenfassung für FluorLabelCtrl.
 	/// </summary>
-	public class FluorLabelCtrl : Wizard.UI.DialogCtrl
+	public class FluorLabelCtrl : DialogCtrl
 	{
         private System.Windows.Forms.Panel panelCounterPos;
         private RenvaLin.BtLabel lblReadingPos;
@@ -152,7 +152,7 @@ namespace Wizard
 
             // Obj starts as a new, unsaved step. A caller may replace it before Load, and the
             // counting time then decides whether defaults are filled.
-            Obj = new FluoroLabelObj("Fluorescence", OperationTypes.Measurement_Fluo, null);
+            Obj = new FluoroLabelObj("Fluorescence", OperationTypes.MOT_FLUORO_LABEL, null);
 		}
 
         #region Userdefined			
@@ -3257,5 +3257,8 @@ namespace Wizard
 		}
 		#endregion
 		#endregion
+
+		// ExpertHv values as the other fluorescence controls read them.
+		private static class hvPresetType { public const int hvLow = 0, hvHigh = 1, hvFlat = 2; }
 	}   
 }

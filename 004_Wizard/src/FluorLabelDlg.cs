@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Utilities.Properties;
 using Utilities;
-using Utilities.UI;
 using Wizard;
 using Wizard.UI;
 using ParaLayer;

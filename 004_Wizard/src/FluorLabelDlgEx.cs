@@ -38,7 +38,7 @@ namespace Wizard
 
         public FluorLabelDlgEx(object o)
         {
-            Init(o, null);
+            Init(o, default(FilterSlides));
         }
 
         public FluorLabelDlgEx(object o, FilterSlides filterSlides)

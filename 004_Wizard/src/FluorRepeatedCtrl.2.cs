@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Tasks = System.Threading.Tasks;
 
-using Cytation;
 using Utilities;
 using ParaLayer;
 
@@ -747,5 +746,11 @@ namespace Wizard
                     CalculateRepeats();
             }
         }
+
+        // Use values as the single-file fluorescence controls write them: 0 filter/filter, 1 mono
+        // (mono/mono on the two-monochromator readers), 3 excitation filter with emission mono, 4
+        // excitation mono with emission filter. comboBoxUse lists them in that order.
+        private const int Use_Exc = 0, Use_Regular = 1, Use_Filter = 3, Use_Mono = 4;
+        private enum UseIndex { Exc = 0, Reg = 1, Filter = 2, Mono = 3 }
     }//FluorRepeatedCtrl
 }//Wizard

@@ -1,11 +1,9 @@
 using System.Globalization;
 using RenvaLin;
-using ParaLayer.Instrument;
 using System.Windows.Forms;
 using Utilities;
 using ParaLayer;
 using System;
-using Wizard.Instrument;
 
 namespace Wizard
 {
@@ -387,5 +385,8 @@ namespace Wizard
             base.Dispose(disposing);
         }
         #endregion Destructor
+
+        private enum Use { FilterFilter = 0, MonoMono = 1, ExcFilterEmsMono = 3, ExcMonoEmsFilter = 4 }
+        private enum CounterPosition { Top = 0, Bottom = 1 }
     }
 }

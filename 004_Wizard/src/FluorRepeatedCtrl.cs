@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ParaLayer;
 using RenvaLin;
 using Utilities.Properties;
-using ParaLayer.Operations;
 
 namespace Wizard
 {
@@ -153,7 +152,7 @@ namespace Wizard
         numericUpDown_Vol_Inj2.Enter += new EventHandler(this.NumericUpDownEnter);
         numericUpDown_Vol_Inj3.Enter += new EventHandler(this.NumericUpDownEnter);
         numericUpDown_Vol_Inj4.Enter += new EventHandler(this.NumericUpDownEnter);
-        Obj = new FluoroRepeatedObj("Fluorescence Repeated", OperationTypes.Fluorescence, null);
+        Obj = new FluoroRepeatedObj("Fluorescence Repeated", OperationTypes.MOT_FLUORO_REPEATED, null);
         }
 
     /// <summary>
@@ -176,7 +175,7 @@ namespace Wizard
             if (Ident == 56600)
                 {
                 Device = "Mithras2";
-                ActiveDevice = (int)Device2.Mithras2;
+                ActiveDevice = (int)Devices.Mithras2;
                 }
 
             SelectVolumeRange(numericUpDown_Vol_Inj1, 1);
@@ -428,5 +427,8 @@ namespace Wizard
 
             this.bNew = false;
         }
+
+        // Use 1 is the monochromator path, as in the other fluorescence controls.
+        private enum OperationModeType { Monos = 1 }
    }
 }

@@ -24,7 +24,7 @@ namespace Wizard
             numUpDownExcSlitWidth.Enter += new EventHandler(NumericUpDownEnter);
 
             // add any initialization after the InitializeComponent() call
-            Obj = new ParaLayer.FluoroScanObj("Fluorescence Scanning", ParaLayer.OperationTypes.Scan, null);
+            Obj = new ParaLayer.FluoroScanObj("Fluorescence Scanning", ParaLayer.OperationTypes.MOT_FLUORO_SCANNING, null);
         }
 
         #region "Members"
@@ -2446,5 +2446,10 @@ namespace Wizard
             }
         }
         #endregion
+
+        // Values of the names above, as the other fluorescence controls write them.
+        private enum EOptic { Filter = 0, Mono = 1, ScanEms = 3, ScanExc = 4 }
+        private enum ETilt { AnalysingTop = 4 }
+        private enum EAperture { Big = 1, Small = 2 }
     }
 }

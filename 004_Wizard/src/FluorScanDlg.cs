@@ -96,7 +96,7 @@ namespace Wizard
             }
 
             int lampEnergy = 0;
-            if (Ident == (int)Utilities.DeviceIdent.Duetta)
+            if (Ident == (int)DeviceIdent.Duetta)
             {
                 lampEnergy = obj.LampEnergy;
             }
@@ -637,5 +637,13 @@ namespace Wizard
             this.PerformLayout();
 
         }
+
+        // Names this dialog reads. ZENYX is the ident the other fluorescence dialogs give the
+        // excitation aperture to; Explorer and Duetta match no known ident. New scan steps are
+        // measured by well, and a wide excitation aperture is stored as 2.
+        private enum DeviceIdent { ZENYX = Constants.MITHRAS, Explorer = -1, Duetta = -2 }
+        private enum MeasModeType { Photometric = 1 }
+        private enum ExcApertureType { Large = 2 }
+        private enum ScanModeType { Rectangular = (int)TScanMode.sm_rect, Round = 1 }
     }
 }

@@ -48,7 +48,7 @@ namespace Wizard {
             // Whoever owns this control may replace Obj before Load. Load and UpdateControl read
             // Obj.CountingTime to tell a new protocol from a loaded one.
             Obj = new ParaLayer.FluoroSpectralScanObj("Fluorescence Spectral Scanning",
-                ParaLayer.OperationTypes.fluorSpectralScan, null);
+                ParaLayer.OperationTypes.MOT_FLUORO_SPECTRAL_SCAN, null);
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Wizard {
             Device = Utilities.Constants.DeviceNames[ActiveDevice];
             // For this device type the name and index are overwritten whatever the stored
             // ActiveDevice is.
-            if (Ident == (int) Utilities.DeviceTypes.Mithras2) {
+            if (Ident == Utilities.Constants.MITHRAS2) {
                 Device = "Mithras2"; //eigentlich müsste hier LB943 rein 
                 ActiveDevice = 10;
             }
@@ -105,8 +105,8 @@ namespace Wizard {
             // Only these three device types allow the mixed filter/mono modes. A device with only
             // one monochromator starts in the matching mixed mode. Every other device gets Use =
             // 1.
-            if (Ident == (int) Utilities.DeviceTypes.PHERAstar || Ident == (int) Utilities.DeviceTypes.PHERAstarFS ||
-                Ident == (int) Utilities.DeviceTypes.POLARstar) {
+            if (Ident == Utilities.Constants.TRISTAR2S || Ident == Utilities.Constants.TRISTAR3 ||
+                Ident == Utilities.Constants.TRISTAR5) {
                 if (HasExcMono && !HasEmsMono) {
                     ExcMonoEmsFilter();
                 } else if (!HasExcMono && HasEmsMono) {
@@ -171,7 +171,7 @@ namespace Wizard {
                 // In Mono/Mono, a stored wavelength below the xenon minimum (including 0, which
                 // means scanning) keeps the filter selection, or falls back to 450 nm with a 15 nm
                 // slit.
-                if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.MonoMono &&
+                if (Obj.Use == (int) ParaLayer.UseType.MonoMono &&
                     Obj.ExcWavelengthFixed < ExcWavelengthXenonMin) {
                     if (!HasExcMono && HasFilterPMT) {
                         // EX Filter / EMS Mono
@@ -185,7 +185,7 @@ namespace Wizard {
                     }
                 }
 
-                if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.MonoMono &&
+                if (Obj.Use == (int) ParaLayer.UseType.MonoMono &&
                     Obj.EmsWavelengthFixed < ExcWavelengthXenonMin) {
                     if (!HasEmsMono && HasFilterPMT) {
                         // EX Mono / EMS Filter
@@ -204,7 +204,7 @@ namespace Wizard {
                     EmsWavelengthFixed = Obj.EmsWavelengthFixed;
                 }
 
-                if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.MonoMono) {
+                if (Obj.Use == (int) ParaLayer.UseType.MonoMono) {
                     if (HasExcMono) {
                         ExcWavelength = Obj.ExcWavelengthFixed; //nm
                         ExcSlitWidth = Obj.ExcSlitWidth; //nm
@@ -215,13 +215,13 @@ namespace Wizard {
                         EmsSlitWidth = Obj.EmsSlitWidth; //nm
                     }
                 }
-                else if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.ExcFilterEmsMono) {
+                else if (Obj.Use == (int) ParaLayer.UseType.ExcFilterEmsMono) {
                     if (HasEmsMono) {
                         EmsWavelength = Obj.EmsWavelengthFixed; //nm
                         EmsSlitWidth = Obj.EmsSlitWidth; //nm
                     }
                 }
-                else if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.ExcMonoEmsFilter) {
+                else if (Obj.Use == (int) ParaLayer.UseType.ExcMonoEmsFilter) {
                     if (HasExcMono) {
                         ExcWavelength = Obj.ExcWavelengthFixed; //nm
                         ExcSlitWidth = Obj.ExcSlitWidth; //nm
@@ -314,7 +314,7 @@ namespace Wizard {
 
                 // With an emission filter and no emission monochromator, only the emission filter
                 // combo is loaded.
-                if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.ExcMonoEmsFilter && !HasEmsMono) {
+                if (Obj.Use == (int) ParaLayer.UseType.ExcMonoEmsFilter && !HasEmsMono) {
                     OnFilterLoad(bNew, Obj, Obj.EmsSlide, 0, Obj.EmsFilter, 0, comboBoxEmsFilter);
                 }
                 else {
@@ -340,8 +340,8 @@ namespace Wizard {
                 bs.ResetBindings(false);
 
                 // Use (Mono/Filter, Exc Filter/Ems Mono, Ems filter/Exc Mono)
-                if (Ident == (int) Utilities.DeviceTypes.PHERAstar || Ident == (int) Utilities.DeviceTypes.PHERAstarFS ||
-                    Ident == (int) Utilities.DeviceTypes.POLARstar) {
+                if (Ident == Utilities.Constants.TRISTAR2S || Ident == Utilities.Constants.TRISTAR3 ||
+                    Ident == Utilities.Constants.TRISTAR5) {
                     if (HasEmsMono && HasExcMono) {
                         panelUseMixed.Visible = HasFilterPMT;
                         switch (Obj.Use) {
@@ -349,13 +349,13 @@ namespace Wizard {
                             case 0:
                                 comboBoxUse.SelectedIndex = 0;
                                 break;
-                            case (int) ParaLayer.ProtocolObj.ProtUse.MonoMono: // EX Mono / EMS Mono
+                            case (int) ParaLayer.UseType.MonoMono: // EX Mono / EMS Mono
                                 comboBoxUse.SelectedIndex = 0;
                                 break;
-                            case (int) ParaLayer.ProtocolObj.ProtUse.ExcFilterEmsMono: // EX filter / EMS Mono
+                            case (int) ParaLayer.UseType.ExcFilterEmsMono: // EX filter / EMS Mono
                                 comboBoxUse.SelectedIndex = 1;
                                 break;
-                            case (int) ParaLayer.ProtocolObj.ProtUse.ExcMonoEmsFilter: // EX Mono / EMS filter
+                            case (int) ParaLayer.UseType.ExcMonoEmsFilter: // EX Mono / EMS filter
                                 comboBoxUse.SelectedIndex = 2;
                                 break;
                         }
@@ -386,7 +386,7 @@ namespace Wizard {
                     nWellSteps = (Obj.ExcEndWavelength - Obj.ExcStartWavelength)/Obj.ExcIncrement;
                 }
 
-                if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.MonoMono) {
+                if (Obj.Use == (int) ParaLayer.UseType.MonoMono) {
                     // In Mono/Mono, a device that has no emission monochromator but has a filter
                     // PMT still saves its emission filter.
                     if (!HasEmsMono && HasFilterPMT) {
@@ -398,7 +398,7 @@ namespace Wizard {
                         Obj.EmsFilter = EmsFilter;
                     }
                 }
-                else if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.ExcFilterEmsMono) {
+                else if (Obj.Use == (int) ParaLayer.UseType.ExcFilterEmsMono) {
                     // Filters are saved only when the combo has entries. Otherwise the current
                     // slide and filter values are kept.
                     if (comboBoxExcFilter.Items.Count > 0) {
@@ -415,7 +415,7 @@ namespace Wizard {
                         Obj.ExiOpt = OnExiOptSave(comboBoxExcOptic, Obj);
                     }
                 }
-                else if (Obj.Use == (int) ParaLayer.ProtocolObj.ProtUse.ExcMonoEmsFilter) {
+                else if (Obj.Use == (int) ParaLayer.UseType.ExcMonoEmsFilter) {
                     if (comboBoxEmsFilter.Items.Count > 0) {
                         OnFilterSave(comboBoxEmsFilter, null);
                     }
@@ -782,7 +782,7 @@ namespace Wizard {
         /// the spinner minimum to 0 so the value is accepted.
         /// </summary>
         private void MonoMono() {
-            Obj.Use = (int) ParaLayer.ProtocolObj.ProtUse.MonoMono;
+            Obj.Use = (int) ParaLayer.UseType.MonoMono;
             panelCounterPos.Visible = false;
 
             SetSlitWithLimits(numUpDownEmsSlitWidth, null, numUpDownExcSlitWidth);
@@ -848,7 +848,7 @@ namespace Wizard {
         /// spinners' minimums drop to 0 because their wavelengths are unused.
         /// </summary>
         private void ExcFilterEmsMono() {
-            Obj.Use = (int) ParaLayer.ProtocolObj.ProtUse.ExcFilterEmsMono;
+            Obj.Use = (int) ParaLayer.UseType.ExcFilterEmsMono;
             panelCounterPos.Visible = false;
             radioBtnExcNo.Checked = false;
             radioBtnExcYes.Checked = true;
@@ -913,7 +913,7 @@ namespace Wizard {
         /// Emission uses a filter, so excitation scans and emission is fixed.
         /// </summary>
         private void ExcMonoEmsFilter() {
-            Obj.Use = (int) ParaLayer.ProtocolObj.ProtUse.ExcMonoEmsFilter;
+            Obj.Use = (int) ParaLayer.UseType.ExcMonoEmsFilter;
             panelCounterPos.Visible = false;
             radioBtnExcNo.Checked = true;
             radioBtnExcYes.Checked = false;

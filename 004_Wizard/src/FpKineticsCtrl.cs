@@ -26,7 +26,7 @@ namespace Wizard
 
             // A default object is created so that the designer and Load always have a step to
             // bind. A caller can replace Obj before Load runs.
-            Obj = new FpKineticsExObj("FP", OperationTypes.FpKineticsEx, null);
+            Obj = new FpKineticsExObj("FP", OperationTypes.MOT_FLUORO_POL_KINETIC, null);
 		}
 
 		private void FpKineticsCtrl_Load(object sender, EventArgs e)
@@ -569,7 +569,7 @@ namespace Wizard
 				m_bDispShake = false;
 				// This local Obj hides the field, so the step object is reached through this.Obj
 				// below.
-				ShakeObj Obj = new ShakeObj("Shake", OperationTypes.Shake, null);
+				ShakeObj Obj = new ShakeObj("Shake", OperationTypes.MOT_SHAKE, null);
 				Obj.Duration = m_dDuration;
 				Obj.Speed = m_nSpeed;
 				Obj.Diameter = m_dDiameter;
@@ -723,5 +723,11 @@ namespace Wizard
             // validated.
             txtBoxHv2.Focus();
         }
+
+        // ExpertHv values as the other FP controls read them: 0 and 1 use the sensitivity presets,
+        // 2 the HV box with the calibrated label. Plate orientation 4 takes excitation aperture 1.
+        private enum ExpertHVModes { Off = 0, Calibrated = 1, Manual = 2, CustomSpreadsheet = 2 }
+        private enum PlateOrientations { Slant = 4 }
+        private enum FpExiApertureSizes { Small = 1, Wide = 2 }
     }
 }

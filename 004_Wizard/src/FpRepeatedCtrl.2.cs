@@ -373,7 +373,7 @@ namespace Wizard
         {
             if (radioBtnFlash.Checked)
             {
-                ((ParaLayer.FpRepeatedObj)Obj).FlashLamp = 1;
+                ((ParaLayer.FpRepeatedExObj)Obj).FlashLamp = 1;
                 // The flash lamp always runs at 100, so the previous energy is stored before it is
                 // overwritten, and the energy controls are locked.
                 this.l_nLampEnergy = ((ParaLayer.FpRepeatedObj)Obj).LampEnergy;
@@ -383,7 +383,7 @@ namespace Wizard
             }
             else
             {
-                ((ParaLayer.FpRepeatedObj)Obj).FlashLamp = 0;
+                ((ParaLayer.FpRepeatedExObj)Obj).FlashLamp = 0;
                 ((ParaLayer.FpRepeatedObj)Obj).LampEnergy = this.l_nLampEnergy;
                 this.txtBoxLampEnergy.Enabled = !radioBtnFlash.Checked;
                 this.trackBarLampEnergy.Enabled = !radioBtnFlash.Checked;

@@ -160,7 +160,7 @@ namespace Wizard
 			numUpDownExcWavelength.Enter += NumericUpDownEnter;
 			numUpDownExcSlitWidth.Enter += NumericUpDownEnter;
 
-			Obj = new FpRepeatedExObj("FP", OperationTypes.OperationFpRepeated, null);
+			Obj = new FpRepeatedExObj("FP", OperationTypes.MOT_FLUORO_POL_REPEATED, null);
 		}
 
 		/// <summary>

@@ -85,11 +85,11 @@ namespace Wizard
             // CommonAppDataPath ends in company, product and version folders, so three cuts leave
             // the common data root. Example: C:\ProgramData\Co\Prod\1.0 becomes C:\ProgramData,
             // then C:\ProgramData\Prod\<device>.ini.
-            int nStrIndex = m_sIniPath.LastIndexOf('\\');
+            int nStrIndex = m_sIniPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
             m_sIniPath = m_sIniPath.Substring(0, nStrIndex);
-            nStrIndex = m_sIniPath.LastIndexOf('\\');
+            nStrIndex = m_sIniPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
             m_sIniPath = m_sIniPath.Substring(0, nStrIndex);
-            nStrIndex = m_sIniPath.LastIndexOf('\\');
+            nStrIndex = m_sIniPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar);
             m_sIniPath = m_sIniPath.Substring(0, nStrIndex);
             m_sIniPath = m_sIniPath + "\\" + System.Windows.Forms.Application.ProductName;
             m_sIniPath = m_sIniPath + "\\" + m_sDevice + ".ini";

@@ -97,7 +97,7 @@ namespace Wizard
     
             // A new object has a counting time of zero, which UpdateControl treats as a new
             // protocol and fills with defaults.
-            Obj = new ExtKineticsObj("Kinetics", OperationTypes.Kinetics, null);
+            Obj = new ExtKineticsObj("Kinetics", OperationTypes.MOT_KINETIC, null);
         }
         #endregion Constructors 
 
@@ -588,7 +588,7 @@ namespace Wizard
             if (checkBoxUseShake.Checked && m_bDispShake)
             {
                 m_bDispShake = false;
-                ShakeObj ShObj = new ShakeObj("Shake", OperationTypes.Shake, null);
+                ShakeObj ShObj = new ShakeObj("Shake", OperationTypes.MOT_SHAKE, null);
                 ShObj.Duration = m_dDuration;
                 ShObj.Speed = m_nSpeed;
                 ShObj.Diameter = m_dDiameter;
@@ -635,7 +635,7 @@ namespace Wizard
         /// </summary>
         private void CalculateRepeats()
         {
-            Times times = new Times(OperationTypes.Kinetics);
+            Times times = new Times(OperationTypes.MOT_KINETIC);
             if (checkBoxSecondMeasurement.Checked)
             {
                 double readOverhead = Obj.CountingTime < 0.5 ? 0.0 : 0.0;

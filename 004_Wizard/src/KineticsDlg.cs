@@ -63,17 +63,17 @@ namespace Wizard
             Device = Utilities.Constants.DeviceNames[ActiveDevice];
 
             Ident = Utilities.Constants.Ident;
-            // These instruments hide the filter choice and the second measurement. RFU_54030 also
+            // These instruments hide the filter choice and the second measurement. LUMAT3 also
             // hides the shake option.
-            if (Ident == Utilities.Constants.PICO_38100 || Ident == Utilities.Constants.PICO_42445
-                || Ident == Utilities.Constants.PICO_49595 || Ident == Utilities.Constants.PICO_52180
-                || Ident == Utilities.Constants.PICO_5218030 || Ident == Utilities.Constants.DR_46970 || Ident == Utilities.Constants.DR_70325 || Ident == Utilities.Constants.DR_7032525 || Ident == Utilities.Constants.RFU_54030)
+            if (Ident == Utilities.Constants.CENTRO || Ident == Utilities.Constants.CENTROLIA
+                || Ident == Utilities.Constants.CENTROLIAINJ || Ident == Utilities.Constants.CENTROLIAPC
+                || Ident == Utilities.Constants.CENTROPRO || Ident == Utilities.Constants.CENTROXS || Ident == Utilities.Constants.CENTRO_LB963 || Ident == Utilities.Constants.CELLSCAN_LB963 || Ident == Utilities.Constants.LUMAT3)
             {
                 lblEmsFilter.Visible = false;
                 comboBoxEmsFilter.Visible = false;
                 panelSecondMeasurement.Visible = false;
                 groupBox1.Visible = false;
-                if (Ident == Utilities.Constants.RFU_54030)
+                if (Ident == Utilities.Constants.LUMAT3)
                 {
                     checkBoxUseShake.Visible = false;
                 }
@@ -203,7 +203,7 @@ namespace Wizard
 
                 // The shake settings are edited on a separate ShakeObj and copied back only when
                 // the user presses OK.
-                ShakeObj objShkObj = new ShakeObj("Shake", OperationTypes.RFU_READER, null);
+                ShakeObj objShkObj = new ShakeObj("Shake", OperationTypes.MOT_SHAKE, null);
                 objShkObj.Duration = m_dDuration;
                 objShkObj.Speed = m_nSpeed;
                 objShkObj.Diameter = m_dDiameter;

@@ -100,7 +100,7 @@ namespace Wizard
             numUpDownEmsSlitWidth2.Enter += NumericUpDownEnter;
             // Starts as a scan-type object; Load and UpdateControl treat CountingTime == 0 as "not
             // yet configured" and fill in defaults.
-            Obj = new LabelObj(@"Label", OperationTypes.Scaning, null);
+            Obj = new LabelObj(@"Label", OperationTypes.MOT_LABEL, null);
         }
 
         /// <summary>

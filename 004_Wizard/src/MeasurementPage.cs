@@ -759,9 +759,9 @@ namespace Wizard
 				// leaves the common data root, and product name and device ini are appended to
 				// that. Example: "C:\ProgramData\A\B\1.0" becomes "C:\ProgramData", then
 				// "C:\ProgramData\<product>\<device>.ini".
-				m_sIniPath = m_sIniPath.Substring(0, m_sIniPath.LastIndexOf('\\'));
-				m_sIniPath = m_sIniPath.Substring(0, m_sIniPath.LastIndexOf('\\'));
-				m_sIniPath = m_sIniPath.Substring(0, m_sIniPath.LastIndexOf('\\'));
+				m_sIniPath = m_sIniPath.Substring(0, m_sIniPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+				m_sIniPath = m_sIniPath.Substring(0, m_sIniPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
+				m_sIniPath = m_sIniPath.Substring(0, m_sIniPath.LastIndexOf(System.IO.Path.DirectorySeparatorChar));
 				m_sIniPath = m_sIniPath + '\\' + Application.ProductName;
 				m_sIniPath = m_sIniPath + '\\' + m_sDevice + ".ini";
 				TreeNode rootNode = tvMeasSequence.Nodes[0];
@@ -987,7 +987,7 @@ namespace Wizard
 				{
 					// Every protocol slot is first reset to a StartTimer entry, so slots beyond
 					// the current operation count do not keep entries from an earlier sequence.
-					ParaLayer.ProtocolObj protocolObj = new ParaLayer.ProtocolObj("", ParaLayer.OperationTypes.StartTimer, mainPara);
+					ParaLayer.ProtocolObj protocolObj = new ParaLayer.ProtocolObj("", ParaLayer.OperationTypes.MOT_START_TIMER, mainPara);
 					for (int i = 0; i < mainPara.Para.Protocol.Length; i++)
 					{
 						mainPara.Para.Protocol[i] = protocolObj.Protocol;
@@ -1134,7 +1134,7 @@ namespace Wizard
 				}
 				else
 				{
-					ParaLayer.ProtocolObj protocolObj = new ParaLayer.ProtocolObj("", ParaLayer.OperationTypes.StartTimer, mainPara);
+					ParaLayer.ProtocolObj protocolObj = new ParaLayer.ProtocolObj("", ParaLayer.OperationTypes.MOT_START_TIMER, mainPara);
 					ParaLayer.RPARA para = default(ParaLayer.RPARA);
 					for (int i = 0; i < mainPara.Para.Protocol.Length; i++)
 					{
@@ -2157,14 +2157,14 @@ namespace Wizard
 				case "Delay":
 					if (IsAddDelayAllowed)
 					{
-						ParaLayer.DelayObj delayObj = (ParaLayer.DelayObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "DelayObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.Delay, mainPara);
+						ParaLayer.DelayObj delayObj = (ParaLayer.DelayObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "DelayObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_WAIT, mainPara);
 						delayObj.MeasOperations = m_MeasOperations;
 						using (DelayDlg delayDlg = (DelayDlg)GetDialogObject(m_sDevice, "DelayDlg", delayObj))
 						{
 							if (delayDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations.Add(delayObj);
-								delayObj.MakeText(tvOperations, sender, e, fAppend: true);
+								delayObj.MakeText(tvOperations, sender, e, bAdd: true);
 							}
 						}
 					}
@@ -2172,14 +2172,14 @@ namespace Wizard
 				case "Shake":
 					if (IsAddShakeAllowed)
 					{
-						ParaLayer.ShakeObj shakeObj = (ParaLayer.ShakeObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "ShakeObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.Shake, mainPara);
+						ParaLayer.ShakeObj shakeObj = (ParaLayer.ShakeObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "ShakeObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_SHAKE, mainPara);
 						shakeObj.MeasOperations = m_MeasOperations;
 						using (ShakeDlg shakeDlg = (ShakeDlg)GetDialogObject(m_sDevice, "ShakeDlg", shakeObj))
 						{
 							if (shakeDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations.Add(shakeObj);
-								shakeObj.MakeText(tvOperations, sender, e, fAppend: true);
+								shakeObj.MakeText(tvOperations, sender, e, bAdd: true);
 							}
 						}
 					}
@@ -2187,7 +2187,7 @@ namespace Wizard
 				case "Dispense":
 					if (IsDispenseAllowed)
 					{
-						ParaLayer.DispenseObj dispenseObj = new ParaLayer.DispenseObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Dispense, mainPara);
+						ParaLayer.DispenseObj dispenseObj = new ParaLayer.DispenseObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_DISPENSE, mainPara);
 						dispenseObj.MeasOperations = m_MeasOperations;
 						using (DispenseDlg dispenseDlg = new DispenseDlg(dispenseObj, m_bIsInjector1, m_bIsInjector2, m_bIsInjector3, m_bIsInjector4))
 						{
@@ -2196,7 +2196,7 @@ namespace Wizard
 							if (dispenseDlg.ShowDialog() == DialogResult.OK && CheckVolume(dispenseObj) != 0)
 							{
 								m_MeasOperations.Add(dispenseObj);
-								dispenseObj.MakeText(tvOperations, sender, e, fAppend: true);
+								dispenseObj.MakeText(tvOperations, sender, e, bAdd: true);
 							}
 						}
 					}
@@ -2204,13 +2204,13 @@ namespace Wizard
 				case "Unload":
 					if (IsAddUnloadAllowed)
 					{
-						ParaLayer.UnloadObj unloadObj = new ParaLayer.UnloadObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Unload, mainPara);
+						ParaLayer.UnloadObj unloadObj = new ParaLayer.UnloadObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_UNLOAD, mainPara);
 						using (UnloadDlg unloadDlg = new UnloadDlg(unloadObj))
 						{
 							if (unloadDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations.Add(unloadObj);
-								unloadObj.MakeText(tvOperations, sender, e, fAppend: true);
+								unloadObj.MakeText(tvOperations, sender, e, bAdd: true);
 							}
 						}
 					}
@@ -2235,14 +2235,14 @@ namespace Wizard
 								// filter slides.
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.LabelObj labelObj = new ParaLayer.LabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Endpoint, mainPara);
+									ParaLayer.LabelObj labelObj = new ParaLayer.LabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_LABEL, mainPara);
 									labelObj.MeasOperations = m_MeasOperations;
 									using (LabelDlgEx labelDlgEx = new LabelDlgEx(labelObj, Filterslides))
 									{
 										if (labelDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(labelObj);
-											labelObj.MakeText(tvOperations, sender, e, fAppend: true);
+											labelObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 									// MeasTime is taken from the label even when the dialog was
@@ -2251,14 +2251,14 @@ namespace Wizard
 								}
 								else
 								{
-									ParaLayer.LabelObj labelObj = new ParaLayer.LabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Endpoint, mainPara);
+									ParaLayer.LabelObj labelObj = new ParaLayer.LabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_LABEL, mainPara);
 									labelObj.MeasOperations = m_MeasOperations;
 									using (LabelDlg labelDlg = new LabelDlg(labelObj))
 									{
 										if (labelDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(labelObj);
-											labelObj.MakeText(tvOperations, sender, e, fAppend: true);
+											labelObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 									mainPara.protocol.MeasTime = labelObj.CountingTime;
@@ -2270,14 +2270,14 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.ExtKineticsObj kineticsObj = new ParaLayer.ExtKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Kinetics, mainPara);
+									ParaLayer.ExtKineticsObj kineticsObj = new ParaLayer.ExtKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_KINETIC, mainPara);
 									kineticsObj.MeasOperations = m_MeasOperations;
 									using (KineticsDlgEx kineticsDlgEx = new KineticsDlgEx(kineticsObj, Filterslides))
 									{
 										if (kineticsDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(kineticsObj);
-											kineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+											kineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 											// Kinetics dialogs may change the plate parameters, so
 											// the object's Para replaces mainPara's on OK.
 											mainPara.Para = kineticsObj.Para;
@@ -2286,14 +2286,14 @@ namespace Wizard
 								}
 								else
 								{
-									ParaLayer.ExtKineticsObj kineticsObj = new ParaLayer.ExtKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Kinetics, mainPara);
+									ParaLayer.ExtKineticsObj kineticsObj = new ParaLayer.ExtKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_KINETIC, mainPara);
 									kineticsObj.MeasOperations = m_MeasOperations;
 									using (KineticsDlg kineticsDlg = new KineticsDlg(kineticsObj))
 									{
 										if (kineticsDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(kineticsObj);
-											kineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+											kineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 											mainPara.Para = kineticsObj.Para;
 										}
 									}
@@ -2305,27 +2305,27 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.LumiScanObj lumiScanObj = new ParaLayer.LumiScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Scans, mainPara);
+									ParaLayer.LumiScanObj lumiScanObj = new ParaLayer.LumiScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_SCANNING, mainPara);
 									lumiScanObj.MeasOperations = m_MeasOperations;
 									using (ScanDlgEx scanDlgEx = new ScanDlgEx(lumiScanObj, Filterslides))
 									{
 										if (scanDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(lumiScanObj);
-											lumiScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+											lumiScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
 								else
 								{
-									ParaLayer.LumiScanObj lumiScanObj = new ParaLayer.LumiScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Scans, mainPara);
+									ParaLayer.LumiScanObj lumiScanObj = new ParaLayer.LumiScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_SCANNING, mainPara);
 									lumiScanObj.MeasOperations = m_MeasOperations;
 									using (ScanDlg scanDlg = new ScanDlg(lumiScanObj))
 									{
 										if (scanDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(lumiScanObj);
-											lumiScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+											lumiScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
@@ -2336,27 +2336,27 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.RepeatedObj repeatedObj = new ParaLayer.RepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Repeated, mainPara);
+									ParaLayer.RepeatedObj repeatedObj = new ParaLayer.RepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_REPEATED, mainPara);
 									repeatedObj.MeasOperations = m_MeasOperations;
 									using (RepeatedDlgEx repeatedDlgEx = new RepeatedDlgEx(repeatedObj, Filterslides))
 									{
 										if (repeatedDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(repeatedObj);
-											repeatedObj.MakeText(tvOperations, sender, e, fAppend: true);
+											repeatedObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
 								else
 								{
-									ParaLayer.RepeatedObj repeatedObj = new ParaLayer.RepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Repeated, mainPara);
+									ParaLayer.RepeatedObj repeatedObj = new ParaLayer.RepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_REPEATED, mainPara);
 									repeatedObj.MeasOperations = m_MeasOperations;
 									using (RepeatedDlg repeatedDlg = new RepeatedDlg(repeatedObj))
 									{
 										if (repeatedDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(repeatedObj);
-											repeatedObj.MakeText(tvOperations, sender, e, fAppend: true);
+											repeatedObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
@@ -2365,14 +2365,14 @@ namespace Wizard
 						case "Spectral Scanning":
 							if (IsAddScanAllowed && (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185))
 							{
-								ParaLayer.LumiSpectralScanObj lumiSpectralScanObj = new ParaLayer.LumiSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.SpectralScan, mainPara);
+								ParaLayer.LumiSpectralScanObj lumiSpectralScanObj = new ParaLayer.LumiSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_LUMI_SPECTRAL_SCAN, mainPara);
 								lumiSpectralScanObj.MeasOperations = m_MeasOperations;
 								using (SpectralScanDlgEx spectralScanDlgEx = new SpectralScanDlgEx(lumiSpectralScanObj, Filterslides))
 								{
 									if (spectralScanDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(lumiSpectralScanObj);
-										lumiSpectralScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+										lumiSpectralScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2390,28 +2390,28 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.FluoroLabelObj fluoroLabelObj = new ParaLayer.FluoroLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorLabel, mainPara);
+									ParaLayer.FluoroLabelObj fluoroLabelObj = new ParaLayer.FluoroLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_LABEL, mainPara);
 									fluoroLabelObj.MeasOperations = m_MeasOperations;
 									using (FluorLabelDlgEx fluorLabelDlgEx = new FluorLabelDlgEx(fluoroLabelObj, Filterslides))
 									{
 										if (fluorLabelDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroLabelObj);
-											fluoroLabelObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroLabelObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 									mainPara.protocol.MeasTime = fluoroLabelObj.CountingTime;
 								}
 								else
 								{
-									ParaLayer.FluoroLabelObj fluoroLabelObj = new ParaLayer.FluoroLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorLabel, mainPara);
+									ParaLayer.FluoroLabelObj fluoroLabelObj = new ParaLayer.FluoroLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_LABEL, mainPara);
 									fluoroLabelObj.MeasOperations = m_MeasOperations;
 									using (FluorLabelDlg fluorLabelDlg = new FluorLabelDlg(fluoroLabelObj))
 									{
 										if (fluorLabelDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroLabelObj);
-											fluoroLabelObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroLabelObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 									mainPara.protocol.MeasTime = fluoroLabelObj.CountingTime;
@@ -2423,28 +2423,28 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.ExtFluoroKineticsObj fluoroKineticsObj = new ParaLayer.ExtFluoroKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorKinetics, mainPara);
+									ParaLayer.ExtFluoroKineticsObj fluoroKineticsObj = new ParaLayer.ExtFluoroKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_KINETIC, mainPara);
 									fluoroKineticsObj.MeasOperations = m_MeasOperations;
 									using (FluorKineticsDlgEx fluorKineticsDlgEx = new FluorKineticsDlgEx(fluoroKineticsObj, Filterslides))
 									{
 										if (fluorKineticsDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroKineticsObj);
-											fluoroKineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroKineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 											mainPara.Para = fluoroKineticsObj.Para;
 										}
 									}
 								}
 								else
 								{
-									ParaLayer.ExtFluoroKineticsObj fluoroKineticsObj = new ParaLayer.ExtFluoroKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorKinetics, mainPara);
+									ParaLayer.ExtFluoroKineticsObj fluoroKineticsObj = new ParaLayer.ExtFluoroKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_KINETIC, mainPara);
 									fluoroKineticsObj.MeasOperations = m_MeasOperations;
 									using (FluorKineticsDlg fluorKineticsDlg = new FluorKineticsDlg(fluoroKineticsObj))
 									{
 										if (fluorKineticsDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroKineticsObj);
-											fluoroKineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroKineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 											mainPara.Para = fluoroKineticsObj.Para;
 										}
 									}
@@ -2456,27 +2456,27 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.FluoroScanObj fluoroScanObj = new ParaLayer.FluoroScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorScan, mainPara);
+									ParaLayer.FluoroScanObj fluoroScanObj = new ParaLayer.FluoroScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_SCANNING, mainPara);
 									fluoroScanObj.MeasOperations = m_MeasOperations;
 									using (FluorScanDlgEx fluorScanDlgEx = new FluorScanDlgEx(fluoroScanObj, Filterslides))
 									{
 										if (fluorScanDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroScanObj);
-											fluoroScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
 								else
 								{
-									ParaLayer.FluoroScanObj fluoroScanObj = new ParaLayer.FluoroScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorScan, mainPara);
+									ParaLayer.FluoroScanObj fluoroScanObj = new ParaLayer.FluoroScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_SCANNING, mainPara);
 									fluoroScanObj.MeasOperations = m_MeasOperations;
 									using (FluorScanDlg fluorScanDlg = new FluorScanDlg(fluoroScanObj))
 									{
 										if (fluorScanDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroScanObj);
-											fluoroScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
@@ -2487,27 +2487,27 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.FluoroRepeatedObj fluoroRepeatedObj = new ParaLayer.FluoroRepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorRepeated, mainPara);
+									ParaLayer.FluoroRepeatedObj fluoroRepeatedObj = new ParaLayer.FluoroRepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_REPEATED, mainPara);
 									fluoroRepeatedObj.MeasOperations = m_MeasOperations;
 									using (FluorRepeatedDlgEx fluorRepeatedDlgEx = new FluorRepeatedDlgEx(fluoroRepeatedObj, Filterslides))
 									{
 										if (fluorRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroRepeatedObj);
-											fluoroRepeatedObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroRepeatedObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
 								else
 								{
-									ParaLayer.FluoroRepeatedObj fluoroRepeatedObj = new ParaLayer.FluoroRepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorRepeated, mainPara);
+									ParaLayer.FluoroRepeatedObj fluoroRepeatedObj = new ParaLayer.FluoroRepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_REPEATED, mainPara);
 									fluoroRepeatedObj.MeasOperations = m_MeasOperations;
 									using (FluorRepeatedDlg fluorRepeatedDlg = new FluorRepeatedDlg(fluoroRepeatedObj))
 									{
 										if (fluorRepeatedDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(fluoroRepeatedObj);
-											fluoroRepeatedObj.MakeText(tvOperations, sender, e, fAppend: true);
+											fluoroRepeatedObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
@@ -2516,14 +2516,14 @@ namespace Wizard
 						case "Spectral Scanning":
 							if (IsAddScanAllowed && (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185))
 							{
-								ParaLayer.FluoroSpectralScanObj fluoroSpectralScanObj = new ParaLayer.FluoroSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FluorSpectralScan, mainPara);
+								ParaLayer.FluoroSpectralScanObj fluoroSpectralScanObj = new ParaLayer.FluoroSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_SPECTRAL_SCAN, mainPara);
 								fluoroSpectralScanObj.MeasOperations = m_MeasOperations;
 								using (FluorSpectralScanDlgEx fluorSpectralScanDlgEx = new FluorSpectralScanDlgEx(fluoroSpectralScanObj, Filterslides))
 								{
 									if (fluorSpectralScanDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(fluoroSpectralScanObj);
-										fluoroSpectralScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+										fluoroSpectralScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2539,7 +2539,7 @@ namespace Wizard
 						case "Label":
 							if (IsAddLabelAllowed && HasPhotometry && IsAddLumiAbsAllowed)
 							{
-								ParaLayer.AbsorbanceObj absorbanceObj = (ParaLayer.AbsorbanceObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "AbsorbanceObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.Absorbance, mainPara);
+								ParaLayer.AbsorbanceObj absorbanceObj = (ParaLayer.AbsorbanceObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "AbsorbanceObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ABSORBANCE, mainPara);
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
 									absorbanceObj.MeasOperations = m_MeasOperations;
@@ -2548,7 +2548,7 @@ namespace Wizard
 										if (absorbanceDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceObj);
-											absorbanceObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 									mainPara.protocol.MeasTime = absorbanceObj.CountingTime;
@@ -2561,7 +2561,7 @@ namespace Wizard
 										if (absorbanceDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceObj);
-											absorbanceObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 									mainPara.protocol.MeasTime = absorbanceObj.CountingTime;
@@ -2573,28 +2573,28 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.ExtAbsorbanceKineticsObj absorbanceKineticsObj = new ParaLayer.ExtAbsorbanceKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.AbsorbanceKinetics, mainPara);
+									ParaLayer.ExtAbsorbanceKineticsObj absorbanceKineticsObj = new ParaLayer.ExtAbsorbanceKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ABSORBANCE_KINETIC, mainPara);
 									absorbanceKineticsObj.MeasOperations = m_MeasOperations;
 									using (AbsorbanceKineticsDlgEx absorbanceKineticsDlgEx = new AbsorbanceKineticsDlgEx(absorbanceKineticsObj, Filterslides))
 									{
 										if (absorbanceKineticsDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceKineticsObj);
-											absorbanceKineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceKineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 											mainPara.Para = absorbanceKineticsObj.Para;
 										}
 									}
 								}
 								else
 								{
-									ParaLayer.ExtAbsorbanceKineticsObj absorbanceKineticsObj = new ParaLayer.ExtAbsorbanceKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.AbsorbanceKinetics, mainPara);
+									ParaLayer.ExtAbsorbanceKineticsObj absorbanceKineticsObj = new ParaLayer.ExtAbsorbanceKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ABSORBANCE_KINETIC, mainPara);
 									absorbanceKineticsObj.MeasOperations = m_MeasOperations;
 									using (AbsorbanceKineticsDlg absorbanceKineticsDlg = new AbsorbanceKineticsDlg(absorbanceKineticsObj))
 									{
 										if (absorbanceKineticsDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceKineticsObj);
-											absorbanceKineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceKineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 											mainPara.Para = absorbanceKineticsObj.Para;
 										}
 									}
@@ -2606,27 +2606,27 @@ namespace Wizard
 							{
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
-									ParaLayer.AbsorbanceScanObj absorbanceScanObj = new ParaLayer.AbsorbanceScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.AbsorbanceScan, mainPara);
+									ParaLayer.AbsorbanceScanObj absorbanceScanObj = new ParaLayer.AbsorbanceScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ABSORBANCE_SCANNING, mainPara);
 									absorbanceScanObj.MeasOperations = m_MeasOperations;
 									using (AbsorbanceScanDlgEx absorbanceScanDlgEx = new AbsorbanceScanDlgEx(absorbanceScanObj, Filterslides))
 									{
 										if (absorbanceScanDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceScanObj);
-											absorbanceScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
 								else
 								{
-									ParaLayer.AbsorbanceScanObj absorbanceScanObj = new ParaLayer.AbsorbanceScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.AbsorbanceScan, mainPara);
+									ParaLayer.AbsorbanceScanObj absorbanceScanObj = new ParaLayer.AbsorbanceScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ABSORBANCE_SCANNING, mainPara);
 									absorbanceScanObj.MeasOperations = m_MeasOperations;
 									using (AbsorbanceScanDlg absorbanceScanDlg = new AbsorbanceScanDlg(absorbanceScanObj))
 									{
 										if (absorbanceScanDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceScanObj);
-											absorbanceScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
@@ -2635,7 +2635,7 @@ namespace Wizard
 						case "Repeated":
 							if (IsAddRepeatedAllowed && HasPhotometry && IsAddLumiAbsAllowed)
 							{
-								ParaLayer.AbsorbanceRepeatedObj absorbanceRepeatedObj = (ParaLayer.AbsorbanceRepeatedObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "AbsorbanceRepeatedObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.AbsorbanceRepeated, mainPara);
+								ParaLayer.AbsorbanceRepeatedObj absorbanceRepeatedObj = (ParaLayer.AbsorbanceRepeatedObj)ParaLayer.ProtocolObjFactory.GetProtocolObj(m_sDevice, "AbsorbanceRepeatedObj", e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ABSORBANCE_REPEATED, mainPara);
 								if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 								{
 									absorbanceRepeatedObj.MeasOperations = m_MeasOperations;
@@ -2644,7 +2644,7 @@ namespace Wizard
 										if (absorbanceRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceRepeatedObj);
-											absorbanceRepeatedObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceRepeatedObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
@@ -2656,7 +2656,7 @@ namespace Wizard
 										if (absorbanceRepeatedDlg.ShowDialog() == DialogResult.OK)
 										{
 											m_MeasOperations.Add(absorbanceRepeatedObj);
-											absorbanceRepeatedObj.MakeText(tvOperations, sender, e, fAppend: true);
+											absorbanceRepeatedObj.MakeText(tvOperations, sender, e, bAdd: true);
 										}
 									}
 								}
@@ -2665,14 +2665,14 @@ namespace Wizard
 						case "Spectral Scanning":
 							if (IsAddScanAllowed && (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185))
 							{
-								ParaLayer.AbsorbanceSpectralScanObj absorbanceSpectralScanObj = new ParaLayer.AbsorbanceSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.AbsorbanceSpectralScan, mainPara);
+								ParaLayer.AbsorbanceSpectralScanObj absorbanceSpectralScanObj = new ParaLayer.AbsorbanceSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ABSORBANCE_SPECTRAL_SCAN, mainPara);
 								absorbanceSpectralScanObj.MeasOperations = m_MeasOperations;
 								using (AbsorbanceSpectralScanDlgEx absorbanceSpectralScanDlgEx = new AbsorbanceSpectralScanDlgEx(absorbanceSpectralScanObj, Filterslides))
 								{
 									if (absorbanceSpectralScanDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(absorbanceSpectralScanObj);
-										absorbanceSpectralScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+										absorbanceSpectralScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2690,14 +2690,14 @@ namespace Wizard
 							// here but not for spectral scans.
 							if (IsAddLabelAllowed && HasTRFluorescence && IsAddFluorescenceAllowed && (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 38099 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185))
 							{
-								ParaLayer.TrfLabelObj trfLabelObj = new ParaLayer.TrfLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.TrfLabel, mainPara);
+								ParaLayer.TrfLabelObj trfLabelObj = new ParaLayer.TrfLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_TRFLUORO_LABEL, mainPara);
 								trfLabelObj.MeasOperations = m_MeasOperations;
 								using (TrfLabelDlgEx trfLabelDlgEx = new TrfLabelDlgEx(trfLabelObj, Filterslides))
 								{
 									if (trfLabelDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(trfLabelObj);
-										trfLabelObj.MakeText(tvOperations, sender, e, fAppend: true);
+										trfLabelObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2705,14 +2705,14 @@ namespace Wizard
 						case "Kinetic":
 							if (IsAddKineticsAllowed && HasTRFluorescence && IsAddFluorescenceAllowed && (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 38099 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185))
 							{
-								ParaLayer.TrfKineticsObj trfKineticsObj = new ParaLayer.TrfKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.TrfKinetics, mainPara);
+								ParaLayer.TrfKineticsObj trfKineticsObj = new ParaLayer.TrfKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_TRFLUORO_KINETIC, mainPara);
 								trfKineticsObj.MeasOperations = m_MeasOperations;
 								using (TrfKineticsDlgEx trfKineticsDlgEx = new TrfKineticsDlgEx(trfKineticsObj, Filterslides))
 								{
 									if (trfKineticsDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(trfKineticsObj);
-										trfKineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+										trfKineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2720,14 +2720,14 @@ namespace Wizard
 						case "Scanning":
 							if (IsAddScanAllowed && HasTRFluorescence && IsAddFluorescenceAllowed && (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 38099 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185))
 							{
-								ParaLayer.TrfScanObj trfScanObj = new ParaLayer.TrfScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.TrfScan, mainPara);
+								ParaLayer.TrfScanObj trfScanObj = new ParaLayer.TrfScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_TRFLUORO_SCANNING, mainPara);
 								trfScanObj.MeasOperations = m_MeasOperations;
 								using (TrfScanDlgEx trfScanDlgEx = new TrfScanDlgEx(trfScanObj, Filterslides))
 								{
 									if (trfScanDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(trfScanObj);
-										trfScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+										trfScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2735,14 +2735,14 @@ namespace Wizard
 						case "Spectral Scanning":
 							if (IsAddScanAllowed && (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185))
 							{
-								ParaLayer.TrfSpectralScanObj trfSpectralScanObj = new ParaLayer.TrfSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.TrfSpectralScan, mainPara);
+								ParaLayer.TrfSpectralScanObj trfSpectralScanObj = new ParaLayer.TrfSpectralScanObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN, mainPara);
 								trfSpectralScanObj.MeasOperations = m_MeasOperations;
 								using (TrfSpectralScanDlgEx trfSpectralScanDlgEx = new TrfSpectralScanDlgEx(trfSpectralScanObj, Filterslides))
 								{
 									if (trfSpectralScanDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(trfSpectralScanObj);
-										trfSpectralScanObj.MakeText(tvOperations, sender, e, fAppend: true);
+										trfSpectralScanObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2757,14 +2757,14 @@ namespace Wizard
 						case "Label":
 							if (IsAddLabelAllowed && HasAlphaScreen)
 							{
-								ParaLayer.AlphascreenObj alphascreenObj = new ParaLayer.AlphascreenObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.Alphascreen, mainPara);
+								ParaLayer.AlphascreenObj alphascreenObj = new ParaLayer.AlphascreenObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ALPHASCREEN, mainPara);
 								alphascreenObj.MeasOperations = m_MeasOperations;
 								using (AlphaScreenDlgEx alphaScreenDlgEx = new AlphaScreenDlgEx(alphascreenObj, Filterslides))
 								{
 									if (alphaScreenDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(alphascreenObj);
-										alphascreenObj.MakeText(tvOperations, sender, e, fAppend: true);
+										alphascreenObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2772,14 +2772,14 @@ namespace Wizard
 						case "Kinetic":
 							if (IsAddKineticsAllowed && HasAlphaScreen)
 							{
-								ParaLayer.AlphascreenKineticsObj alphascreenKineticsObj = new ParaLayer.AlphascreenKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.AlphascreenKinetics, mainPara);
+								ParaLayer.AlphascreenKineticsObj alphascreenKineticsObj = new ParaLayer.AlphascreenKineticsObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ALPHASCREEN_KINETIC, mainPara);
 								alphascreenKineticsObj.MeasOperations = m_MeasOperations;
 								using (AlphaScreenKineticsDlgEx alphaScreenKineticsDlgEx = new AlphaScreenKineticsDlgEx(alphascreenKineticsObj, Filterslides))
 								{
 									if (alphaScreenKineticsDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(alphascreenKineticsObj);
-										alphascreenKineticsObj.MakeText(tvOperations, sender, e, fAppend: true);
+										alphascreenKineticsObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2787,14 +2787,14 @@ namespace Wizard
 						case "Repeated":
 							if (IsAddRepeatedAllowed && HasAlphaScreen)
 							{
-								ParaLayer.AlphascreenRepeatedObj alphascreenRepeatedObj = new ParaLayer.AlphascreenRepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.AlphascreenRepeated, mainPara);
+								ParaLayer.AlphascreenRepeatedObj alphascreenRepeatedObj = new ParaLayer.AlphascreenRepeatedObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_ALPHASCREEN_REPEATED, mainPara);
 								alphascreenRepeatedObj.MeasOperations = m_MeasOperations;
 								using (AlphaScreenRepeatedDlgEx alphaScreenRepeatedDlgEx = new AlphaScreenRepeatedDlgEx(alphascreenRepeatedObj, Filterslides))
 								{
 									if (alphaScreenRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(alphascreenRepeatedObj);
-										alphascreenRepeatedObj.MakeText(tvOperations, sender, e, fAppend: true);
+										alphascreenRepeatedObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2808,14 +2808,14 @@ namespace Wizard
 						case "Label":
 							if (IsAddLabelAllowed && HasFluorescencePolarisation)
 							{
-								ParaLayer.FpLabelObj fpLabelObj = new ParaLayer.FpLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FpLabel, mainPara);
+								ParaLayer.FpLabelObj fpLabelObj = new ParaLayer.FpLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_POL, mainPara);
 								fpLabelObj.MeasOperations = m_MeasOperations;
 								using (FpLabelDlgEx fpLabelDlgEx = new FpLabelDlgEx(fpLabelObj, Filterslides))
 								{
 									if (fpLabelDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(fpLabelObj);
-										fpLabelObj.MakeText(tvOperations, sender, e, fAppend: true);
+										fpLabelObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2823,14 +2823,14 @@ namespace Wizard
 						case "Kinetic":
 							if (IsAddKineticsAllowed && HasFluorescencePolarisation)
 							{
-								ParaLayer.FpKineticsExObj fpKineticsExObj = new ParaLayer.FpKineticsExObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FpKinetics, mainPara);
+								ParaLayer.FpKineticsExObj fpKineticsExObj = new ParaLayer.FpKineticsExObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_POL_KINETIC, mainPara);
 								fpKineticsExObj.MeasOperations = m_MeasOperations;
 								using (FpKineticsDlgEx fpKineticsDlgEx = new FpKineticsDlgEx(fpKineticsExObj, Filterslides))
 								{
 									if (fpKineticsDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(fpKineticsExObj);
-										fpKineticsExObj.MakeText(tvOperations, sender, e, fAppend: true);
+										fpKineticsExObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2838,14 +2838,14 @@ namespace Wizard
 						case "Repeated":
 							if (IsAddRepeatedAllowed && HasFluorescencePolarisation)
 							{
-								ParaLayer.FpRepeatedExObj fpRepeatedExObj = new ParaLayer.FpRepeatedExObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.FpRepeated, mainPara);
+								ParaLayer.FpRepeatedExObj fpRepeatedExObj = new ParaLayer.FpRepeatedExObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_POL_REPEATED, mainPara);
 								fpRepeatedExObj.MeasOperations = m_MeasOperations;
 								using (FpRepeatedDlgEx fpRepeatedDlgEx = new FpRepeatedDlgEx(fpRepeatedExObj, Filterslides))
 								{
 									if (fpRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 									{
 										m_MeasOperations.Add(fpRepeatedExObj);
-										fpRepeatedExObj.MakeText(tvOperations, sender, e, fAppend: true);
+										fpRepeatedExObj.MakeText(tvOperations, sender, e, bAdd: true);
 									}
 								}
 							}
@@ -2949,40 +2949,40 @@ namespace Wizard
 					ParaLayer.ProtocolObj protocolObj = m_MeasOperations[selectedNode.Index];
 					switch (protocolObj.OperationType)
 					{
-					case ParaLayer.OperationTypes.Delay:
+					case ParaLayer.OperationTypes.MOT_WAIT:
 						using (DelayDlg delayDlg = (DelayDlg)GetDialogObject(m_sDevice, "DelayDlg", protocolObj))
 						{
 							if (delayDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Shake:
+					case ParaLayer.OperationTypes.MOT_SHAKE:
 						using (ShakeDlg shakeDlg = (ShakeDlg)GetDialogObject(m_sDevice, "ShakeDlg", protocolObj))
 						{
 							if (shakeDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Dispense:
+					case ParaLayer.OperationTypes.MOT_DISPENSE:
 						using (DispenseDlg dispenseDlg = new DispenseDlg(protocolObj, m_bIsInjector1, m_bIsInjector2, m_bIsInjector3, m_bIsInjector4))
 						{
 							if (dispenseDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								// Re-checks volume after an edit to warn only. The edit itself is
 								// kept either way.
 								CheckVolume(null);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Endpoint:
+					case ParaLayer.OperationTypes.MOT_LABEL:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (LabelDlgEx labelDlgEx = new LabelDlgEx(protocolObj, Filterslides))
@@ -2991,7 +2991,7 @@ namespace Wizard
 								if (labelDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								// The second-measurement count is adjusted by +1 or -1 whenever
 								// the flag changed, whether or not OK was pressed.
@@ -3016,7 +3016,7 @@ namespace Wizard
 								if (labelDlg.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								if (bSecondMeasurement != ((ParaLayer.LabelObj)protocolObj).SecondMeasurement)
 								{
@@ -3033,7 +3033,7 @@ namespace Wizard
 						}
 						mainPara.protocol.MeasTime = ((ParaLayer.LabelObj)protocolObj).CountingTime;
 						break;
-					case ParaLayer.OperationTypes.Kinetics:
+					case ParaLayer.OperationTypes.MOT_KINETIC:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (KineticsDlgEx kineticsDlgEx = new KineticsDlgEx(protocolObj, Filterslides))
@@ -3042,7 +3042,7 @@ namespace Wizard
 								if (kineticsDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 									mainPara.Para = protocolObj.Para;
 								}
 								if (bSecondMeasurement != ((ParaLayer.KineticsObj)(ParaLayer.ExtKineticsObj)protocolObj).SecondMeasurement)
@@ -3067,7 +3067,7 @@ namespace Wizard
 							if (kineticsDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								mainPara.Para = protocolObj.Para;
 							}
 							if (bSecondMeasurement != ((ParaLayer.KineticsObj)protocolObj).SecondMeasurement)
@@ -3083,7 +3083,7 @@ namespace Wizard
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Scans:
+					case ParaLayer.OperationTypes.MOT_SCANNING:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (ScanDlgEx scanDlgEx = new ScanDlgEx(protocolObj, Filterslides))
@@ -3091,7 +3091,7 @@ namespace Wizard
 								if (scanDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								break;
 							}
@@ -3101,11 +3101,11 @@ namespace Wizard
 							if (scanDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Repeated:
+					case ParaLayer.OperationTypes.MOT_REPEATED:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (RepeatedDlgEx repeatedDlgEx = new RepeatedDlgEx(protocolObj, Filterslides))
@@ -3113,7 +3113,7 @@ namespace Wizard
 								if (repeatedDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								break;
 							}
@@ -3123,11 +3123,11 @@ namespace Wizard
 							if (repeatedDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.FluorLabel:
+					case ParaLayer.OperationTypes.MOT_FLUORO_LABEL:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (FluorLabelDlgEx fluorLabelDlgEx = new FluorLabelDlgEx(protocolObj, Filterslides))
@@ -3136,7 +3136,7 @@ namespace Wizard
 								if (fluorLabelDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								if (bSecondMeasurement != ((ParaLayer.FluoroLabelObj)protocolObj).SecondMeasurement)
 								{
@@ -3159,7 +3159,7 @@ namespace Wizard
 								if (fluorLabelDlg.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								if (bSecondMeasurement != ((ParaLayer.FluoroLabelObj)protocolObj).SecondMeasurement)
 								{
@@ -3176,7 +3176,7 @@ namespace Wizard
 						}
 						mainPara.protocol.MeasTime = ((ParaLayer.FluoroLabelObj)protocolObj).CountingTime;
 						break;
-					case ParaLayer.OperationTypes.FluorKinetics:
+					case ParaLayer.OperationTypes.MOT_FLUORO_KINETIC:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (FluorKineticsDlgEx fluorKineticsDlgEx = new FluorKineticsDlgEx(protocolObj, Filterslides))
@@ -3185,7 +3185,7 @@ namespace Wizard
 								if (fluorKineticsDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 									mainPara.Para = protocolObj.Para;
 								}
 								if (bSecondMeasurement != ((ParaLayer.FluoroKineticsObj)protocolObj).SecondMeasurement)
@@ -3208,7 +3208,7 @@ namespace Wizard
 							if (fluorKineticsDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								mainPara.Para = protocolObj.Para;
 							}
 							if (bSecondMeasurement != ((ParaLayer.FluoroKineticsObj)protocolObj).SecondMeasurement)
@@ -3224,7 +3224,7 @@ namespace Wizard
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.FluorScan:
+					case ParaLayer.OperationTypes.MOT_FLUORO_SCANNING:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (FluorScanDlgEx fluorScanDlgEx = new FluorScanDlgEx(protocolObj, Filterslides))
@@ -3232,7 +3232,7 @@ namespace Wizard
 								if (fluorScanDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								break;
 							}
@@ -3242,11 +3242,11 @@ namespace Wizard
 							if (fluorScanDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.FluorRepeated:
+					case ParaLayer.OperationTypes.MOT_FLUORO_REPEATED:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (FluorRepeatedDlgEx fluorRepeatedDlgEx = new FluorRepeatedDlgEx(protocolObj, Filterslides))
@@ -3254,7 +3254,7 @@ namespace Wizard
 								if (fluorRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								break;
 							}
@@ -3264,11 +3264,11 @@ namespace Wizard
 							if (fluorRepeatedDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Absorbance:
+					case ParaLayer.OperationTypes.MOT_ABSORBANCE:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (AbsorbanceDlgEx absorbanceDlgEx = new AbsorbanceDlgEx(protocolObj, Filterslides))
@@ -3276,7 +3276,7 @@ namespace Wizard
 								if (absorbanceDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 							}
 						}
@@ -3287,13 +3287,13 @@ namespace Wizard
 								if (absorbanceDlg.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 							}
 						}
 						mainPara.protocol.MeasTime = ((ParaLayer.AbsorbanceObj)protocolObj).CountingTime;
 						break;
-					case ParaLayer.OperationTypes.AbsorbanceKinetics:
+					case ParaLayer.OperationTypes.MOT_ABSORBANCE_KINETIC:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (AbsorbanceKineticsDlgEx absorbanceKineticsDlgEx = new AbsorbanceKineticsDlgEx(protocolObj, Filterslides))
@@ -3301,7 +3301,7 @@ namespace Wizard
 								if (absorbanceKineticsDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 									mainPara.Para = protocolObj.Para;
 								}
 								break;
@@ -3312,12 +3312,12 @@ namespace Wizard
 							if (absorbanceKineticsDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								mainPara.Para = protocolObj.Para;
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.AbsorbanceScan:
+					case ParaLayer.OperationTypes.MOT_ABSORBANCE_SCANNING:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (AbsorbanceScanDlgEx absorbanceScanDlgEx = new AbsorbanceScanDlgEx(protocolObj, Filterslides))
@@ -3325,7 +3325,7 @@ namespace Wizard
 								if (absorbanceScanDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								break;
 							}
@@ -3335,11 +3335,11 @@ namespace Wizard
 							if (absorbanceScanDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.AbsorbanceRepeated:
+					case ParaLayer.OperationTypes.MOT_ABSORBANCE_REPEATED:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (AbsorbanceRepeatedDlgEx absorbanceRepeatedDlgEx = new AbsorbanceRepeatedDlgEx(protocolObj, Filterslides))
@@ -3347,7 +3347,7 @@ namespace Wizard
 								if (absorbanceRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 								break;
 							}
@@ -3357,18 +3357,18 @@ namespace Wizard
 							if (absorbanceRepeatedDlg.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.TrfLabel:
+					case ParaLayer.OperationTypes.MOT_TRFLUORO_LABEL:
 						using (TrfLabelDlgEx trfLabelDlgEx = new TrfLabelDlgEx(protocolObj, Filterslides))
 						{
 							bool bSecondMeasurement = ((ParaLayer.TrfLabelObj)protocolObj).SecondMeasurement;
 							if (trfLabelDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 							if (bSecondMeasurement != ((ParaLayer.TrfLabelObj)protocolObj).SecondMeasurement)
 							{
@@ -3383,14 +3383,14 @@ namespace Wizard
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.TrfKinetics:
+					case ParaLayer.OperationTypes.MOT_TRFLUORO_KINETIC:
 						using (TrfKineticsDlgEx trfKineticsDlgEx = new TrfKineticsDlgEx(protocolObj, Filterslides))
 						{
 							bool bSecondMeasurement = ((ParaLayer.TrfKineticsObj)protocolObj).SecondMeasurement;
 							if (trfKineticsDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 							if (bSecondMeasurement != ((ParaLayer.TrfKineticsObj)protocolObj).SecondMeasurement)
 							{
@@ -3405,77 +3405,77 @@ namespace Wizard
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.TrfScan:
+					case ParaLayer.OperationTypes.MOT_TRFLUORO_SCANNING:
 						using (TrfScanDlgEx trfScanDlgEx = new TrfScanDlgEx(protocolObj, Filterslides))
 						{
 							if (trfScanDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Alphascreen:
+					case ParaLayer.OperationTypes.MOT_ALPHASCREEN:
 						using (AlphaScreenDlgEx alphaScreenDlgEx = new AlphaScreenDlgEx(protocolObj, Filterslides))
 						{
 							if (alphaScreenDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.AlphascreenKinetics:
+					case ParaLayer.OperationTypes.MOT_ALPHASCREEN_KINETIC:
 						using (AlphaScreenKineticsDlgEx alphaScreenKineticsDlgEx = new AlphaScreenKineticsDlgEx(protocolObj, Filterslides))
 						{
 							if (alphaScreenKineticsDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.AlphascreenRepeated:
+					case ParaLayer.OperationTypes.MOT_ALPHASCREEN_REPEATED:
 						using (AlphaScreenRepeatedDlgEx alphaScreenRepeatedDlgEx = new AlphaScreenRepeatedDlgEx(protocolObj, Filterslides))
 						{
 							if (alphaScreenRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.FpLabel:
+					case ParaLayer.OperationTypes.MOT_FLUORO_POL:
 						using (FpLabelDlgEx fpLabelDlgEx = new FpLabelDlgEx(protocolObj, Filterslides))
 						{
 							if (fpLabelDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.FpKinetics:
+					case ParaLayer.OperationTypes.MOT_FLUORO_POL_KINETIC:
 						using (FpKineticsDlgEx fpKineticsDlgEx = new FpKineticsDlgEx(protocolObj, Filterslides))
 						{
 							if (fpKineticsDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.FpRepeated:
+					case ParaLayer.OperationTypes.MOT_FLUORO_POL_REPEATED:
 						using (FpRepeatedDlgEx fpRepeatedDlgEx = new FpRepeatedDlgEx(protocolObj, Filterslides))
 						{
 							if (fpRepeatedDlgEx.ShowDialog() == DialogResult.OK)
 							{
 								m_MeasOperations[selectedNode.Index] = protocolObj;
-								protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+								protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.Unload:
+					case ParaLayer.OperationTypes.MOT_UNLOAD:
 						// Unload cannot be edited for ident 54030.
 						if (m_nIdent != 54030)
 						{
@@ -3484,12 +3484,12 @@ namespace Wizard
 								if (unloadDlg.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.SpectralScan:
+					case ParaLayer.OperationTypes.MOT_LUMI_SPECTRAL_SCAN:
 						if (m_nIdent == 56600 || m_nIdent == 99991)
 						{
 							using (SpectralScanDlgEx spectralScanDlgEx = new SpectralScanDlgEx(protocolObj, Filterslides))
@@ -3497,12 +3497,12 @@ namespace Wizard
 								if (spectralScanDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.FluorSpectralScan:
+					case ParaLayer.OperationTypes.MOT_FLUORO_SPECTRAL_SCAN:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (FluorSpectralScanDlgEx fluorSpectralScanDlgEx = new FluorSpectralScanDlgEx(protocolObj, Filterslides))
@@ -3510,12 +3510,12 @@ namespace Wizard
 								if (fluorSpectralScanDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.AbsorbanceSpectralScan:
+					case ParaLayer.OperationTypes.MOT_ABSORBANCE_SPECTRAL_SCAN:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (AbsorbanceSpectralScanDlgEx absorbanceSpectralScanDlgEx = new AbsorbanceSpectralScanDlgEx(protocolObj, Filterslides))
@@ -3523,12 +3523,12 @@ namespace Wizard
 								if (absorbanceSpectralScanDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 							}
 						}
 						break;
-					case ParaLayer.OperationTypes.TrfSpectralScan:
+					case ParaLayer.OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN:
 						if (m_nIdent == 56600 || m_nIdent == 99991 || m_nIdent == 61456 || m_nIdent == 69173 || m_nIdent == 69185)
 						{
 							using (TrfSpectralScanDlgEx trfSpectralScanDlgEx = new TrfSpectralScanDlgEx(protocolObj, Filterslides))
@@ -3536,7 +3536,7 @@ namespace Wizard
 								if (trfSpectralScanDlgEx.ShowDialog() == DialogResult.OK)
 								{
 									m_MeasOperations[selectedNode.Index] = protocolObj;
-									protocolObj.MakeText(tvOperations, sender, e, fAppend: false);
+									protocolObj.MakeText(tvOperations, sender, e, bAdd: false);
 								}
 							}
 						}

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using ParaLayer;
-using HardLink;
 
 namespace Wizard
 {

@@ -248,14 +248,14 @@ namespace Wizard
                         this.byColumnToolStripMenuItem.Checked = true;
                         this.byRowToolStripMenuItem.Checked = false;
                         protocol.MeasModeSamples = 0;
-                        FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                     else if (this.protocol.MeasMode == 1) // by row
                     {
                         this.byRowToolStripMenuItem.Checked = true;
                         this.byColumnToolStripMenuItem.Checked = false;
                         protocol.MeasModeSamples = 1;
-                        FillbyRow(Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyRow(Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                 }
                 #endregion
@@ -287,15 +287,15 @@ namespace Wizard
                         switch (this.protocol.MeasModeSamples)
                         {
                             case 0:
-                                FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                                FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                                 break;
 
                             case 1:
-                                FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                                FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                                 break;
 
                             case 2:
-                                FillReplicatesOwnRow(Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                                FillReplicatesOwnRow(Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                                 break;
                         }
                     }
@@ -336,7 +336,7 @@ namespace Wizard
                             if (protocol.NoBlanks > 0)
                             {
                                 // Blanks always get a single replicate here.
-                                FillbyColumn( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                                FillbyColumn( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
                                 blanksToolStripMenuItem.Visible = true;
                                 blanksToolStripMenuItem.Enabled = false;
                                 clearBlanksToolStripMenuItem.Enabled = true;
@@ -350,12 +350,12 @@ namespace Wizard
                             // controls, then samples. Each fill takes the first free wells left by
                             // the ones before it.
                             if (this.protocol.StdType == 0)
-                                FillbyColumn( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                                FillbyColumn( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                             else
-                                FillbyColumn( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                                FillbyColumn( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                             if (protocol.NoControls > 0)
                             {
-                                FillbyColumn( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                                FillbyColumn( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
                                 controlsToolStripMenuItem.Visible = true;
                                 controlsToolStripMenuItem.Enabled = false;
                                 clearControlsToolStripMenuItem.Visible = true;
@@ -365,7 +365,7 @@ namespace Wizard
                                 controlsToolStripMenuItem.Visible = false;
                                 clearControlsToolStripMenuItem.Visible = false;
                             }
-                            FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                            FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                         }
                         else if (this.protocol.MeasMode == 1) // by row
                         {
@@ -376,7 +376,7 @@ namespace Wizard
                             // Fill all fields
                             if (protocol.NoBlanks > 0)
                             {
-                                FillbyRow( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                                FillbyRow( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
                                 blanksToolStripMenuItem.Visible = true;
                                 blanksToolStripMenuItem.Enabled = false;
                                 clearBlanksToolStripMenuItem.Enabled = true;
@@ -387,12 +387,12 @@ namespace Wizard
                                 clearBlanksToolStripMenuItem.Visible = false;
                             }
                             if (this.protocol.StdType == 0)
-                                FillbyRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                                FillbyRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                             else
-                                FillbyRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                                FillbyRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                             if (protocol.NoControls > 0)
                             {
-                                FillbyRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                                FillbyRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
                                 controlsToolStripMenuItem.Visible = true;
                                 controlsToolStripMenuItem.Enabled = false;
                                 clearControlsToolStripMenuItem.Enabled = true;
@@ -402,7 +402,7 @@ namespace Wizard
                                 controlsToolStripMenuItem.Visible = false;
                                 clearControlsToolStripMenuItem.Visible = false;
                             }
-                            FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                            FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                         }
                     }
                 } // immunoassay
@@ -424,7 +424,7 @@ namespace Wizard
                         {
                             // There is one negative control position, repeated NegControlsRepl
                             // times.
-                            FillbyColumn( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                            FillbyColumn( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                             standardsToolStripMenuItem.Visible = true;
                             standardsToolStripMenuItem.Enabled = false;
                             clearStandardsToolStripMenuItem.Visible = true;
@@ -439,7 +439,7 @@ namespace Wizard
                         {
                             // There is one positive control position, which uses only the first
                             // replicate setting.
-                            FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
+                            FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
                             controlsToolStripMenuItem.Visible = true;
                             controlsToolStripMenuItem.Enabled = false;
                             clearControlsToolStripMenuItem.Enabled = true;
@@ -449,7 +449,7 @@ namespace Wizard
                             controlsToolStripMenuItem.Visible = false;
                             clearControlsToolStripMenuItem.Visible = false;
                         }
-                        FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                     else if (this.protocol.MeasMode == 1) // by row
                     {
@@ -458,7 +458,7 @@ namespace Wizard
                         // Fill all fields
                         if (protocol.NegControl)
                         {
-                            FillbyRow( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                            FillbyRow( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                             standardsToolStripMenuItem.Visible = true;
                             standardsToolStripMenuItem.Enabled = false;
                             clearStandardsToolStripMenuItem.Enabled = true;
@@ -470,7 +470,7 @@ namespace Wizard
                         }
                         if (protocol.NoPosControls > 0)
                         {
-                            FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
+                            FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
                             controlsToolStripMenuItem.Visible = true;
                             controlsToolStripMenuItem.Enabled = false;
                             clearControlsToolStripMenuItem.Enabled = true;
@@ -480,7 +480,7 @@ namespace Wizard
                             controlsToolStripMenuItem.Visible = false;
                             clearControlsToolStripMenuItem.Visible = false;
                         }
-                        FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                 } // cut off
                 #endregion
@@ -607,20 +607,20 @@ namespace Wizard
             {
                 if (protocol.MeasModeSamples == 0)
                 {
-                    FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
                 else if (protocol.MeasModeSamples == 1)
                 {
-                    FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
                 else if (protocol.MeasModeSamples == 2)
                 {
-                    FillReplicatesOwnRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillReplicatesOwnRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
             }
             else if (this.protocol.MeasMode == 1)
             {
-                FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
             }
 
             SavePlateLayout();
@@ -648,12 +648,12 @@ namespace Wizard
                 if (protocol.MeasMode == 0)
                 {
                     protocol.MeasModeSamples = 0;
-                    FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
                 else if (protocol.MeasMode == 1)
                 {
                     protocol.MeasModeSamples = 1;
-                    FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
             }
             #endregion
@@ -666,60 +666,60 @@ namespace Wizard
                     if (protocol.MeasModeSamples == 0)
                     {
                         if (protocol.NoBlanks > 0)
-                            FillbyColumn( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                            FillbyColumn( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
 
                         if (protocol.StdType == 0)
-                            FillbyColumn( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                            FillbyColumn( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                         else
-                            FillbyColumn( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                            FillbyColumn( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                         if (protocol.NoControls > 0)
-                            FillbyColumn( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                            FillbyColumn( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
 
-                        FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                     else if (protocol.MeasModeSamples == 1)
                     {
                         if (protocol.NoBlanks > 0)
-                            FillbyRow( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                            FillbyRow( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
 
                         if (protocol.StdType == 0)
-                            FillbyRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                            FillbyRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                         else
-                            FillbyRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                            FillbyRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                         if (protocol.NoControls > 0)
-                            FillbyRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                            FillbyRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
 
-                        FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                     else if (protocol.MeasModeSamples == 2)
                     {
                         if (protocol.NoBlanks > 0)
-                            FillbyColumn( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                            FillbyColumn( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
 
                         if (protocol.StdType == 0)
-                            FillReplicatesOwnRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                            FillReplicatesOwnRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                         else
-                            FillReplicatesOwnRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                            FillReplicatesOwnRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                         if (protocol.NoControls > 0)
-                            FillReplicatesOwnRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                            FillReplicatesOwnRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
 
-                        FillReplicatesOwnRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillReplicatesOwnRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                 }
                 else if (this.protocol.MeasMode == 1)
                 {
                     protocol.MeasModeSamples = 1;
                     if (protocol.NoBlanks > 0)
-                        FillbyRow( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                        FillbyRow( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
 
                     if (protocol.StdType == 0)
-                        FillbyRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                        FillbyRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                     else
-                        FillbyRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                        FillbyRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                     if (protocol.NoControls > 0)
-                        FillbyRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                        FillbyRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
 
-                    FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
             }
             #endregion
@@ -731,19 +731,19 @@ namespace Wizard
                 {
                     protocol.MeasModeSamples = 0;
                     if (protocol.NegControl)
-                        FillbyColumn( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                        FillbyColumn( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                     if (protocol.NoPosControls > 0)
-                        FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
-                    FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
+                    FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
                 else if (this.protocol.MeasMode == 1)
                 {
                     protocol.MeasModeSamples = 1;
                     if (protocol.NegControl)
-                        FillbyRow( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                        FillbyRow( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                     if (protocol.NoPosControls > 0)
-                        FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
-                    FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
+                    FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
             }
             #endregion
@@ -769,12 +769,12 @@ namespace Wizard
                 if (protocol.MeasMode == 0)
                 {
                     protocol.MeasModeSamples = 0;
-                    FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
                 else if (protocol.MeasMode == 1)
                 {
                     protocol.MeasModeSamples = 1;
-                    FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                    FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
             }
             #endregion
@@ -788,23 +788,23 @@ namespace Wizard
                     if (bLastCurve)
                     {
                         if (protocol.NoBlanks > 0)
-                            FillbyColumn( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                            FillbyColumn( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
                     }
                     if(!bLastCurve)
                     {
                         if (protocol.StdType == 0)
-                            FillbyColumn( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                            FillbyColumn( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                         else if (protocol.StdType == 1) //standard and last curve is programmed
-                            FillbyColumn( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                            FillbyColumn( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                         else
-                            FillbyColumn( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                            FillbyColumn( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                     }
                     if (bLastCurve)
                     {
                         if (protocol.NoControls > 0)
-                            FillbyColumn( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                            FillbyColumn( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
 
-                        FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                 }
                 else if (this.protocol.MeasMode == 1)
@@ -814,24 +814,24 @@ namespace Wizard
                     if (bLastCurve)
                     {
                         if (protocol.NoBlanks > 0)
-                            FillbyRow( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                            FillbyRow( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
                     }
                     // add std or calibrators only on first curve call
                     if (!bLastCurve)
                     {
                         if (protocol.StdType == 0)
-                            FillbyRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                            FillbyRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                         else if (protocol.StdType == 1) //standard and last curve is programmed
-                            FillbyRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                            FillbyRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                         else
-                            FillbyRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                            FillbyRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                     }
                     // controls and samples only on last curve
                     if (bLastCurve)
                     {
                         if (protocol.NoControls > 0)
-                            FillbyRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
-                        FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                            FillbyRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
+                        FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                     }
                 }
             }
@@ -844,19 +844,19 @@ namespace Wizard
                 {
                     protocol.MeasModeSamples = 0;
                     if (protocol.NegControl)
-                        FillbyColumn( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                        FillbyColumn( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                     if (protocol.NoPosControls > 0)
-                        FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
-                    FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
+                    FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
                 else if (this.protocol.MeasMode == 1)
                 {
                     protocol.MeasModeSamples = 1;
                     if (protocol.NegControl)
-                        FillbyRow( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                        FillbyRow( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                     if (protocol.NoPosControls > 0)
-                        FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
-                    FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+                        FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
+                    FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
                 }
             }
             #endregion
@@ -896,26 +896,26 @@ namespace Wizard
             if (this.protocol.ProtType == "Immunoassay")
             {
                 if (protocol.NoBlanks > 0)
-                    FillbyColumn( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                    FillbyColumn( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
 
                 if (protocol.StdType == 0)
-                    FillbyColumn( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                    FillbyColumn( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                 else
-                    FillbyColumn( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                    FillbyColumn( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                 if (protocol.NoControls > 0)
-                    FillbyColumn( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                    FillbyColumn( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
 
             }
             else if (this.protocol.ProtType == "Cut-Off")
             {
                 if (protocol.NegControl)
-                    FillbyColumn( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                    FillbyColumn( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                 if (protocol.NoPosControls > 0)
-                    FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
+                    FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
             }
 
             // Samples are always placed last, so they take whatever wells remain.
-            FillbyColumn( Protocol.eSampleType.Sample, (short)protocol.NoSamples, protocol.SamplesRepl);
+            FillbyColumn( Protocol.eSampleType.eSample, (short)protocol.NoSamples, protocol.SamplesRepl);
         }
 
         /// <summary>
@@ -949,24 +949,24 @@ namespace Wizard
             if (this.protocol.ProtType == "Immunoassay")
             {
                 if (protocol.NoBlanks > 0)
-                    FillbyRow( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+                    FillbyRow( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
 
                 if (protocol.StdType == 0)
-                    FillbyRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                    FillbyRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                 else
-                    FillbyRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                    FillbyRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
                 if (protocol.NoControls > 0)
-                    FillbyRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                    FillbyRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
             }
             else if (this.protocol.ProtType == "Cut-Off")
             {
                 if (protocol.NegControl)
-                    FillbyRow( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                    FillbyRow( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
                 if (protocol.NoPosControls > 0)
-                    FillbyRow( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
+                    FillbyRow( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
             }
 
-            FillbyRow( Protocol.eSampleType.Sample, (short)protocol.NoSamples, protocol.SamplesRepl);
+            FillbyRow( Protocol.eSampleType.eSample, (short)protocol.NoSamples, protocol.SamplesRepl);
         }
 
         /// <summary>
@@ -976,14 +976,14 @@ namespace Wizard
         {          
             clearToolStripMenuItem.Enabled = true;
             blanksToolStripMenuItem.Enabled = false;
-            FillbyColumn( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+            FillbyColumn( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
         }
 
         private void blanksbyRowToolStripMenuItem_Click(object sender, EventArgs e)
         {            
             clearToolStripMenuItem.Enabled = true;
             blanksToolStripMenuItem.Enabled = false;
-            FillbyRow( Protocol.eSampleType.Blank, protocol.NoBlanks, 1);
+            FillbyRow( Protocol.eSampleType.eBlank, protocol.NoBlanks, 1);
         }
 
         /// <summary>
@@ -997,13 +997,13 @@ namespace Wizard
             if (this.protocol.ProtType == "Immunoassay")
             {
                 if (protocol.MeasMode == 0)
-                    FillbyColumn( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                    FillbyColumn( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
                 else if (protocol.MeasMode == 1)
-                    FillbyRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                    FillbyRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
             }
             else if (this.protocol.ProtType == "Cut-Off")
             {
-                FillbyRow( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                FillbyRow( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
             }
         }
 
@@ -1017,11 +1017,11 @@ namespace Wizard
             standardsToolStripMenuItem.Enabled = false;
             if (this.protocol.ProtType == "Immunoassay")
             {
-                FillReplicatesOwnRow( Protocol.eSampleType.Standard, protocol.NoStandards, protocol.StandardsRepl);
+                FillReplicatesOwnRow( Protocol.eSampleType.eStd, protocol.NoStandards, protocol.StandardsRepl);
             }
             else if (this.protocol.ProtType == "Cut-Off")
             {
-                FillbyColumn( Protocol.eSampleType.NegControl, 1, protocol.NegControlsRepl);
+                FillbyColumn( Protocol.eSampleType.eNegCtrl, 1, protocol.NegControlsRepl);
             }
         }
 
@@ -1034,22 +1034,22 @@ namespace Wizard
             {
                 if (this.protocol.ProtType == "Immunoassay")
                 {
-                    FillbyColumn( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                    FillbyColumn( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
                 }
                 else if (this.protocol.ProtType == "Cut-Off")
                 {
-                    FillbyColumn( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
+                    FillbyColumn( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
                 }
             }
             else if (protocol.MeasMode == 1)
             {
                 if (this.protocol.ProtType == "Immunoassay")
                 {
-                    FillbyRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                    FillbyRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
                 }
                 else if (this.protocol.ProtType == "Cut-Off")
                 {
-                    FillbyRow( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
+                    FillbyRow( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
                 }
             }
         }
@@ -1061,11 +1061,11 @@ namespace Wizard
 
             if (this.protocol.ProtType == "Immunoassay")
             {
-                FillReplicatesOwnRow( Protocol.eSampleType.Control, protocol.NoControls, protocol.ControlsRepl);
+                FillReplicatesOwnRow( Protocol.eSampleType.eCtrl, protocol.NoControls, protocol.ControlsRepl);
             }
             else if (this.protocol.ProtType == "Cut-Off")
             {
-                FillReplicatesOwnRow( Protocol.eSampleType.PosControl, 1, protocol.PosControlsRepl[0]);
+                FillReplicatesOwnRow( Protocol.eSampleType.ePosCtrl, 1, protocol.PosControlsRepl[0]);
             }
         }
 
@@ -1076,11 +1076,11 @@ namespace Wizard
 
             if (protocol.MeasMode == 0)
             {
-                FillbyColumn( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                FillbyColumn( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
             }
             else if (this.protocol.MeasMode == 1)
             {
-                FillbyRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+                FillbyRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
             }
         }
 
@@ -1091,7 +1091,7 @@ namespace Wizard
         {
             clearToolStripMenuItem.Enabled = true;
             calibratorsToolStripMenuItem.Enabled = false;
-            FillReplicatesOwnRow( Protocol.eSampleType.Calibrator, protocol.NoCalibrators, protocol.CalibratorsRepl);
+            FillReplicatesOwnRow( Protocol.eSampleType.eCali, protocol.NoCalibrators, protocol.CalibratorsRepl);
         }
 
         private void samplesByColumnToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1101,7 +1101,7 @@ namespace Wizard
             // MeasModeSamples remembers the sample layout so that SetActive and SetSamples can
             // repeat it.
             protocol.MeasModeSamples = 0;
-            FillbyColumn( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+            FillbyColumn( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
     }
 
         private void samplesByRowToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1109,7 +1109,7 @@ namespace Wizard
             clearToolStripMenuItem.Enabled = true;
             patientSamplesToolStripMenuItem.Enabled = false;
             protocol.MeasModeSamples = 1;
-            FillbyRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+            FillbyRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
         }
 
         private void samplesOwnRowToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1118,7 +1118,7 @@ namespace Wizard
             patientSamplesToolStripMenuItem.Enabled = false;
             // Mode 2 is the own-row sample layout. It is only repeated while that value is stored.
             protocol.MeasModeSamples = 2;
-            FillReplicatesOwnRow( Protocol.eSampleType.Sample, protocol.NoSamples, protocol.SamplesRepl);
+            FillReplicatesOwnRow( Protocol.eSampleType.eSample, protocol.NoSamples, protocol.SamplesRepl);
         }
 
         private void clearBlanksToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1747,57 +1747,57 @@ namespace Wizard
             ePlateLayout ePlateFlag = (ePlateLayout)0;
             switch (eType)
             {
-                case Protocol.eSampleType.Blank:
+                case Protocol.eSampleType.eBlank:
                     InsertColor = Color.Wheat;
                     szInsertToolTip = szInsertString = "Blank";
                     clearBlanksToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Blank;
+                    ePlateFlag = ePlateLayout.eBlank;
                     break;
 
-                case Protocol.eSampleType.Standard:
+                case Protocol.eSampleType.eStd:
                     InsertColor = Color.LightGreen;
                     szInsertToolTip = "Standard";
                     szInsertString = "Std";
                     clearStandardsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Standard;
+                    ePlateFlag = ePlateLayout.eStd;
                     break;
 
-                case Protocol.eSampleType.Calibrator:
+                case Protocol.eSampleType.eCali:
                     InsertColor = Color.LightBlue;
                     szInsertToolTip = "Calibrator";
                     szInsertString = "Cali";
                     clearCalibratorsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Calibrator;
+                    ePlateFlag = ePlateLayout.eCali;
                     break;
 
-                case Protocol.eSampleType.Control:
+                case Protocol.eSampleType.eCtrl:
                     InsertColor = Color.LightCoral;
                     szInsertToolTip = "Control";
                     szInsertString = "Ctrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Control;
+                    ePlateFlag = ePlateLayout.eCtrl;
                     break;
 
-                case Protocol.eSampleType.Sample:
+                case Protocol.eSampleType.eSample:
                     InsertColor = Color.Khaki;
                     szInsertToolTip = Utilities.Properties.Resources.strPatientSample;
                     szInsertString = "Sample";
                     clearSamplesToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Sample;
+                    ePlateFlag = ePlateLayout.eSample;
                     break;
-                case Protocol.eSampleType.PosControl:
+                case Protocol.eSampleType.ePosCtrl:
                     InsertColor = Color.LightCoral;
                     szInsertToolTip = "Positive Control";
                     szInsertString = "PCtrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.posControl;
+                    ePlateFlag = ePlateLayout.ePosCtrl;
                     break;
-                case Protocol.eSampleType.NegControl:
+                case Protocol.eSampleType.eNegCtrl:
                     InsertColor = Color.LightGreen;
                     szInsertToolTip = "Negative Control";
                     szInsertString = "NCtrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.negControl;
+                    ePlateFlag = ePlateLayout.eNegCtrl;
                     break;
             }
 
@@ -1819,7 +1819,7 @@ namespace Wizard
                             // Every type except Sample stops once nNoSamples positions are placed.
                             // Samples keep going until the plate runs out, so their count comes
                             // from the free space. That count is then written back below.
-                            if ((eType != Protocol.eSampleType.Sample) && (iSamplePos > nNoSamples))
+                            if ((eType != Protocol.eSampleType.eSample) && (iSamplePos > nNoSamples))
                                 break;
 
                             // Check if field is filled
@@ -1865,7 +1865,7 @@ namespace Wizard
                 // iSamplePos is one past the last position that was started. For example, 40 free
                 // wells with 3 replicates give positions 1 to 13 complete plus 14/1, and
                 // iSamplePos ends at 15. Because the fill stops after 14/1, NoSamples becomes 14.
-                if (eType == Protocol.eSampleType.Sample)
+                if (eType == Protocol.eSampleType.eSample)
                     this.protocol.NoSamples = (short)(iSamplePos-1);
             }
             catch (Exception e)
@@ -1894,57 +1894,57 @@ namespace Wizard
             ePlateLayout ePlateFlag = (ePlateLayout)0;
             switch (eType)
             {
-                case Protocol.eSampleType.Blank:
+                case Protocol.eSampleType.eBlank:
                     InsertColor = Color.Wheat;
                     szInsertToolTip = szInsertString = "Blank";
                     clearBlanksToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Blank;
+                    ePlateFlag = ePlateLayout.eBlank;
                     break;
 
-                case Protocol.eSampleType.Standard:
+                case Protocol.eSampleType.eStd:
                     InsertColor = Color.LightGreen;
                     szInsertToolTip = "Standard";
                     szInsertString = "Std";
                     clearStandardsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Standard;
+                    ePlateFlag = ePlateLayout.eStd;
                     break;
 
-                case Protocol.eSampleType.Calibrator:
+                case Protocol.eSampleType.eCali:
                     InsertColor = Color.LightBlue;
                     szInsertToolTip = "Calibrator";
                     szInsertString = "Cali";
                     clearCalibratorsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Calibrator;
+                    ePlateFlag = ePlateLayout.eCali;
                     break;
 
-                case Protocol.eSampleType.Control:
+                case Protocol.eSampleType.eCtrl:
                     InsertColor = Color.LightCoral;
                     szInsertToolTip = "Control";
                     szInsertString = "Ctrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Control;
+                    ePlateFlag = ePlateLayout.eCtrl;
                     break;
 
-                case Protocol.eSampleType.Sample:
+                case Protocol.eSampleType.eSample:
                     InsertColor = Color.Khaki;
                     szInsertToolTip = Utilities.Properties.Resources.strPatientSample + " ";
                     szInsertString = "Sample";
                     clearSamplesToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Sample;
+                    ePlateFlag = ePlateLayout.eSample;
                     break;
-                case Protocol.eSampleType.PosControl:
+                case Protocol.eSampleType.ePosCtrl:
                     InsertColor = Color.LightCoral;
                     szInsertToolTip = "Positive Control";
                     szInsertString = "PCtrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.posControl;
+                    ePlateFlag = ePlateLayout.ePosCtrl;
                     break;
-                case Protocol.eSampleType.NegControl:
+                case Protocol.eSampleType.eNegCtrl:
                     InsertColor = Color.LightGreen;
                     szInsertToolTip = "Negative Control";
                     szInsertString = "NCtrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.negControl;
+                    ePlateFlag = ePlateLayout.eNegCtrl;
                     break;
             }
 
@@ -1964,7 +1964,7 @@ namespace Wizard
                         {
                             // This is the same stop rule as FillbyColumn. Only non-sample types
                             // are capped at nNoSamples.
-                            if ((eType != Protocol.eSampleType.Sample) && (iSamplePos > nNoSamples))
+                            if ((eType != Protocol.eSampleType.eSample) && (iSamplePos > nNoSamples))
                                 break;
 
                             // Check if field is filled
@@ -2005,7 +2005,7 @@ namespace Wizard
 
                 // This writes back the sample count that was actually placed, so a short plate
                 // lowers NoSamples.
-                if (eType == Protocol.eSampleType.Sample)
+                if (eType == Protocol.eSampleType.eSample)
                     this.protocol.NoSamples = (short)(iSamplePos - 1);
             }
             catch (Exception e)
@@ -2040,14 +2040,14 @@ namespace Wizard
             ePlateLayout ePlateFlag = (ePlateLayout)0;
             switch (eType)
             {
-                case Protocol.eSampleType.Blank:
+                case Protocol.eSampleType.eBlank:
                     InsertColor = Color.Wheat;
                     szInsertToolTip = szInsertString = "Blank";
                     clearBlanksToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Blank;
+                    ePlateFlag = ePlateLayout.eBlank;
                     break;
 
-                case Protocol.eSampleType.Standard:
+                case Protocol.eSampleType.eStd:
                     // For these types, the position count and the replicate count come from the
                     // protocol, not from the arguments.
                     presentRepl = mainPara.protocol.NoStandards;
@@ -2056,51 +2056,51 @@ namespace Wizard
                     szInsertToolTip = "Standard";
                     szInsertString = "Std";
                     clearStandardsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Standard;
+                    ePlateFlag = ePlateLayout.eStd;
                     break;
 
-                case Protocol.eSampleType.Calibrator:
+                case Protocol.eSampleType.eCali:
                     presentRepl = mainPara.protocol.NoCalibrators;
                     sum = mainPara.protocol.CalibratorsRepl;
                     InsertColor = Color.LightBlue;
                     szInsertToolTip = "Calibrator";
                     szInsertString = "Cali";
                     clearCalibratorsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Calibrator;
+                    ePlateFlag = ePlateLayout.eCali;
                     break;
 
-                case Protocol.eSampleType.Control:
+                case Protocol.eSampleType.eCtrl:
                     presentRepl = mainPara.protocol.NoControls;
                     sum = mainPara.protocol.ControlsRepl;
                     InsertColor = Color.LightCoral;
                     szInsertToolTip = "Control";
                     szInsertString = "Ctrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Control;
+                    ePlateFlag = ePlateLayout.eCtrl;
                     break;
 
-                case Protocol.eSampleType.Sample:
+                case Protocol.eSampleType.eSample:
                     presentRepl = mainPara.protocol.NoSamples;
                     sum = mainPara.protocol.SamplesRepl;
                     InsertColor = Color.Khaki;
                     szInsertToolTip = Utilities.Properties.Resources.strPatientSample + " ";
                     szInsertString = "Sample";
                     clearSamplesToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.Sample;
+                    ePlateFlag = ePlateLayout.eSample;
                     break;
-                case Protocol.eSampleType.PosControl:
+                case Protocol.eSampleType.ePosCtrl:
                     InsertColor = Color.LightCoral;
                     szInsertToolTip = "Positive Control";
                     szInsertString = "PCtrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.posControl;
+                    ePlateFlag = ePlateLayout.ePosCtrl;
                     break;
-                case Protocol.eSampleType.NegControl:
+                case Protocol.eSampleType.eNegCtrl:
                     InsertColor = Color.LightGreen;
                     szInsertToolTip = "Negative Control";
                     szInsertString = "NCtrl";
                     clearControlsToolStripMenuItem.Enabled = true;
-                    ePlateFlag = ePlateLayout.negControl;
+                    ePlateFlag = ePlateLayout.eNegCtrl;
                     break;
             }
 
@@ -2127,9 +2127,9 @@ namespace Wizard
                     throw new Exception(Resources.Error_Min_Stds);
                 else if (available > presentRepl) // if available > #of Patient Samples
                     available = presentRepl;
-                else if ((available < presentRepl) && (eType == Protocol.eSampleType.Sample))
+                else if ((available < presentRepl) && (eType == Protocol.eSampleType.eSample))
                     this.protocol.NoSamples = (short)available;
-                if (eType != Protocol.eSampleType.Blank)
+                if (eType != Protocol.eSampleType.eBlank)
                 {/* fill only samples, standards, calibrators, controls in ctxMenu.own row */
                     // This loop runs one pass past available. The nNoSamples check and the
                     // plate-end break stop it for non-sample types.
@@ -2149,7 +2149,7 @@ namespace Wizard
                             {
                                 // Non-sample types stop once nNoSamples positions have been laid
                                 // out.
-                                if ((eType != Protocol.eSampleType.Sample) && (iPos > nNoSamples))
+                                if ((eType != Protocol.eSampleType.eSample) && (iPos > nNoSamples))
                                     break;
 
                                 // Check if field is filled
@@ -2361,18 +2361,18 @@ namespace Wizard
                 }
                 // These write back the last position that was actually started, which can differ
                 // from the count that was asked for.
-                if (eType == Protocol.eSampleType.Standard)
+                if (eType == Protocol.eSampleType.eStd)
                     this.protocol.NoStandards = (short)iSamplePos;
 
-                if (eType == Protocol.eSampleType.Calibrator)
+                if (eType == Protocol.eSampleType.eCali)
                     this.protocol.NoCalibrators = (short)iSamplePos;
 
-                if (eType == Protocol.eSampleType.Control)
+                if (eType == Protocol.eSampleType.eCtrl)
                     this.protocol.NoControls = (short)iSamplePos;
 
                 // Samples also get their count from the last position placed, which replaces the
                 // value set at the top.
-                if (eType == Protocol.eSampleType.Sample)
+                if (eType == Protocol.eSampleType.eSample)
                 {
                     this.protocol.NoSamples = (short)iSamplePos;
                     System.Console.WriteLine("FillOwnRow - Number of Samples: {0}", protocol.NoSamples);
@@ -2573,39 +2573,39 @@ namespace Wizard
                         dataGridView1[iCol, iRow].Style.BackColor = Color.Wheat;
                         // The flags are ORed in, not assigned, so the low bits kept by Init stay
                         // in place.
-                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.Blank;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eBlank;
                     }
                     else if (szTemp.Contains("Std"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightGreen;
-                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.Standard;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eStd;
                     }
                     else if (szTemp.Contains("Ctrl"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightCoral;
-                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.Control;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eCtrl;
                     }
                     else if (szTemp.Contains("Spl"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.Khaki;
-                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.Sample;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eSample;
                     }
                     else if (szTemp.Contains("Sample"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.Khaki;
-                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.Sample;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eSample;
                     }
                     else if (szTemp.Contains("Cali"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightBlue;
-                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.Calibrator;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eCali;
                     }
                     // This test is not chained to the one above, so a "NCtrl" cell ends up with
                     // both the Control and negControl bits.
                     if (szTemp.Contains("NCtrl"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightGreen;
-                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.negControl;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eNegCtrl;
                     }
                     i++;
                 }

@@ -35,7 +35,7 @@ namespace Wizard
             numericUpDown_Vol_Inj2.Enter += NumericUpDownEnter;
             numericUpDown_Vol_Inj3.Enter += NumericUpDownEnter;
             numericUpDown_Vol_Inj4.Enter += NumericUpDownEnter;
-            Obj = new RepeatedObj("Repeated", OperationTypes.Repeated);
+            Obj = new RepeatedObj("Repeated", OperationTypes.MOT_REPEATED);
         }
         #endregion
 
@@ -54,10 +54,10 @@ namespace Wizard
             // name and the index.
             Device = Constants.DeviceNames[ActiveDevice];
 
-            if (Ident == (int)IdentMithras2.MITHRAS_IHR2) //Mithras 2
+            if (Ident == Constants.MITHRAS2) //Mithras 2
             {
                 Device = "Mithras2";
-                ActiveDevice = (int)Constants.Device.MITHRAS2;
+                ActiveDevice = (int)Devices.Mithras2;
             }
 
             //Handle a dynamic number of volumes
@@ -105,7 +105,7 @@ namespace Wizard
                 txtBoxHv.Enabled = false;
             }
 
-            if (Ident == (int)Constants.IdentOmegaFluo || Ident == (int)Constants.IdentPherastarFsx || Ident == (int)Constants.IdentMarsFluostar)
+            if (Ident == Constants.TRISTAR2S || Ident == Constants.TRISTAR3 || Ident == Constants.TRISTAR5)
             {
                 panelAperture.Visible = false;
                 radioBtnFilters.Text = radioBtnFilters.Tag.ToString();
@@ -462,7 +462,7 @@ namespace Wizard
                 {
                     radioBtnBottom.Enabled = (radioBtnMono.Checked ? HasCountingBelowMono : (HasCountingBelow||HasBottomReadingFilter));
 
-                    if (Ident == (int)Constants.IdentOmegaFluo || Ident == (int)Constants.IdentPherastarFsx || Ident == (int)Constants.IdentMarsFluostar)
+                    if (Ident == Constants.TRISTAR2S || Ident == Constants.TRISTAR3 || Ident == Constants.TRISTAR5)
                     {
                         radioBtnTop.Checked = true;
                         radioBtnBottom.Enabled = false;

@@ -45,7 +45,7 @@ namespace Wizard
 
         public RepeatedDlgEx(Object o)
         {
-            Init(o, null);
+            Init(o, default(FilterSlides));
         }
 
         public RepeatedDlgEx(Object o, FilterSlides filterSlides)

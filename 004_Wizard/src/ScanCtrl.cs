@@ -76,7 +76,7 @@ namespace Wizard
             numUpDownEmsWavelength.Enter += NumericUpDownEnter;
             numUpDownEmsSlitWidth.Enter += NumericUpDownEnter;
 
-            Obj = new ParaLayer.LumiScanObj("Scanning", ParaLayer.OperationTypes.meLumiScan, null);
+            Obj = new ParaLayer.LumiScanObj("Scanning", ParaLayer.OperationTypes.MOT_SCANNING, null);
         }
 
         private void ScanCtrl_Load(object sender, System.EventArgs e)

@@ -19,7 +19,7 @@ namespace Wizard
             this.numUpDownEmsIncrement.Enter += new EventHandler(NumericUpDownEnter);
             this.numUpDownEmsEndWavelength.Enter += new EventHandler(NumericUpDownEnter);
 
-            Obj = new LumiSpectralScanObj("Luminescence Spectral Scanning", OperationTypes.LUMI_SPECTRAL_SCAN, null);
+            Obj = new LumiSpectralScanObj("Luminescence Spectral Scanning", OperationTypes.MOT_LUMI_SPECTRAL_SCAN, null);
         }
 
         private void SpectralScanCtrl_Load(object sender, EventArgs e)

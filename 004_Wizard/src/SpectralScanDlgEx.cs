@@ -296,7 +296,7 @@ namespace Wizard
             this.spectralScanCtrl.TrfReadingTime = ((int)(0));
             this.spectralScanCtrl.TrfReadingTimeMax = ((int)(5000));
             this.spectralScanCtrl.TrfReadingTimeMin = ((int)(0));
-            this.spectralScanCtrl.Type = default(Wizard.EMeasurementType);
+            this.spectralScanCtrl.Type = 0;
             this.spectralScanCtrl.UseAbsSpectralScan = false;
             this.spectralScanCtrl.UseFluorSpectralScan = false;
             this.spectralScanCtrl.UseInjector1 = false;

@@ -36,16 +36,16 @@ namespace Wizard
                     // 0.5 would give (int)11.5 = 11.
                     GetObj<FluoroKineticsObj>().Repeats =
                         (int)(GetObj<FluoroKineticsObj>().TotalTime / GetObj<FluoroKineticsObj>().CountingTime + 1 + GetObj<ProtocolObj>().RoundFactor);
-                    if (Ident == 0x00009513)
+                    if (Ident == Constants.MITHRAS)
                     {
                         // The designer has no plate to read the orientation from, so design mode
                         // always uses aperture 2.
                         if (DesignMode) { Obj.ExcAperture = 2; }
                         else { Obj.ExcAperture = (GetObj<ProtocolObj>().PlateOrientation == OrientationEnum.Horizontal) ? 1 : 2; }
                     }
-                    if (HasAdjustableAperture && HasAperture) { Obj.Aperture = (int)AperturesEnum.Small; }
-                    if (HasExiOpt) { Obj.ExiOpt = (int)OpticsEnum.Reference; }
-                    if (HasEmiOpt) { Obj.EmiOpt = (int)OpticsEnum.Reference; }
+                    if (HasAdjustableAperture && HasAperture) { Obj.Aperture = 255; }
+                    if (HasExiOpt) { Obj.ExiOpt = 255; }
+                    if (HasEmiOpt) { Obj.EmiOpt = 255; }
                     GetObj<ExtFluoroKineticsObj>().ShakeSpeed = (int)ShakerPlatesEnum.Medium;
                     GetObj<ExtFluoroKineticsObj>().Diameter = 0.5;
                     Obj.Type = (int)ShakeTypesEnum.Orbital;
@@ -98,7 +98,7 @@ namespace Wizard
                 bs.ResetBindings(false);
 
                 //Flr throughput header
-                if (Ident == 0x0000EE18 || Ident == 0x00010DE5 || Ident == 0x00010DF1)
+                if (Ident == Constants.TRISTAR2S || Ident == Constants.TRISTAR3 || Ident == Constants.TRISTAR5)
                 {
                     // On these instruments, with both monochromators fitted, the mixed panel
                     // replaces the plain use panel, and the combo index follows the stored use.
@@ -283,7 +283,7 @@ namespace Wizard
             // Both HV boxes bind the same property, so editing either one updates the other.
             BindInt(txtBoxHv2, "HV");  //Panel is used by two controls
             // The aperture radio buttons are bound only for this instrument ident.
-            if (Ident == 0x00009513)
+            if (Ident == Constants.MITHRAS)
             {
                 BindChecked(radioBtnApertureSmall, "Small");
                 BindChecked(radioBtnApertureWide, "Wide");
@@ -374,7 +374,7 @@ namespace Wizard
                 {
                     // On these instruments with a single monochromator, the use depends on which
                     // side has it. With both or neither fitted, the use is left unchanged.
-                    if (Ident == 0x0000EE18 || Ident == 0x00010DE5 || Ident == 0x00010DF1)  // Flr throughput header
+                    if (Ident == Constants.TRISTAR2S || Ident == Constants.TRISTAR3 || Ident == Constants.TRISTAR5)  // Flr throughput header
                     {
                         if (HasExcMono && !HasEmsMono) { Obj.Use = (uint)FluoroKineticsObj.FlashUseEnum.Alpha; }
                         else if (!HasExcMono && HasEmsMono) { Obj.Use = (uint)FluoroKineticsObj.FlashUseEnum.Excitation; }
@@ -491,7 +491,7 @@ namespace Wizard
 
         private void radioBtnTop_CheckedChanged(object sender, EventArgs e)
         {
-            if (Ident == 0x00009513)
+            if (Ident == Constants.MITHRAS)
             {
                 // The excitation aperture is adjustable only when reading from the top.
                 panelExcAperture.Enabled = radioBtnTop.Checked; //adjustable excitation aperture only in epifluorescence
@@ -544,7 +544,7 @@ namespace Wizard
                 // box does not reopen it.
                 m_bDispShake = false;
                 ShakeObj obj;
-                obj = new ShakeObj("Shake", OperationTypes.Read, null);
+                obj = new ShakeObj("Shake", OperationTypes.MOT_SHAKE, null);
                 // The dialog edits a separate ShakeObj. Its values are copied back only when the
                 // user confirms with OK.
                 obj.Duration = m_dDuration;
@@ -607,5 +607,20 @@ namespace Wizard
             SetTimeLimits();
             bs.ResetBindings(false);
         }
+
+        // Obj seen as one of the classes it derives from.
+        private T GetObj<T>() where T : class
+        {
+            return Obj as T;
+        }
+
+        // Values of the names above, as the TRF label control and the other kinetics controls
+        // write them.
+        private static class OrientationEnum { public const int Horizontal = 4; }
+        private enum AperturesEnum { Large = 2 }
+        private enum ShakerPlatesEnum { Medium = 2 }
+        private enum ShakeTypesEnum { Orbital = 1 }
+        private enum CounterEnum { Integration = 0, Current = 1 }
+        private enum PositionEnum { Top = 0, Bottom = 1 }
     }
 }

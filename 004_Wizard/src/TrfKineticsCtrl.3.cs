@@ -69,7 +69,7 @@ namespace Wizard
         {
             // Supplies the filter change time and the fixed overhead used in the two-measurement
             // interval.
-            Times times = new Times(Times.ConstString.FilterChangeTime);
+            Times times = new Times(4);
 
             if (Obj.SecondMeasurement) // Two measurements per kinetic loop --
             {
@@ -557,5 +557,7 @@ namespace Wizard
         }
 
         #endregion Dispose
+
+        private enum CounterPositionType { Center = 0 }
     }
 }

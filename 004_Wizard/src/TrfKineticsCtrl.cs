@@ -160,7 +160,7 @@ namespace Wizard
 
             // Obj starts as a default "TRF Kinetics" object. Its CountingTime decides in Load
             // whether saved settings are copied to the controls.
-            Obj = new TrfKineticsObj("TRF Kinetics", OperationTypes.TrfKinet, null);
+            Obj = new TrfKineticsObj("TRF Kinetics", OperationTypes.MOT_TRFLUORO_KINETIC, null);
         }
 
         private void TrfKineticsCtrl_Load(object sender, EventArgs e)

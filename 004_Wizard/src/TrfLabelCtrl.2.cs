@@ -35,7 +35,7 @@ namespace Wizard
 
 					((FluoroLabelObj)Obj).CounterPosition = 0;
 					Obj.HV = HvMedium;
-					if(Ident == (int)SunriseDeviceIds.UNO)
+					if(Ident == Constants.MITHRAS)
 					{
 						if(!DesignMode)
 							((FluoroLabelObj)Obj).ExcAperture = (byte)((((ProtocolObj)Obj).PlateOrientation == 4)?1:2);
@@ -102,7 +102,7 @@ namespace Wizard
 
 				// Only these devices with both monochromators offer the four-way choice in
 				// comboBoxUse. Every other case uses the simple filter/mono radio buttons.
-				if((Ident == (int)SunriseDeviceIds.SPECTRAFLUORPLUS) || (Ident == (int)SunriseDeviceIds.INFINITEF500) || (Ident == (int)SunriseDeviceIds.INFINITEF200))
+				if((Ident == Constants.TRISTAR2S) || (Ident == Constants.TRISTAR3) || (Ident == Constants.TRISTAR5))
 				{
 					if(HasEmsMono && HasExcMono)
 					{
@@ -295,7 +295,7 @@ namespace Wizard
 			// Both HV boxes are bound to the same property. txtBoxHv2 is the one edited in manual
 			// mode.
 			BindInt(txtBoxHv2, "HV");
-            if(Ident == (int)SunriseDeviceIds.UNO)
+            if(Ident == Constants.MITHRAS)
             {
 			    BindChecked(radioBtnApertureSmall, "Small");
 			    BindChecked(radioBtnApertureWide, "Wide");
@@ -378,9 +378,9 @@ namespace Wizard
 		private void radioBtnCurrent_CheckedChanged(object sender, EventArgs e)
 		{
 			if(radioBtnCurrent.Checked)
-				Obj.Counter = (uint)Detector.Current;
+				Obj.Counter = (int)Detector.Current;
 			else
-				Obj.Counter = (uint)Detector.Integrating;
+				Obj.Counter = (int)Detector.Integrating;
 			// HV and sensitivity can be edited only in current mode, and only with a
 			// current-capable PMT on the optics currently selected.
 			panelHv.Enabled = (((HasCurrentFilterPMT && radioBtnFilters.Checked) || (HasCurrentMonoPMT && radioBtnMono.Checked)) && radioBtnCurrent.Checked);
@@ -396,7 +396,7 @@ namespace Wizard
 			{
 				if(radioBtnMono.Checked)
 				{
-					if((Ident == (int)SunriseDeviceIds.SPECTRAFLUORPLUS) || (Ident == (int)SunriseDeviceIds.INFINITEF500) || (Ident == (int)SunriseDeviceIds.INFINITEF200))
+					if((Ident == Constants.TRISTAR2S) || (Ident == Constants.TRISTAR3) || (Ident == Constants.TRISTAR5))
 					{
 						// On these devices, when only one side has a monochromator, the other side
 						// stays on filters.
@@ -440,7 +440,7 @@ namespace Wizard
 					// integrating PMT is present.
 					panelCounter.Enabled = !HasOnly && (HasIntegFilterPMT || HasIntegMonoPMT);
 					if (radioBtnCurrent.Checked && !HasIntegMonoPMT)
-						Obj.Counter = (uint)Detector.Integrating;
+						Obj.Counter = (int)Detector.Integrating;
 					panelHv.Enabled = (HasCurrentMonoPMT && radioBtnCurrent.Checked);
 					panelSensitivity.Enabled = (HasCurrentMonoPMT && radioBtnCurrent.Checked);
 				}
@@ -535,7 +535,7 @@ namespace Wizard
 		//-----------------------------------------------------------------------------
 		private void radioBtnTop_CheckedChanged(object sender, EventArgs e)
 		{
-			if(Ident == (int)SunriseDeviceIds.UNO)
+			if(Ident == Constants.MITHRAS)
 				panelExcAperture.Enabled = radioBtnTop.Checked;
 
 			((FluoroLabelObj)Obj).CounterPosition = (byte)((radioBtnTop.Checked)?0:1);
@@ -718,5 +718,13 @@ namespace Wizard
 			radioBtnFlash_CheckedChanged(new object(), new EventArgs());
 		}
         #endregion
+
+		// Values of the names above, as the other fluorescence controls write them. Use 3 is listed
+		// third in comboBoxUse and saves the excitation filters, Use 4 the emission filters.
+		private static class Protocol
+		{
+			public enum Use { ExcFilterEmsFilter = 0, ExcMonoEmsMono = 1, ExcMonoEmsFilter = 3, ExcFilterEmsMono = 4 }
+		}
+		private enum Detector { Integrating = 0, Current = 1 }
 	}
 }

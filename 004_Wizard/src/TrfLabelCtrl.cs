@@ -159,7 +159,7 @@ namespace Wizard
 
       // A default object is made here so Load always has an Obj; with its CountingTime of 0, Load
       // does not copy wavelengths, slits or filters from it.
-      Obj = new TrfLabelObj("TRF", OperationTypes.AdjTime, null);
+      Obj = new TrfLabelObj("TRF", OperationTypes.MOT_TRFLUORO_LABEL, null);
     }
 
     private void TrfLabelCtrl_Load(object sender, EventArgs e)

@@ -4,7 +4,7 @@ using Wizard.UI;
 
 namespace Wizard
 {
-    public partial class TrfScanCtrl : BtProtocolTreeView.DialogCtrl
+    public partial class TrfScanCtrl : DialogCtrl
     {
         /// <summary>
         /// Builds the panel for one time-resolved fluorescence scan step. All edits go to Obj
@@ -22,7 +22,7 @@ namespace Wizard
 
             // A fresh object with CountingTime 0 is what UpdateControl treats as a new protocol
             // and fills with defaults.
-            Obj = new ParaLayer.TrfScanObj("TRF", ParaLayer.OperationTypes.CAP_TRF, null);
+            Obj = new ParaLayer.TrfScanObj("TRF", ParaLayer.OperationTypes.MOT_TRFLUORO_SCANNING, null);
         }
 
         #region Private constant members
@@ -76,7 +76,7 @@ namespace Wizard
 
             // This instrument ident is always shown under a fixed device name and index, whatever
             // the settings say.
-            if (Ident == Utilities.Constants.INFINITE_F500_PLUS_IDENT)
+            if (Ident == Utilities.Constants.MITHRAS2)
             {
                 Device = "Mithras2";
                 ActiveDevice = 10;
@@ -111,8 +111,8 @@ namespace Wizard
                 panelEmsWavelength.Visible = HasEmsMono;
                 panelExcFilter.Visible = HasFilterPMT;
                 panelEmsFilter.Visible = HasFilterPMT;
-                panelCounterPos.Visible = Ident != Utilities.Constants.FLUOstar_PLUS_IDENT && Ident != Utilities.Constants.CLARIOstar_IDENT
-                    && Ident != Utilities.Constants.CLARIOstarPlus_IDENT && (HasCountingBelow || HasBottomReadingFilter || HasCountingBelowMono);
+                panelCounterPos.Visible = Ident != Utilities.Constants.TRISTAR2S && Ident != Utilities.Constants.TRISTAR3
+                    && Ident != Utilities.Constants.TRISTAR5 && (HasCountingBelow || HasBottomReadingFilter || HasCountingBelowMono);
                 lblEmsOpt.Visible = HasEmiOpt;
                 comboBoxEmsOptic.Visible = HasEmiOpt;
 
@@ -163,7 +163,7 @@ namespace Wizard
             this.ActiveControl = this.txtBoxName;
 
             this.lblCountingTimeRange.Text = string.Format("({0} - {1} s)", 
-                TimeMin.ToString("f2", Wizard.Utilities.Constants.OSCultureInfo),
+                TimeMin.ToString("f2", Utilities.Constants.OSCultureInfo),
                 TimeMax.ToString());
 
             HighVoltageMin = HvLowLimit;
@@ -267,8 +267,8 @@ namespace Wizard
 
             // These instruments need less time per cycle and allow a zero delay. The overhead is
             // subtracted from the cycle time in every delay and reading maximum.
-            if (Ident == Utilities.Constants.INFINITE_F500_PLUS_IDENT || Ident == Utilities.Constants.FLUOstar_Gamma_IDENT || 
-                Ident == Utilities.Constants.FLUOstar_PLUS_IDENT || Ident == Utilities.Constants.CLARIOstar_IDENT || Ident == Utilities.Constants.CLARIOstarPlus_IDENT)
+            if (Ident == Utilities.Constants.MITHRAS2 || Ident == Utilities.Constants.MITHRAS3 || 
+                Ident == Utilities.Constants.TRISTAR2S || Ident == Utilities.Constants.TRISTAR3 || Ident == Utilities.Constants.TRISTAR5)
             {
                 this.OverHead = 140;
                 this.TrfDelayTimeMin = 0;
@@ -321,7 +321,7 @@ namespace Wizard
                     this.Obj.LampEnergy = 100;
                     this.Obj.CounterPosition = 0;
                     this.Obj.HV = HvMedium;
-                    if (Ident == Utilities.Constants.FLUOstar_Galaxy_IDENT)
+                    if (Ident == Utilities.Constants.MITHRAS)
                     {
                         if (!this.DesignMode)
                             this.Obj.ExcAperture = (Obj.PlateOrientation == 4 ? 1 : 2);
@@ -380,7 +380,7 @@ namespace Wizard
                 // The plate lookup is skipped in the designer, where MainPara holds no plate.
                 if (!this.DesignMode)
                 {
-                    Wizard.Utilities.Plates plates = new Wizard.Utilities.Plates();
+                    Utilities.Plates plates = new Utilities.Plates();
 
                     this.m_dDistance = plates.GetOffsetX(MainPara.Para.PlateType);
 
@@ -406,7 +406,7 @@ namespace Wizard
 
                 // Only these instruments with both monochromators get the four-way use combo. Its
                 // index order must match the case list of comboBoxUse_SelectedIndexChanged.
-                if (Ident == Utilities.Constants.FLUOstar_PLUS_IDENT || Ident == Utilities.Constants.CLARIOstar_IDENT || Ident == Utilities.Constants.CLARIOstarPlus_IDENT)
+                if (Ident == Utilities.Constants.TRISTAR2S || Ident == Utilities.Constants.TRISTAR3 || Ident == Utilities.Constants.TRISTAR5)
                 {       
                     if (HasEmsMono && HasExcMono)
                     {
@@ -416,16 +416,16 @@ namespace Wizard
 
                         switch (Obj.Use)
                         {
-                            case (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_FILTER:
+                            case (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_FILTER:
                                 comboBoxUse.SelectedIndex = 0;
                                 break;
-                            case (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_MONO:
+                            case (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_MONO:
                                 comboBoxUse.SelectedIndex = 1;
                                 break;
-                            case (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_EMS_MONO_EXC:
+                            case (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_EMS_MONO_EXC:
                                 comboBoxUse.SelectedIndex = 2;
                                 break;
-                            case (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_EXC_FILTER_EMS:
+                            case (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_EXC_FILTER_EMS:
                                 comboBoxUse.SelectedIndex = 3;
                                 break;
                         }
@@ -547,7 +547,7 @@ namespace Wizard
 
             // Aperture radio buttons exist in the object only for this instrument, so they are
             // bound only there.
-            if (Ident == Utilities.Constants.FLUOstar_Galaxy_IDENT)
+            if (Ident == Utilities.Constants.MITHRAS)
             {
                 this.BindChecked(this.radioBtnApertureSmall, "Small");
                 this.BindChecked(this.radioBtnApertureWide, "Wide");
@@ -662,16 +662,16 @@ namespace Wizard
                 {
                     // On these instruments, a device with only one monochromator uses the mixed
                     // mode for that side.
-                    if (Ident == Utilities.Constants.FLUOstar_PLUS_IDENT || Ident == Utilities.Constants.CLARIOstar_IDENT || Ident == Utilities.Constants.CLARIOstarPlus_IDENT)
+                    if (Ident == Utilities.Constants.TRISTAR2S || Ident == Utilities.Constants.TRISTAR3 || Ident == Utilities.Constants.TRISTAR5)
                     {
                         if (HasExcMono && !HasEmsMono)
-                            Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_EXC_FILTER_EMS;
+                            Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_EXC_FILTER_EMS;
                         else if (!HasExcMono && HasEmsMono)
-                            Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_EMS_MONO_EXC;
+                            Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_EMS_MONO_EXC;
                     }
                     else
                     {
-                        Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_MONO;
+                        Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_MONO;
                     }
 
                     if (HasExcMono)
@@ -705,7 +705,7 @@ namespace Wizard
                 }
                 else
                 {
-                    Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_FILTER;
+                    Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_FILTER;
 
                     if (HasExcMono)
                     {
@@ -775,7 +775,7 @@ namespace Wizard
 
         private void radioBtnTop_CheckedChanged(object sender, EventArgs e)
         {
-            if (Ident == Utilities.Constants.FLUOstar_Galaxy_IDENT)
+            if (Ident == Utilities.Constants.MITHRAS)
                 panelExcAperture.Enabled = this.radioBtnTop.Checked;
 
             // 0 = top, 1 = bottom. Bottom reading always forces ExcAperture 2. Top keeps the
@@ -793,7 +793,7 @@ namespace Wizard
 
         private void txtBoxCountingTime_Validated(object sender, EventArgs e)
         {
-            Double.TryParse(this.txtBoxCountingTime.Text, System.Globalization.NumberStyles.Float, Wizard.Utilities.Constants.OSCultureInfo, out m_dTime);
+            Double.TryParse(this.txtBoxCountingTime.Text, System.Globalization.NumberStyles.Float, Utilities.Constants.OSCultureInfo, out m_dTime);
             this.CountingTime_Validated(this.txtBoxCountingTime);
 
             // Uses the just-parsed m_dTime rather than Obj.CountingTime. The factor is the same as
@@ -975,7 +975,7 @@ namespace Wizard
         /// </summary>
         private void FilterFilter()
         {
-            Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_FILTER;
+            Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_FILTER;
             
             radioBtnBottom.Enabled = true;
 
@@ -1028,7 +1028,7 @@ namespace Wizard
         /// </summary>
         private void MonoMono()
         {
-            Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_MONO;
+            Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_MONO;
             this.radioBtnTop.Checked = true;
             
             radioBtnBottom.Enabled = false;
@@ -1083,7 +1083,7 @@ namespace Wizard
         /// </summary>
         private void ExcFilterEmsMono()
         {
-            Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_EMS_MONO_EXC;
+            Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_FILTER_EMS_MONO_EXC;
             this.radioBtnTop.Checked = true;
 
             radioBtnBottom.Enabled = false;
@@ -1141,7 +1141,7 @@ namespace Wizard
         /// </summary>
         private void ExcMonoEmsFilter()
         {
-            Obj.Use = (uint)Wizard.ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_EXC_FILTER_EMS;
+            Obj.Use = (uint)ParaLayer.TrfScanObj.UseEnum.INFINITE_MONO_EXC_FILTER_EMS;
             this.radioBtnTop.Checked = true;
 
             radioBtnBottom.Enabled = false;

@@ -59,7 +59,7 @@ namespace Wizard
 
             // The control starts with its own empty object. Callers may replace Obj before Load,
             // and a non-zero CountingTime then counts as loaded settings.
-            this.Obj = new TrfSpectralScanObj("TRF", OperationTypes.SpectralScan, null);
+            this.Obj = new TrfSpectralScanObj("TRF", OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN, null);
         }
 
         #endregion Constructors
@@ -74,7 +74,7 @@ namespace Wizard
         {
 
             this.Ident = Constants.Ident;
-            string strActiveDevice = AppConfiguration.Read(AppConfiguration.Section.userSettings.ToString(), AppConfiguration.Key.ActiveDevice.ToString());
+            string strActiveDevice = AppConfiguration.Read("userSettings", "ActiveDevice");
             if (!string.IsNullOrEmpty(strActiveDevice))
             {
                 this.ActiveDevice = Convert.ToInt32(strActiveDevice);
@@ -86,7 +86,7 @@ namespace Wizard
             if (this.Ident == 56600)
             {
             this.Device = "Mithras2";
-            this.ActiveDevice = (int) Utilities.Device.Mithras2;
+            this.ActiveDevice = (int) Utilities.Devices.Mithras2;
             }
             this.SetSlitWithLimits(this.numUpDownEmsSlitWidth, null, this.numUpDownExcSlitWidth, null);
             this.SetSlitWithUnits(this.lblEmsSlitWidthUnit, null, this.lblExcSlitWidthUnit, null);
@@ -116,9 +116,9 @@ namespace Wizard
             if (this.Ident == 61456 || this.Ident == 69173 || this.Ident == 69185)
             {
                     if (HasExcMono && !HasEmsMono)
-                        Obj.Use = (uint)ExpertMode.SpectralScanModes.ExcMono;
+                        Obj.Use = (uint)UseType.ExcMonoEmsFilter;
                     else if (!HasExcMono && HasEmsMono)
-                        Obj.Use = (uint)ExpertMode.SpectralScanModes.EmsMono;
+                        Obj.Use = (uint)UseType.ExcFilterEmsMono;
             }
             else
                 {
@@ -240,7 +240,7 @@ namespace Wizard
                 {
                     this.bNew = true;
                     this.Obj.CountingTime = this.SpectralScanTime;
-                    this.Obj.MeasMode = (uint)MeasurementMode.INTENSITY;
+                    this.Obj.MeasMode = (uint)ProtocolObj.MeasureMode.Fluorescence;
                     this.Obj.DelayBefore = 0;
                     this.Obj.HV = this.HvMedium;
                     this.Obj.FlashLamp = 1; // xenon
@@ -2247,5 +2247,8 @@ namespace Wizard
 
         #endregion Fields
         #endregion Properties
+
+        // Ini flag values: a missing key reads as 0, a set one as 1.
+        private enum NoYesEnum { No = 0, Yes = 1 }
     }
 }

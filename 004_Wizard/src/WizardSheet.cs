@@ -15,7 +15,7 @@ namespace Wizard
 	/// </summary>
 	public class WizardSheet : Wizard.UI.WizardSheet
 	{
-		private Utilities.FilterSlides m_FilterSlides = null;		
+		private Utilities.FilterSlides m_FilterSlides;		
 		public Utilities.FilterSlides Filterslides
 		{
 			get{ return m_FilterSlides;}

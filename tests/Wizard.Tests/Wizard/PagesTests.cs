@@ -1,0 +1,285 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ParaLayer;
+using Xunit;
+
+namespace Wizard.Tests
+{
+    /// <summary>
+    /// The protocol wizard's pages (PLAN jobs 1-10), each driven through a WizardSheet built by
+    /// AddPages over a MainPara and moved by the sheet's own buttons.
+    /// </summary>
+    public class PagesTests
+    {
+        private static PROTOCOL Step(MainPara mp, OperationTypes type, int id)
+        {
+            PROTOCOL p = new LabelObj("Label " + id, type, mp).Protocol;
+            p.nID = id;
+            return p;
+        }
+
+        // Job 1: every page by name, forward and back; the Immunoassay branch has its own pages.
+        [Theory]
+        [InlineData("Raw Data", "WelcomePage GeneralPage SamplePage MeasurementPage ExportPage PrintPage CompletePage",
+                                "CompletePage PrintPage ExportPage MeasurementPage SamplePage GeneralPage WelcomePage")]
+        [InlineData("Immunoassay", "WelcomePage GeneralPage SamplePage MeasurementPage CurvePropertiesPage CurvePropertiesPage2 PlateLayoutPage ExportPage PrintPage CompletePage",
+                                   "CompletePage PrintPage ExportPage PlateLayoutPage CurvePropertiesPage2 CurvePropertiesPage MeasurementPage SamplePage GeneralPage WelcomePage")]
+        public void WizardWalksItsPagesAndFinishesWithOk(string protType, string forward, string back)
+        {
+            using (var w = new PagesDriver(protType))
+            {
+                Assert.Equal(forward, string.Join(" ", w.Walk(true)));
+                Assert.Equal(back, string.Join(" ", w.Walk(false)));
+                w.GoTo("CompletePage");
+                w.Finish();
+                Assert.Equal(DialogResult.OK, w.Sheet.DialogResult);
+                Assert.Empty(w.Closed);
+            }
+        }
+
+        [Fact]
+        public void CancelClosesTheWizardWithCancel()
+        {
+            using (var w = new PagesDriver("Raw Data"))
+            {
+                w.GoTo("SamplePage");
+                w.Cancel();
+                Assert.Equal(DialogResult.Cancel, w.Sheet.DialogResult);
+            }
+        }
+
+        // Job 2: name, read direction with meander, plate speed and temperature go into the protocol.
+        [Fact]
+        public void GeneralPageStoresItsSettings()
+        {
+            using (var w = new PagesDriver("Raw Data"))
+            {
+                w.GoTo("GeneralPage");
+                var page = w.Page<GeneralPage>();
+                w.Find<TextBox>(page, "textBox_Prot_Name").Text = "Assay";
+                w.Find<ComboBox>(page, "comboBox_Meas_Mode").SelectedIndex = 0;
+                w.Find<CheckBox>(page, "checkBoxMeander").Checked = true;
+                w.Find<RadioButton>(page, "radioButtonHigh").Checked = true;
+                w.Find<CheckBox>(page, "checkBoxTemperature").Checked = true;
+                w.Find<TextBox>(page, "txtBoxTemperature").Text = (30.5).ToString("f1");
+                w.Next();
+
+                Assert.Equal("SamplePage", w.Current);
+                Assert.Equal("Assay", w.MainPara.protocol.ProtName);
+                Assert.Equal(3, w.MainPara.Para.MeasMode);      // column with meander
+                Assert.Equal(0, w.MainPara.protocol.MeasMode);
+                Assert.True(w.Sheet.MeasModeChanged);
+                Assert.Equal(2, (int)w.MainPara.Para.Refresh);
+                Assert.Equal(1, (int)w.MainPara.Para.TempStat);
+                Assert.Equal(30.5f, w.MainPara.Para.TempValue);
+            }
+        }
+
+        // Job 3: the counts go into the protocol, and only the changed ones raise the sheet's flags.
+        [Fact]
+        public void SamplePageStoresCountsAndFlagsTheChangedOnes()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("SamplePage");
+                var page = w.Page<SamplePage>();
+                w.Find<NumericUpDown>(page, "numericUpDown_NoBlanks").Value = 2;
+                w.Find<NumericUpDown>(page, "numericUpDown_ControlsRepl").Value = 3;
+                w.Next();
+
+                Assert.Equal(2, w.MainPara.protocol.NoBlanks);
+                Assert.Equal(3, w.MainPara.protocol.ControlsRepl);
+                Assert.Equal(-1, w.MainPara.protocol.NoSamples);   // left alone, still unset
+                Assert.True(w.Sheet.NoBlanksChanged && w.Sheet.ControlsReplChanged);
+                Assert.False(w.Sheet.NoSamplesChanged || w.Sheet.SamplesReplChanged || w.Sheet.NoControlsChanged);
+                Assert.True(w.MainPara.protocol.SomethingChanged);
+            }
+        }
+
+        // Job 4: steps added from the template tree through their dialogs (closed by OK) and plate
+        // repeats reach RPARA on Next.
+        [Fact]
+        public void MeasurementPageAddsStepsThroughTheirDialogs()
+        {
+            using (var w = new PagesDriver("Raw Data"))
+            {
+                w.GoTo("MeasurementPage");
+                var page = w.Page<MeasurementPage>();
+                var template = w.Find<TreeView>(page, "tvMeasSequence");
+                MethodInfo doubleClick = typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (string tag in new[] { "Delay", "Shake" })
+                {
+                    TreeNode node = All(template.Nodes).First(n => (n.Tag as string) == tag);
+                    doubleClick.Invoke(template, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0) });
+                }
+                Assert.Equal(2, w.Closed.Count);
+                Assert.Equal(2, page.measOperations.Count);
+                w.Find<NumericUpDown>(page, "numericUpDown_Plate_Repeats").Value = 3;
+                w.Next();
+
+                Assert.Equal("ExportPage", w.Current);
+                Assert.Equal(OperationTypes.MOT_WAIT, w.MainPara.Para.Protocol[0].OperationType);
+                Assert.Equal(OperationTypes.MOT_SHAKE, w.MainPara.Para.Protocol[1].OperationType);
+                Assert.Equal(3, w.MainPara.Para.PlateRepeats);
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<TreeNode> All(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in All(n.Nodes))
+                    yield return c;
+            }
+        }
+
+        // Job 5: two labels lead to the multilabel page, whose choice is stored; Export's Back returns to it.
+        [Fact]
+        public void DlaTypePageFollowsTwoLabelsAndStoresTheCalculation()
+        {
+            using (var w = new PagesDriver("Raw Data", mp =>
+            {
+                mp.Para.Protocol[0] = Step(mp, OperationTypes.MOT_LABEL, 1);
+                mp.Para.Protocol[1] = Step(mp, OperationTypes.MOT_LABEL, 2);
+            }))
+            {
+                w.GoTo("DLATypePage");
+                w.Find<RadioButton>(w.Page<DLATypePage>(), "radioButton_Lab2_sub_Lab1").Checked = true;
+                w.Next();
+
+                Assert.Equal("ExportPage", w.Current);
+                Assert.Equal(3, w.MainPara.protocol.DLAType);
+                Assert.Equal(1, w.MainPara.Para.Calculate);
+                w.Back();
+                Assert.Equal("DLATypePage", w.Current);
+            }
+        }
+
+        // Job 6: curve model and standards on page 1, rising concentrations on page 2 (a falling one
+        // keeps page 2 with a message).
+        [Fact]
+        public void CurvePropertiesPagesStoreTheCurveAndTheConcentrations()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("CurvePropertiesPage");
+                var page = w.Page<CurvePropertiesPage>();
+                w.Find<RadioButton>(page, "radioButton_PointToPoint").Checked = true;
+                w.Find<NumericUpDown>(page, "numericUpDown_NoStandards").Value = 3;
+                w.Find<NumericUpDown>(page, "numericUpDown_StandardsRepl").Value = 2;
+                w.Next();
+
+                Assert.Equal("CurvePropertiesPage2", w.Current);
+                Assert.Equal((short)Protocol.m_eCurveFitType.ePointToPoint, w.MainPara.protocol.CurveFitType);
+                Assert.Equal(3, w.MainPara.protocol.NoStandards);
+                Assert.EndsWith("_full", w.MainPara.protocol.ProtName);
+                Assert.True(w.Sheet.NoStandardsChanged && w.Sheet.StandardsReplChanged && !w.Sheet.StdTypeChanged);
+
+                var grid = w.Find<DataGridView>(w.Page<CurvePropertiesPage2>(), "dataGridView_Std_Conc");
+                DataTable table = (DataTable)((BindingSource)grid.DataSource).DataSource;
+                Assert.Equal(3, table.Rows.Count);
+                double[] conc = { 10, 5, 30 };
+                for (int i = 0; i < 3; i++)
+                    table.Rows[i]["Concentrations"] = conc[i];
+                w.Next();
+                Assert.Equal("CurvePropertiesPage2", w.Current);
+                Assert.Single(w.Closed);
+
+                table.Rows[1]["Concentrations"] = 20.0;
+                w.Next();
+                Assert.Equal("PlateLayoutPage", w.Current);
+                Assert.Equal(new[] { 10.0, 20.0, 30.0 }, w.MainPara.protocol.StdConc.Take(3));
+            }
+        }
+
+        // Job 7: the layout is filled from the counts (blanks, standards, controls, then samples)
+        // and stored on Next.
+        [Fact]
+        public void PlateLayoutPageFillsTheCountsAndStoresTheLayout()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("SamplePage");
+                w.Find<NumericUpDown>(w.Page<SamplePage>(), "numericUpDown_NoBlanks").Value = 1;
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                var cells = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value.ToString()).ToList();
+
+                Assert.Equal("Blank 1/1", grid[0, 0].Value);
+                Assert.Equal(1, cells.Count(c => c.StartsWith("Blank")));
+                Assert.Equal(w.MainPara.protocol.NoStandards * w.MainPara.protocol.StandardsRepl, cells.Count(c => c.StartsWith("Std")));
+                Assert.Equal(1, cells.Count(c => c.StartsWith("Ctrl")));
+                Assert.Equal(96 - 2 - w.MainPara.protocol.NoStandards * w.MainPara.protocol.StandardsRepl, cells.Count(c => c.StartsWith("Sample")));
+                w.Next();
+
+                Assert.Equal("ExportPage", w.Current);
+                Assert.StartsWith("Blank", w.MainPara.protocol.PlateLayout[0]);
+            }
+        }
+
+        // Job 8: header, the export kind picked from the steps (one label: label export) and the
+        // selected items are stored.
+        [Fact]
+        public void ExportPageStoresHeaderKindAndItems()
+        {
+            using (var w = new PagesDriver("Raw Data", mp => mp.Para.Protocol[0] = Step(mp, OperationTypes.MOT_LABEL, 1)))
+            {
+                w.GoTo("ExportPage");
+                var page = w.Page<ExportPage>();
+                Assert.True(w.Find<CheckBox>(page, "checkBoxLabelExport").Checked);
+                w.Find<TextBox>(page, "txtBoxHeader").Text = "Head";
+                w.Next();
+
+                Assert.Equal("PrintPage", w.Current);
+                Assert.Equal("Head", w.MainPara.Export.Header);
+                Assert.True(w.MainPara.Export.LabelExport);
+                Assert.Equal(new[] { Utilities.Properties.Resources.strPrintObjMeasurementData, Utilities.Properties.Resources.strPrintObjStatistics },
+                             w.MainPara.Export.SelectedItems);
+            }
+        }
+
+        // Job 9: content, orientation, margins and the selected items go into mainPara.Print.
+        [Fact]
+        public void PrintPageStoresThePrintSettings()
+        {
+            using (var w = new PagesDriver("Raw Data"))
+            {
+                w.GoTo("PrintPage");
+                var page = w.Page<PrintPage>();
+                w.Find<CheckBox>(page, "checkBoxPageHeader").Checked = true;
+                w.Find<CheckBox>(page, "checkBoxAutomaticPrint").Checked = true;
+                w.Find<RadioButton>(page, "radioButtonLandscape").Checked = true;
+                w.Find<NumericUpDown>(page, "numericUpDownMarginLeft").Value = 20;
+                w.Next();
+
+                PrintObj print = w.MainPara.Print;
+                Assert.Equal("CompletePage", w.Current);
+                Assert.True(print.PageHeader && print.AutomaticPrint && w.MainPara.protocol.AutomaticReportPrint);
+                Assert.Equal((int)PrintOrientation.Landscape, print.Orientation);
+                Assert.Equal(20.0, print.Left);
+                Assert.Equal(new[] { Utilities.Properties.Resources.strPrintObjMeasurementData }, print.SelectedItems);
+                Assert.True(print.MeasurementData && !print.Statistics);
+            }
+        }
+
+        // Job 10: the last page offers Back and Finish; Finish marks the protocol for saving.
+        [Fact]
+        public void CompletePageFinishesAndMarksTheProtocolForSaving()
+        {
+            using (var w = new PagesDriver("Raw Data"))
+            {
+                w.GoTo("CompletePage");
+                Assert.True(w.Enabled("< &Back") && w.Enabled("&Finish") && !w.Enabled("&Next >"));
+                w.MainPara.protocol.SomethingChanged = false;
+                w.Finish();
+
+                Assert.Equal(DialogResult.OK, w.Sheet.DialogResult);
+                Assert.True(w.MainPara.protocol.SomethingChanged);
+            }
+        }
+    }
+}
