@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using ParaLayer;
@@ -10,9 +11,13 @@ namespace Wizard.Tests
     /// The protocol wizard as its host runs it: a MainPara handed to new Wizard.WizardSheet(mainPara,
     /// device), shown, and moved by its own Back / Next / Finish / Cancel buttons. A timer closes any
     /// modal form a page opens (step dialogs, message boxes) through its accept button and records it.
+    /// AppConfiguration reads Wizard.exe.config in Application.StartupPath, which under dotnet test is
+    /// the test host's folder: Wizard.exe and its config are copied there from the test's output while
+    /// the sheet is open, unless they are there already (the "Utilities" collection does the same).
     /// </summary>
     internal sealed class PagesDriver : IDisposable
     {
+        private readonly List<string> copied = new List<string>();
         public readonly MainPara MainPara = new MainPara();
         public readonly WizardSheet Sheet;
         /// <summary>Type and text of every modal form the timer closed.</summary>
@@ -23,6 +28,15 @@ namespace Wizard.Tests
         /// <param name="setup">changes to the MainPara before the sheet is built</param>
         public PagesDriver(string protType, Action<MainPara> setup = null)
         {
+            foreach (string file in new[] { "Wizard.exe", "Wizard.exe.config" })
+            {
+                string target = Path.Combine(Application.StartupPath, file);
+                if (!File.Exists(target))
+                {
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), target);
+                    copied.Add(target);
+                }
+            }
             MainPara.protocol.ProtType = protType;
             // The host marks the wells in use (bit 0 of KaviStat); the plate layout fills only those.
             for (int i = 0; i < 96; i++)
@@ -101,6 +115,8 @@ namespace Wizard.Tests
             closer.Dispose();
             if (!Sheet.IsDisposed)
                 Sheet.Dispose();
+            foreach (string file in copied)
+                File.Delete(file);
         }
     }
 }

@@ -10,8 +10,10 @@ namespace Wizard.Tests
 {
     /// <summary>
     /// The protocol wizard's pages (PLAN jobs 1-10), each driven through a WizardSheet built by
-    /// AddPages over a MainPara and moved by the sheet's own buttons.
+    /// AddPages over a MainPara and moved by the sheet's own buttons. In the "Utilities" collection,
+    /// which also puts Wizard.exe.config into the test host's folder.
     /// </summary>
+    [Collection("Utilities")]
     public class PagesTests
     {
         private static PROTOCOL Step(MainPara mp, OperationTypes type, int id)
