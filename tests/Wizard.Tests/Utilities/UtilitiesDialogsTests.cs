@@ -13,7 +13,7 @@ namespace Wizard.Tests
         // needs MaxPrimeVolume there); under dotnet test that is the test host's folder. When it has
         // no Wizard.exe(.config), they are written for the test with the values of
         // 004_Wizard/App.config, and removed again.
-        static void WithWizardConfig(Action test)
+        internal static void WithWizardConfig(Action test)
         {
             string exe = Path.Combine(Application.StartupPath, "Wizard.exe");
             bool ownExe = !File.Exists(exe), ownConfig = !File.Exists(exe + ".config");
@@ -27,6 +27,8 @@ namespace Wizard.Tests
                     "    <sectionGroup name=\"applicationSettings\" type=\"System.Configuration.ApplicationSettingsGroup, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089\">\n" +
                     "      <section name=\"ICE.Properties.Settings\" type=\"System.Configuration.ClientSettingsSection, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089\" />\n    </sectionGroup>\n  </configSections>\n" +
                     "  <userSettings><ICE.Properties.Settings>\n      <setting name=\"ActiveDevice\" serializeAs=\"String\"><value>1</value></setting>\n" +
+                    "      <setting name=\"Location\" serializeAs=\"String\"><value>0,0</value></setting>\n" +
+                    "      <setting name=\"Size\" serializeAs=\"String\"><value>1280,1024</value></setting>\n" +
                     "  </ICE.Properties.Settings></userSettings>\n" +
                     "  <applicationSettings><ICE.Properties.Settings>\n      <setting name=\"ApplicationLevel\" serializeAs=\"String\"><value>0</value></setting>\n" +
                     "      <setting name=\"MaxPrimeVolume\" serializeAs=\"String\"><value>1500</value></setting>\n" +

@@ -1,0 +1,262 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using ParaLayer;
+using Utilities;
+using Xunit;
+
+namespace Wizard.Tests
+{
+    /// <summary>
+    /// The two starts: the host's calls into Wizard.MfcClass through IMfcWizard (an Mpr.ini, the
+    /// filter slides, and a PROTOCOL and an RPARA in unmanaged memory, as stubs/Host makes them), and
+    /// Wizard.exe's Program.Main over a protocol file. A timer inside the modal loop finds the open
+    /// form and works it through its own controls and buttons.
+    /// </summary>
+    [Collection("Utilities")]
+    public class StartsTests
+    {
+        // Jobs 11 and 13: each dialog lists the filters of the host's Mpr.ini, and OK gives the
+        // step with the name typed into it back to the host. The five kinds MissingDialogsTests
+        // opens the same way are left out here.
+        [Theory]
+        [InlineData("ShowLabelDlg", OperationTypes.MOT_LABEL, "Emission 460 nm - Slot A1")]
+        [InlineData("ShowKineticsDlg", OperationTypes.MOT_KINETIC, "Emission 460 nm - Slot A1")]
+        [InlineData("ShowScanDlg", OperationTypes.MOT_SCANNING, "Emission 460 nm - Slot A1")]
+        [InlineData("ShowRepeatedDlg", OperationTypes.MOT_REPEATED, "Emission 460 nm - Slot A1")]
+        [InlineData("ShowSpectralScanDlg", OperationTypes.MOT_LUMI_SPECTRAL_SCAN, null)]
+        [InlineData("ShowFluorLabelDlg", OperationTypes.MOT_FLUORO_LABEL, "Excitation 485 nm - Slot A2")]
+        [InlineData("ShowFluorKineticsDlg", OperationTypes.MOT_FLUORO_KINETIC, "Excitation 485 nm - Slot A2")]
+        [InlineData("ShowFluorScanDlg", OperationTypes.MOT_FLUORO_SCANNING, "Excitation 485 nm - Slot A2")]
+        [InlineData("ShowFluorSpectralScanDlg", OperationTypes.MOT_FLUORO_SPECTRAL_SCAN, null)]
+        [InlineData("ShowAbsorbanceLabelDlg", OperationTypes.MOT_ABSORBANCE, "Absorbance 405 nm - Slot A3")]
+        [InlineData("ShowAbsorbanceKineticsDlg", OperationTypes.MOT_ABSORBANCE_KINETIC, "Absorbance 405 nm - Slot A3")]
+        [InlineData("ShowAbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED, "Absorbance 405 nm - Slot A3")]
+        [InlineData("ShowAbsorbanceSpectralScanDlg", OperationTypes.MOT_ABSORBANCE_SPECTRAL_SCAN, null)]
+        [InlineData("ShowTRFLabelDlg", OperationTypes.MOT_TRFLUORO_LABEL, "Excitation 355 nm - Slot A1")]
+        [InlineData("ShowTRFScanDlg", OperationTypes.MOT_TRFLUORO_SCANNING, "Excitation 355 nm - Slot A1")]
+        [InlineData("ShowTRFSpectralScanDlg", OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN, "Emission 520 nm - Slot A2")]
+        [InlineData("ShowAlphaScreenLabelDlg", OperationTypes.MOT_ALPHASCREEN, null)]
+        [InlineData("ShowAlphaScreenKineticsDlg", OperationTypes.MOT_ALPHASCREEN_KINETIC, null)]
+        [InlineData("ShowFPLabelDlg", OperationTypes.MOT_FLUORO_POL, "Excitation 485 nm - Slot A2")]
+        [InlineData("ShowFPKineticsDlg", OperationTypes.MOT_FLUORO_POL_KINETIC, "Excitation 485 nm - Slot A2")]
+        public void HostOpensTheDialogAndOkWritesTheEditedStepBack(string method, OperationTypes type, string filter)
+        {
+            string[] listed = null;
+            PROTOCOL back;
+            int ret = CallHost(method, type, form =>
+            {
+                listed = All(form).OfType<ComboBox>().SelectMany(c => c.Items.Cast<object>()).Select(Convert.ToString).ToArray();
+                form.Controls.Find("txtBoxName", true).Single().Text = "Edited";
+                Press(form, "btnOk");
+            }, out back);
+
+            Assert.Equal((int)DialogResult.OK, ret);
+            Assert.Equal("Edited", back.GetName());
+            Assert.Equal(type, back.OperationType);
+            if (filter != null)
+                Assert.Contains(filter, listed);
+        }
+
+        // Job 12: the kinds without a dialog open nothing and return 120.
+        [Fact]
+        public void HostCallsWithoutADialogReturn120()
+        {
+            PROTOCOL back;
+            foreach (string method in new[] { "ShowTRFRepeatedDlg", "ShowAlphaScreenScanDlg", "ShowAlphaScreenSpectralScanDlg", "ShowFPScanDlg", "ShowFPSpectralScanDlg" })
+                Assert.Equal(120, CallHost(method, OperationTypes.MOT_LABEL, null, out back));
+        }
+
+        // Job 13: SetData(1) shows the prime editor modeless.
+        [Fact]
+        public void SetData1ShowsThePrimeEditor()
+        {
+            IntPtr counter = Marshal.AllocHGlobal(4);
+            Marshal.WriteInt32(counter, 1);
+            try
+            {
+                UtilitiesDialogsTests.WithWizardConfig(() =>
+                {
+                    IMfcWizard wizard = new MfcClass();
+                    Assert.Equal((int)DialogResult.OK, wizard.SetData(1, counter));
+                    PrimeCustomizeForm form = Application.OpenForms.OfType<PrimeCustomizeForm>().Single();
+                    Assert.True(form.Visible);
+                    form.Close();
+                });
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(counter);
+            }
+        }
+
+        // Job 1 from Wizard.exe's start: Finish writes the protocol file, the next start reads it
+        // back, and Cancel writes nothing.
+        [Fact]
+        public void WizardExeWritesTheProtocolOnFinishAndReadsItBack()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            MethodInfo main = typeof(MfcClass).Assembly.GetType("Wizard.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            try
+            {
+                UtilitiesDialogsTests.WithWizardConfig(() =>
+                {
+                    string shown = null;
+                    Assert.Equal((int)DialogResult.OK, RunWizard(main, file, "&Finish", name => name.Text = "MyAssay"));
+                    byte[] written = File.ReadAllBytes(file);
+
+                    Assert.Equal((int)DialogResult.Cancel, RunWizard(main, file, "Cancel", name => shown = name.Text));
+                    Assert.Equal("MyAssay", shown);
+                    Assert.Equal(written, File.ReadAllBytes(file));
+                });
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        /// <summary>
+        /// Starts Wizard.exe's Main with the file; on the General page the name box goes to the
+        /// action, then Next is pressed until Finish can be, or Cancel is pressed there.
+        /// </summary>
+        private static int RunWizard(MethodInfo main, string file, string end, Action<TextBox> onName)
+        {
+            bool named = false;
+            return Modal(() => (int)main.Invoke(null, new object[] { new[] { file } }), form =>
+            {
+                if (form.GetType() != typeof(WizardSheet))
+                    throw new InvalidOperationException("unexpected form: " + form.Text);
+                var name = (TextBox)form.Controls.Find("textBox_Prot_Name", true).SingleOrDefault();
+                if (name != null && name.Visible && !named)
+                {
+                    named = true;
+                    onName(name);
+                }
+                Func<string, Button> button = text => form.Controls.OfType<Button>().Single(b => b.Text == text);
+                if (named && (end == "Cancel" || button(end).Enabled))
+                    button(end).PerformClick();
+                else
+                    button("&Next >").PerformClick();
+                return false;
+            });
+        }
+
+        /// <summary>
+        /// The host's side (as stubs/Host): ini path, filter slides, and the Show call over a
+        /// PROTOCOL of the given kind and an RPARA in unmanaged memory; the open dialog goes to the
+        /// action.
+        /// </summary>
+        private static int CallHost(string method, OperationTypes type, Action<Form> onDialog, out PROTOCOL back)
+        {
+            string ini = Path.GetTempFileName();
+            File.WriteAllText(ini, "[FilterSlide]\r\nSlideID1=1,Emission filter wheel A,1,65,8\r\nSlideID2=2,Excitation filter slide A,2,65,5\r\n" +
+                "[Filter]\r\nFilterID1=1,Emission 460 nm,Em460,0,1,1,49\r\nFilterID2=2,Emission 520 nm,Em520,0,1,2,529\r\n" +
+                "FilterID3=3,Excitation 355 nm,Ex355,1,2,1,530\r\nFilterID4=4,Excitation 485 nm,Ex485,1,2,2,18\r\nFilterID5=5,Absorbance 405 nm,Abs405,1,2,3,66\r\n");
+            string oldIni = Constants.MprIniPath;
+            RPARA para = new RPARA();
+            para.Initialize();
+            para.Device = 1;
+            PROTOCOL prot = new PROTOCOL();
+            prot.Initialize();
+            prot.OperationType = type;
+            prot.SetName("Step");
+            FilterSlides slides = new FilterSlides { ExcFilterData = new FilterUse[5], EmsFilterData = new FilterUse[5] };
+            IntPtr pIni = Marshal.StringToHGlobalAnsi(ini);
+            IntPtr pSlides = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FilterSlides)));
+            IntPtr pPara = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(RPARA)));
+            IntPtr pData = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(PROTOCOL)));
+            try
+            {
+                Marshal.StructureToPtr(slides, pSlides, false);
+                Marshal.StructureToPtr(para, pPara, false);
+                Marshal.StructureToPtr(prot, pData, false);
+                IMfcWizard wizard = new MfcClass();
+                Assert.Equal(11, wizard.SetMprIniPath(pIni));
+                Assert.Equal((int)DialogResult.OK, wizard.SetData(0, pSlides));
+                int ret = Modal(() => (int)typeof(IMfcWizard).GetMethod(method).Invoke(wizard, new object[] { 38099, pData, pPara }), form =>
+                {
+                    if (onDialog == null)
+                        throw new InvalidOperationException(method + " opened " + form.Text);
+                    onDialog(form);
+                    return true;
+                });
+                back = (PROTOCOL)Marshal.PtrToStructure(pData, typeof(PROTOCOL));
+                return ret;
+            }
+            finally
+            {
+                Constants.MprIniPath = oldIni;
+                foreach (IntPtr p in new[] { pIni, pSlides, pPara, pData })
+                    Marshal.FreeHGlobal(p);
+                File.Delete(ini);
+            }
+        }
+
+        /// <summary>
+        /// Runs the call; a timer inside its modal loop hands the open form to the step until the
+        /// step says it is done. A form still open long after ends the loop and fails the test.
+        /// </summary>
+        private static int Modal(Func<int> call, Func<Form, bool> step)
+        {
+            Exception failure = null;
+            ThreadExceptionEventHandler onError = (s, e) => failure = failure ?? e.Exception;
+            Application.ThreadException += onError;
+            bool done = false;
+            int ticks = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                if (form == null)
+                    return;
+                try
+                {
+                    if (++ticks > 50)
+                        throw new InvalidOperationException(form.Text + " stays open");
+                    if (!done)
+                        done = step(form);
+                }
+                catch (Exception ex)
+                {
+                    failure = failure ?? ex;
+                    form.DialogResult = DialogResult.Abort;
+                }
+            };
+            timer.Start();
+            try
+            {
+                int ret = call();
+                if (failure != null)
+                    throw new Xunit.Sdk.XunitException(failure.ToString());
+                return ret;
+            }
+            finally
+            {
+                timer.Dispose();
+                Application.ThreadException -= onError;
+            }
+        }
+
+        private static void Press(Form form, string button)
+        {
+            var b = (Button)form.Controls.Find(button, true).Single();
+            b.Focus();
+            b.PerformClick();
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c))
+                    yield return d;
+            }
+        }
+    }
+}
