@@ -178,8 +178,8 @@ namespace Wizard
             // panelReferenceMeasurement
             // 
             this.panelReferenceMeasurement.Controls.Add(this.checkBoxReferenceMeasurement);
-            this.panelReferenceMeasurement.Controls.Add(this.panelWavelength2);
             this.panelReferenceMeasurement.Controls.Add(this.panelFilters2);
+            this.panelReferenceMeasurement.Controls.Add(this.panelWavelength2);
             this.panelReferenceMeasurement.Location = new System.Drawing.Point(477, 205);
             this.panelReferenceMeasurement.Name = "panelReferenceMeasurement";
             this.panelReferenceMeasurement.Size = new System.Drawing.Size(558, 115);
@@ -205,6 +205,50 @@ namespace Wizard
             this.checkBoxReferenceMeasurement.UseVisualStyleBackColor = false;
             this.checkBoxReferenceMeasurement.CheckedChanged += new System.EventHandler(this.checkBoxReferenceMeasurement_CheckedChanged);
             // 
+            // panelFilters2
+            // 
+            this.panelFilters2.Controls.Add(this.lblRefFilter);
+            this.panelFilters2.Controls.Add(this.comboBoxRefFilter);
+            this.panelFilters2.Location = new System.Drawing.Point(0, 33);
+            this.panelFilters2.Name = "panelFilters2";
+            this.panelFilters2.Size = new System.Drawing.Size(555, 37);
+            this.panelFilters2.TabIndex = 1;
+            // 
+            // lblRefFilter
+            // 
+            this.lblRefFilter.AutoSize = true;
+            this.lblRefFilter.DisabledTextColor = System.Drawing.Color.FromArgb(170, 188, 211);
+            this.lblRefFilter.Font = new System.Drawing.Font("Open Sans", 12F);
+            this.lblRefFilter.ForeColor = System.Drawing.Color.FromArgb(34, 49, 70);
+            this.lblRefFilter.Location = new System.Drawing.Point(15, 5);
+            this.lblRefFilter.Name = "lblRefFilter";
+            this.lblRefFilter.Size = new System.Drawing.Size(132, 22);
+            this.lblRefFilter.TabIndex = 1;
+            this.lblRefFilter.Text = "Reference Filter:";
+            // 
+            // comboBoxRefFilter
+            // 
+            this.comboBoxRefFilter.ArrowColor = System.Drawing.Color.FromArgb(34, 49, 70);
+            this.comboBoxRefFilter.BackColor = System.Drawing.Color.White;
+            this.comboBoxRefFilter.ButtonColor = System.Drawing.Color.FromArgb(4, 81, 160);
+            this.comboBoxRefFilter.DisabledBackgroundColor = System.Drawing.Color.FromArgb(239, 244, 249);
+            this.comboBoxRefFilter.DisabledTextColor = System.Drawing.Color.FromArgb(170, 188, 211);
+            this.comboBoxRefFilter.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
+            this.comboBoxRefFilter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxRefFilter.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.comboBoxRefFilter.Font = new System.Drawing.Font("Open Sans", 12F);
+            this.comboBoxRefFilter.ForeColor = System.Drawing.Color.FromArgb(34, 49, 70);
+            this.comboBoxRefFilter.FormattingEnabled = true;
+            this.comboBoxRefFilter.FrameColor = System.Drawing.Color.White;
+            this.comboBoxRefFilter.FrameMouseOverColor = System.Drawing.Color.FromArgb(4, 81, 160);
+            this.comboBoxRefFilter.Items.AddRange(new object[] {
+            "F355 (Umbelliferone) - Slot A1",
+            "F485 (FITC Fluorescein) - Slot A2"});
+            this.comboBoxRefFilter.Location = new System.Drawing.Point(180, 2);
+            this.comboBoxRefFilter.Name = "comboBoxRefFilter";
+            this.comboBoxRefFilter.Size = new System.Drawing.Size(362, 30);
+            this.comboBoxRefFilter.TabIndex = 0;
+            // 
             // panelWavelength2
             // 
             this.panelWavelength2.Controls.Add(this.lblRefSlitWidthUnit);
@@ -216,7 +260,7 @@ namespace Wizard
             this.panelWavelength2.Location = new System.Drawing.Point(0, 33);
             this.panelWavelength2.Name = "panelWavelength2";
             this.panelWavelength2.Size = new System.Drawing.Size(480, 78);
-            this.panelWavelength2.TabIndex = 1;
+            this.panelWavelength2.TabIndex = 2;
             // 
             // lblRefSlitWidthUnit
             // 
@@ -318,50 +362,6 @@ namespace Wizard
             0,
             0,
             0});
-            // 
-            // panelFilters2
-            // 
-            this.panelFilters2.Controls.Add(this.lblRefFilter);
-            this.panelFilters2.Controls.Add(this.comboBoxRefFilter);
-            this.panelFilters2.Location = new System.Drawing.Point(0, 33);
-            this.panelFilters2.Name = "panelFilters2";
-            this.panelFilters2.Size = new System.Drawing.Size(555, 37);
-            this.panelFilters2.TabIndex = 2;
-            // 
-            // lblRefFilter
-            // 
-            this.lblRefFilter.AutoSize = true;
-            this.lblRefFilter.DisabledTextColor = System.Drawing.Color.FromArgb(170, 188, 211);
-            this.lblRefFilter.Font = new System.Drawing.Font("Open Sans", 12F);
-            this.lblRefFilter.ForeColor = System.Drawing.Color.FromArgb(34, 49, 70);
-            this.lblRefFilter.Location = new System.Drawing.Point(15, 5);
-            this.lblRefFilter.Name = "lblRefFilter";
-            this.lblRefFilter.Size = new System.Drawing.Size(132, 22);
-            this.lblRefFilter.TabIndex = 1;
-            this.lblRefFilter.Text = "Reference Filter:";
-            // 
-            // comboBoxRefFilter
-            // 
-            this.comboBoxRefFilter.ArrowColor = System.Drawing.Color.FromArgb(34, 49, 70);
-            this.comboBoxRefFilter.BackColor = System.Drawing.Color.White;
-            this.comboBoxRefFilter.ButtonColor = System.Drawing.Color.FromArgb(4, 81, 160);
-            this.comboBoxRefFilter.DisabledBackgroundColor = System.Drawing.Color.FromArgb(239, 244, 249);
-            this.comboBoxRefFilter.DisabledTextColor = System.Drawing.Color.FromArgb(170, 188, 211);
-            this.comboBoxRefFilter.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
-            this.comboBoxRefFilter.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxRefFilter.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.comboBoxRefFilter.Font = new System.Drawing.Font("Open Sans", 12F);
-            this.comboBoxRefFilter.ForeColor = System.Drawing.Color.FromArgb(34, 49, 70);
-            this.comboBoxRefFilter.FormattingEnabled = true;
-            this.comboBoxRefFilter.FrameColor = System.Drawing.Color.White;
-            this.comboBoxRefFilter.FrameMouseOverColor = System.Drawing.Color.FromArgb(4, 81, 160);
-            this.comboBoxRefFilter.Items.AddRange(new object[] {
-            "F355 (Umbelliferone) - Slot A1",
-            "F485 (FITC Fluorescein) - Slot A2"});
-            this.comboBoxRefFilter.Location = new System.Drawing.Point(180, 2);
-            this.comboBoxRefFilter.Name = "comboBoxRefFilter";
-            this.comboBoxRefFilter.Size = new System.Drawing.Size(362, 30);
-            this.comboBoxRefFilter.TabIndex = 0;
             // 
             // panelOperationMode
             // 
