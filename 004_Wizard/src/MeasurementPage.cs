@@ -1551,7 +1551,7 @@ namespace Wizard
 							if (draggedNode.Index > destinationNode.Index)
 							{
 								m_MeasOperations.RemoveAt(draggedNode.Index);
-								m_MeasOperations.Insert(destinationNode.Index, protocolObj);
+								m_MeasOperations.InsertAt(destinationNode.Index, protocolObj);
 								destinationNode.Parent.Nodes.Insert(destinationNode.Index, (TreeNode)draggedNode.Clone());
 								movedNode = destinationNode.PrevNode;
 							}
@@ -1560,7 +1560,7 @@ namespace Wizard
 								// When moving down, the item is inserted after the target first.
 								// The dragged index is still valid afterwards because the insert
 								// lies past it.
-								m_MeasOperations.Insert(destinationNode.NextNode.Index, protocolObj);
+								m_MeasOperations.InsertAt(destinationNode.NextNode.Index, protocolObj);
 								m_MeasOperations.RemoveAt(draggedNode.Index);
 								destinationNode.Parent.Nodes.Insert(destinationNode.NextNode.Index, (TreeNode)draggedNode.Clone());
 								movedNode = destinationNode.NextNode;
@@ -1571,7 +1571,7 @@ namespace Wizard
 							try
 							{
 								m_MeasOperations.RemoveAt(draggedNode.Index);
-								m_MeasOperations.Insert(0, protocolObj);
+								m_MeasOperations.InsertAt(0, protocolObj);
 								destinationNode.Parent.Nodes.Insert(0, (TreeNode)draggedNode.Clone());
 								movedNode = destinationNode.PrevNode;
 							}
@@ -1653,7 +1653,7 @@ namespace Wizard
 						m_MeasOperations.RemoveAt(treeView.SelectedNode.Index);
 						// Removes the selected node from the tree. The matching operation was
 						// removed from m_MeasOperations just above, so the two stay aligned.
-						treeView.Nodes.Remove(treeView.SelectedNode);
+						treeView.SelectedNode.Remove();
 						RefreshMeasSequence();
 						RefreshOperations();
 					}

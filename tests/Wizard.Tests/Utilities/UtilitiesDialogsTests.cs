@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using Utilities;
@@ -10,40 +11,11 @@ namespace Wizard.Tests
     public class UtilitiesDialogsTests
     {
         // AppConfiguration reads the settings of Wizard.exe in the startup folder (the prime editor
-        // needs MaxPrimeVolume there); under dotnet test that is the test host's folder. When it has
-        // no Wizard.exe(.config), they are written for the test with the values of
-        // 004_Wizard/App.config, and removed again.
+        // needs MaxPrimeVolume there); under dotnet test that is the test host's folder.
         internal static void WithWizardConfig(Action test)
         {
-            string exe = Path.Combine(Application.StartupPath, "Wizard.exe");
-            bool ownExe = !File.Exists(exe), ownConfig = !File.Exists(exe + ".config");
-            if (ownExe)
-                File.WriteAllBytes(exe, new byte[0]);
-            if (ownConfig)
-                File.WriteAllText(exe + ".config",
-                    "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<configuration>\n  <configSections>\n" +
-                    "    <sectionGroup name=\"userSettings\" type=\"System.Configuration.UserSettingsGroup, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089\">\n" +
-                    "      <section name=\"ICE.Properties.Settings\" type=\"System.Configuration.ClientSettingsSection, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089\" />\n    </sectionGroup>\n" +
-                    "    <sectionGroup name=\"applicationSettings\" type=\"System.Configuration.ApplicationSettingsGroup, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089\">\n" +
-                    "      <section name=\"ICE.Properties.Settings\" type=\"System.Configuration.ClientSettingsSection, System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089\" />\n    </sectionGroup>\n  </configSections>\n" +
-                    "  <userSettings><ICE.Properties.Settings>\n      <setting name=\"ActiveDevice\" serializeAs=\"String\"><value>1</value></setting>\n" +
-                    "      <setting name=\"Location\" serializeAs=\"String\"><value>0,0</value></setting>\n" +
-                    "      <setting name=\"Size\" serializeAs=\"String\"><value>1280,1024</value></setting>\n" +
-                    "  </ICE.Properties.Settings></userSettings>\n" +
-                    "  <applicationSettings><ICE.Properties.Settings>\n      <setting name=\"ApplicationLevel\" serializeAs=\"String\"><value>0</value></setting>\n" +
-                    "      <setting name=\"MaxPrimeVolume\" serializeAs=\"String\"><value>1500</value></setting>\n" +
-                    "  </ICE.Properties.Settings></applicationSettings>\n</configuration>\n");
-            try
-            {
+            using (new WizardConfigInStartupPath())
                 test();
-            }
-            finally
-            {
-                if (ownConfig)
-                    File.Delete(exe + ".config");
-                if (ownExe)
-                    File.Delete(exe);
-            }
         }
 
         [Fact]
@@ -133,6 +105,35 @@ namespace Wizard.Tests
             {
                 Directory.Delete(dir, true);
             }
+        }
+    }
+
+    /// <summary>
+    /// AppConfiguration reads Wizard.exe.config in Application.StartupPath, which under dotnet test is
+    /// the test host's folder: Wizard.exe and its config are copied there from the test's output while
+    /// a test needs them, unless they are there already, and removed again.
+    /// </summary>
+    internal sealed class WizardConfigInStartupPath : IDisposable
+    {
+        private readonly List<string> copied = new List<string>();
+
+        public WizardConfigInStartupPath()
+        {
+            foreach (string file in new[] { "Wizard.exe", "Wizard.exe.config" })
+            {
+                string target = Path.Combine(Application.StartupPath, file);
+                if (!File.Exists(target))
+                {
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), target);
+                    copied.Add(target);
+                }
+            }
+        }
+
+        public void Dispose()
+        {
+            foreach (string file in copied)
+                File.Delete(file);
         }
     }
 }

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using ParaLayer;
 
 namespace Wizard.Tests
@@ -10,33 +12,23 @@ namespace Wizard.Tests
     /// <summary>
     /// The protocol wizard as its host runs it: a MainPara handed to new Wizard.WizardSheet(mainPara,
     /// device), shown, and moved by its own Back / Next / Finish / Cancel buttons. A timer closes any
-    /// modal form a page opens (step dialogs, message boxes) through its accept button and records it.
-    /// AppConfiguration reads Wizard.exe.config in Application.StartupPath, which under dotnet test is
-    /// the test host's folder: Wizard.exe and its config are copied there from the test's output while
-    /// the sheet is open, unless they are there already (the "Utilities" collection does the same).
+    /// modal form a page opens (step dialogs, message boxes) through its OK button and records it.
+    /// Wizard.exe.config stands in the test host's folder while the sheet is open (WizardConfigInStartupPath).
     /// </summary>
     internal sealed class PagesDriver : IDisposable
     {
-        private readonly List<string> copied = new List<string>();
+        private readonly WizardConfigInStartupPath config = new WizardConfigInStartupPath();
         public readonly MainPara MainPara = new MainPara();
         public readonly WizardSheet Sheet;
         /// <summary>Type and text of every modal form the timer closed.</summary>
         public readonly List<string> Closed = new List<string>();
         private readonly Timer closer = new Timer { Interval = 100 };
+        private readonly HashSet<Form> pressed = new HashSet<Form>();
 
         /// <param name="protType">"Raw Data" or "Immunoassay"</param>
         /// <param name="setup">changes to the MainPara before the sheet is built</param>
         public PagesDriver(string protType, Action<MainPara> setup = null)
         {
-            foreach (string file in new[] { "Wizard.exe", "Wizard.exe.config" })
-            {
-                string target = Path.Combine(Application.StartupPath, file);
-                if (!File.Exists(target))
-                {
-                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), target);
-                    copied.Add(target);
-                }
-            }
             MainPara.protocol.ProtType = protType;
             // The host marks the wells in use (bit 0 of KaviStat); the plate layout fills only those.
             for (int i = 0; i < 96; i++)
@@ -52,16 +44,19 @@ namespace Wizard.Tests
 
             closer.Tick += delegate
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-                {
-                    if (form == Sheet || !form.Visible || !form.Modal)
-                        continue;
-                    Closed.Add(form.GetType().Name + ": " + form.Text);
-                    if (form.AcceptButton is Button ok)
-                        ok.PerformClick();
-                    else
-                        form.DialogResult = DialogResult.OK;
-                }
+                // The topmost modal form: its btnOk (the step dialogs), else its accept button; one
+                // that OK left open is aborted.
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Sheet && f.Visible && f.Modal);
+                if (form == null)
+                    return;
+                Closed.Add(form.GetType().Name + ": " + form.Text);
+                Button ok = form.Controls.Find("btnOk", true).OfType<Button>().FirstOrDefault() ?? form.AcceptButton as Button;
+                if (!pressed.Add(form))
+                    form.DialogResult = DialogResult.Abort;
+                else if (ok != null)
+                    ok.PerformClick();
+                else
+                    form.DialogResult = DialogResult.OK;
             };
             closer.Start();
 
@@ -106,6 +101,69 @@ namespace Wizard.Tests
             return shown;
         }
 
+        /// <summary>Raises a control's event the way user input does, through its protected On&lt;Event&gt; method.</summary>
+        public void Raise(Control control, string onEvent, EventArgs e) =>
+            control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+
+        /// <summary>Drops a node of the tree onto another one, as a mouse drag does.</summary>
+        public void Drag(TreeView tree, TreeNode node, TreeNode onto)
+        {
+            System.Drawing.Point drop = tree.PointToScreen(new System.Drawing.Point(onto.Bounds.X + 5, onto.Bounds.Y + onto.Bounds.Height / 2));
+            Raise(tree, "OnDragDrop", new DragEventArgs(new DataObject(node), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
+        }
+
+        /// <summary>
+        /// Sets device options where Utilities.DeviceOptions reads them (Win32.GetPrivateProfileIntEx:
+        /// HKCU\Software\Garmevo\MikroWin50\&lt;section&gt;); Dispose puts the old values back, deletes
+        /// the keys it created and reads the options again.
+        /// </summary>
+        public IDisposable DeviceOptions(string[] sections, params string[] names)
+        {
+            var undo = new List<Action>();
+            foreach (string section in sections)
+            {
+                string path = @"Software\Garmevo\MikroWin50\" + section;
+                string[] parts = path.Split('\\');
+                for (int n = parts.Length; n > 0; n--)
+                {
+                    string created = string.Join("\\", parts, 0, n);
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey(created))
+                        if (key == null)
+                            undo.Add(() => Registry.CurrentUser.DeleteSubKeyTree(created, false));
+                }
+                using (RegistryKey key = Registry.CurrentUser.CreateSubKey(path))
+                    foreach (string name in names)
+                    {
+                        object old = key.GetValue(name);
+                        undo.Insert(0, () => { using (RegistryKey k = Registry.CurrentUser.OpenSubKey(path, true)) if (old == null) k.DeleteValue(name, false); else k.SetValue(name, old); });
+                        key.SetValue(name, 1);
+                    }
+            }
+            // The options read again, as the measurement page does on SetActive.
+            undo.Add(() => Utilities.DeviceOptions.Init(Utilities.Constants.ActiveDevice, Utilities.Constants.DeviceNames[Utilities.Constants.ActiveDevice]));
+            return new Undo(undo);
+        }
+
+        /// <summary>
+        /// The filter slides and filters the step dialogs list, as a host's SetMprIniPath gives them
+        /// (Utilities.Constants.MprIniPath); Dispose clears the path and deletes the file.
+        /// </summary>
+        public IDisposable Catalogue(string mprIni)
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, mprIni);
+            Utilities.Constants.MprIniPath = file;
+            return new Undo(new List<Action> { () => Utilities.Constants.MprIniPath = "", () => File.Delete(file) });
+        }
+
+        private sealed class Undo : IDisposable
+        {
+            private readonly List<Action> actions;
+            public Undo(List<Action> actions) { this.actions = actions; }
+            public void Dispose() { foreach (Action a in actions) a(); }
+        }
+
         private Button Button(string text) => Sheet.Controls.OfType<Button>().Single(b => b.Text == text);
 
         private void Press(string text) => Button(text).PerformClick();
@@ -115,8 +173,7 @@ namespace Wizard.Tests
             closer.Dispose();
             if (!Sheet.IsDisposed)
                 Sheet.Dispose();
-            foreach (string file in copied)
-                File.Delete(file);
+            config.Dispose();
         }
     }
 }

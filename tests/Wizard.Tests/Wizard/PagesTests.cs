@@ -101,31 +101,94 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 4: steps added from the template tree through their dialogs (closed by OK) and plate
-        // repeats reach RPARA on Next.
+        // Job 4: a device with luminescence, fluorescence, absorbance, AlphaScreen and FP, set where
+        // DeviceOptions reads it (HKCU registry; the page reads section Device32Nrm<ActiveDevice of
+        // Wizard.exe.config> on Load and Device32Nrm<Constants.ActiveDevice> on SetActive). Wizard.exe
+        // sets no Constants.Ident, so the older Dialog-based dialogs open where the page has both, and
+        // neither Refresh nor StartTimer is offered. Every kind offered is added from the template tree
+        // through its dialog (closed by its OK); kinetics, scans, repeated and FP ones are deleted
+        // again (scans, repeated and FP must stand alone, kinetics lock plate repeats). The rest are
+        // reopened, one is moved to the top and one deleted, plate repeats set; Next stores the
+        // sequence in RPARA, StartTimer in the free slots.
         [Fact]
-        public void MeasurementPageAddsStepsThroughTheirDialogs()
+        public void MeasurementPageBuildsTheSequenceThroughTheStepDialogs()
         {
-            using (var w = new PagesDriver("Raw Data"))
+            string[] alone = new[] { "Luminescence/", "Fluorescence/", "Absorbance/" }.SelectMany(f => new[] { f + "Kinetic", f + "Scanning", f + "Repeated" })
+                .Concat(new[] { "AlphaScreen (TM)/Kinetic", "AlphaScreen (TM)/Repeated", "Fluorescence Polarisation/Endpoint",
+                                "Fluorescence Polarisation/Kinetic", "Fluorescence Polarisation/Repeated" }).ToArray();
+            string[] sequence = { "Delay", "Shake", "Dispense", "Luminescence/Endpoint", "Fluorescence/Endpoint", "Absorbance/Endpoint",
+                                  "AlphaScreen (TM)/Endpoint", "Unload" };
+            string[] dialogs = { "KineticsDlg", "ScanDlg", "RepeatedDlg", "FluorKineticsDlg", "FluorScanDlg", "FluorRepeatedDlg",
+                                 "AbsorbanceKineticsDlg", "AbsorbanceScanDlg", "AbsorbanceRepeatedDlg", "AlphaScreenKineticsDlgEx",
+                                 "AlphaScreenRepeatedDlgEx", "FpLabelDlgEx", "FpKineticsDlgEx", "FpRepeatedDlgEx",
+                                 "DelayDlg", "ShakeDlg", "DispenseDlg", "LabelDlg", "FluorLabelDlg", "AbsorbanceDlg", "AlphaScreenDlgEx", "UnloadDlg" };
+            OperationTypes[] stored = { OperationTypes.MOT_UNLOAD, OperationTypes.MOT_WAIT, OperationTypes.MOT_DISPENSE, OperationTypes.MOT_LABEL,
+                                        OperationTypes.MOT_FLUORO_LABEL, OperationTypes.MOT_ABSORBANCE, OperationTypes.MOT_ALPHASCREEN,
+                                        OperationTypes.MOT_START_TIMER };
+            // Injector 1 on every well (KaviStat 0x10) lets the page offer Dispense.
+            using (var w = new PagesDriver("Raw Data", mp => { for (int i = 0; i < 96; i++) mp.Para.KaviStat[i] = 0x11; }))
+            using (w.DeviceOptions(new[] { "Device32Nrm0", "Device32Nrm1" }, "HasLuminometry", "HasFluorometry", "HasPhotometry", "HasAlphaScreen",
+                                   "HasFluorescencePolarisation"))
+            using (w.Catalogue("[FilterSlide]\r\nSlideID1=1,Emission filter wheel A,1,65,8\r\nSlideID2=2,Excitation filter slide A,2,65,5\r\n" +
+                               "[Filter]\r\nFilterID1=1,Emission 460 nm,Em460,0,1,1,49\r\nFilterID2=2,Excitation 485 nm,Ex485,1,2,2,18\r\n" +
+                               "FilterID3=3,Absorbance 405 nm,Abs405,1,2,3,66\r\n"))
             {
                 w.GoTo("MeasurementPage");
                 var page = w.Page<MeasurementPage>();
                 var template = w.Find<TreeView>(page, "tvMeasSequence");
-                MethodInfo doubleClick = typeof(TreeView).GetMethod("OnNodeMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
-                foreach (string tag in new[] { "Delay", "Shake" })
+                var steps = w.Find<TreeView>(page, "tvOperations");
+                Assert.Equal(new[] { "Delay", "Shake", "Dispense", "Luminescence", "Fluorescence", "Absorbance", "AlphaScreen (TM)",
+                                     "Fluorescence Polarisation", "Unload" },
+                             template.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Tag));
+                Action<string> add = path => w.Raise(template, "OnNodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(
+                    All(template.Nodes[0].Nodes).First(n => path == (n.Parent == template.Nodes[0] ? "" : n.Parent.Tag + "/") + n.Tag), MouseButtons.Left, 2, 0, 0));
+                Action<int> delete = i => { steps.SelectedNode = steps.Nodes[0].Nodes[i]; w.Raise(steps, "OnKeyDown", new KeyEventArgs(Keys.Delete)); };
+                foreach (string path in alone)
                 {
-                    TreeNode node = All(template.Nodes).First(n => (n.Tag as string) == tag);
-                    doubleClick.Invoke(template, new object[] { new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, 0, 0) });
+                    add(path);
+                    Assert.Single(page.measOperations);
+                    delete(0);
                 }
-                Assert.Equal(2, w.Closed.Count);
-                Assert.Equal(2, page.measOperations.Count);
+                Assert.Empty(steps.Nodes[0].Nodes);
+                foreach (string path in sequence)
+                    add(path);
+                foreach (TreeNode node in steps.Nodes[0].Nodes)
+                {
+                    steps.SelectedNode = node;
+                    w.Raise(steps, "OnNodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 2, node.Bounds.X, node.Bounds.Y));
+                }
+                Assert.Equal(dialogs.Concat(dialogs.Skip(alone.Length)), w.Closed.Select(c => c.Substring(0, c.IndexOf(':'))));
+
+                w.Drag(steps, steps.Nodes[0].Nodes[7], steps.Nodes[0].Nodes[0]);
+                delete(2);
                 w.Find<NumericUpDown>(page, "numericUpDown_Plate_Repeats").Value = 3;
                 w.Next();
 
                 Assert.Equal("ExportPage", w.Current);
-                Assert.Equal(OperationTypes.MOT_WAIT, w.MainPara.Para.Protocol[0].OperationType);
-                Assert.Equal(OperationTypes.MOT_SHAKE, w.MainPara.Para.Protocol[1].OperationType);
+                Assert.Equal(stored, w.MainPara.Para.Protocol.Take(stored.Length).Select(p => p.OperationType).ToArray());
                 Assert.Equal(3, w.MainPara.Para.PlateRepeats);
+            }
+        }
+
+        // A moved step stays counted: two labels, the second dragged to the top, are still a
+        // multilabel sequence, so Next leads to the DLA type page.
+        [Fact]
+        public void MeasurementPageKeepsAMovedStepCounted()
+        {
+            using (var w = new PagesDriver("Raw Data", mp =>
+            {
+                mp.Para.Protocol[0] = Step(mp, OperationTypes.MOT_LABEL, 1);
+                mp.Para.Protocol[1] = Step(mp, OperationTypes.MOT_LABEL, 2);
+            }))
+            {
+                w.GoTo("MeasurementPage");
+                var page = w.Page<MeasurementPage>();
+                var steps = w.Find<TreeView>(page, "tvOperations");
+                w.Drag(steps, steps.Nodes[0].Nodes[1], steps.Nodes[0].Nodes[0]);
+                w.Next();
+
+                Assert.Equal(new[] { "Label 2", "Label 1" }, page.measOperations.Select(o => o.Name));
+                Assert.Equal("DLATypePage", w.Current);
             }
         }
 
