@@ -19,6 +19,7 @@ namespace Wizard
 			string fileName = args.Length > 0 ? args[0] : null;
 			MainPara mainPara = fileName != null && File.Exists(fileName) ? (MainPara)SerializationHelper.FileDeserialize(fileName) : new MainPara();
 			int nDevice = Convert.ToInt32(AppConfiguration.Read("userSettings", "ActiveDevice"));
+			Constants.ActiveDevice = nDevice;
 			using (WizardSheet sheet = new WizardSheet(mainPara, nDevice))
 			{
 				DialogResult result = sheet.ShowDialog();
