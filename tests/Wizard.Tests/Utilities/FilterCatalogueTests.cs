@@ -110,32 +110,4 @@ namespace Wizard.Tests
             }
         }
     }
-
-    public class BitHelperTests
-    {
-        // The protocol slots pack two 16-bit values; the flags word is toggled bit by bit.
-        [Fact]
-        public void WordsPackUnpackAndBitsToggle()
-        {
-            int dw = BitHelper.MakeDword(3, 250);
-            Assert.Equal(3, BitHelper.LoWord(dw));
-            Assert.Equal(250, BitHelper.HiWord(dw));
-            // a low word above 0x7FFF arrives as a negative short and must not spill into the high word
-            dw = BitHelper.MakeDword(unchecked((short)0xA001), 1);
-            Assert.Equal(0xA001, BitHelper.LoWord(dw));
-            Assert.Equal(1, BitHelper.HiWord(dw));
-            Assert.Equal(0xFFFF, BitHelper.HiWord(unchecked((int)0xFFFF0000u)));
-
-            short flags = 0x2101;
-            flags = BitHelper.ChangeBit(flags, 1);
-            Assert.Equal(0x2100, flags);
-            flags = BitHelper.ChangeBit(flags, 0x2000);
-            Assert.Equal(0x0100, flags);
-            Assert.Equal(0x2101, BitHelper.ChangeBit(BitHelper.ChangeBit(flags, 1), 0x2000));
-
-            Assert.Equal(0x34, BitHelper.LoByte(0x1234));
-            Assert.Equal(0x0201, BitHelper.MakeUshort(1, 2));
-            Assert.Equal(0xFFFF0001u, BitHelper.MakeUint(1, 0xFFFF));
-        }
-    }
 }

@@ -21,8 +21,7 @@ namespace Wizard.Tests
     public class StartsTests
     {
         // Jobs 11 and 13: each dialog lists the filters of the host's Mpr.ini, and OK gives the
-        // step with the name typed into it back to the host. The five kinds MissingDialogsTests
-        // opens the same way are left out here.
+        // step with the name typed into it back to the host.
         [Theory]
         [InlineData("ShowLabelDlg", OperationTypes.MOT_LABEL, "Emission 460 nm - Slot A1")]
         [InlineData("ShowKineticsDlg", OperationTypes.MOT_KINETIC, "Emission 460 nm - Slot A1")]
@@ -44,6 +43,11 @@ namespace Wizard.Tests
         [InlineData("ShowAlphaScreenKineticsDlg", OperationTypes.MOT_ALPHASCREEN_KINETIC, null)]
         [InlineData("ShowFPLabelDlg", OperationTypes.MOT_FLUORO_POL, "Excitation 485 nm - Slot A2")]
         [InlineData("ShowFPKineticsDlg", OperationTypes.MOT_FLUORO_POL_KINETIC, "Excitation 485 nm - Slot A2")]
+        [InlineData("ShowAbsorbanceScanDlg", OperationTypes.MOT_ABSORBANCE_SCANNING, null)]
+        [InlineData("ShowAlphaScreenRepeatedDlg", OperationTypes.MOT_ALPHASCREEN_REPEATED, null)]
+        [InlineData("ShowFluorRepeatedDlg", OperationTypes.MOT_FLUORO_REPEATED, null)]
+        [InlineData("ShowFPRepeatedDlg", OperationTypes.MOT_FLUORO_POL_REPEATED, null)]
+        [InlineData("ShowTRFKineticsDlg", OperationTypes.MOT_TRFLUORO_KINETIC, null)]
         public void HostOpensTheDialogAndOkWritesTheEditedStepBack(string method, OperationTypes type, string filter)
         {
             string[] listed = null;
@@ -58,8 +62,26 @@ namespace Wizard.Tests
             Assert.Equal((int)DialogResult.OK, ret);
             Assert.Equal("Edited", back.GetName());
             Assert.Equal(type, back.OperationType);
+            // A new step gets its defaults on load, so OK returns a filled-in step.
+            Assert.NotEqual(0u, back.dwVal[1]);
             if (filter != null)
                 Assert.Contains(filter, listed);
+        }
+
+        // Job 11: Cancel leaves the host's PROTOCOL as it was.
+        [Fact]
+        public void HostCancelLeavesTheStepAsItWas()
+        {
+            PROTOCOL back;
+            int ret = CallHost("ShowFluorRepeatedDlg", OperationTypes.MOT_FLUORO_REPEATED, form =>
+            {
+                form.Controls.Find("txtBoxName", true).Single().Text = "Edited";
+                Press(form, "btnCancel");
+            }, out back);
+
+            Assert.Equal((int)DialogResult.Cancel, ret);
+            Assert.Equal("Step", back.GetName());
+            Assert.All(back.dwVal, v => Assert.Equal(0u, v));
         }
 
         // Job 12: the kinds without a dialog open nothing and return 120.
@@ -154,9 +176,7 @@ namespace Wizard.Tests
         private static int CallHost(string method, OperationTypes type, Action<Form> onDialog, out PROTOCOL back)
         {
             string ini = Path.GetTempFileName();
-            File.WriteAllText(ini, "[FilterSlide]\r\nSlideID1=1,Emission filter wheel A,1,65,8\r\nSlideID2=2,Excitation filter slide A,2,65,5\r\n" +
-                "[Filter]\r\nFilterID1=1,Emission 460 nm,Em460,0,1,1,49\r\nFilterID2=2,Emission 520 nm,Em520,0,1,2,529\r\n" +
-                "FilterID3=3,Excitation 355 nm,Ex355,1,2,1,530\r\nFilterID4=4,Excitation 485 nm,Ex485,1,2,2,18\r\nFilterID5=5,Absorbance 405 nm,Abs405,1,2,3,66\r\n");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mpr.ini"), ini, true);
             string oldIni = Constants.MprIniPath;
             RPARA para = new RPARA();
             para.Initialize();
