@@ -8,8 +8,8 @@ namespace Wizard.Tests
     public class SkinnedControlsTests
     {
         /// <summary>
-        /// A form as the dialogs build it: a disabled label, two radio buttons, a check box and a
-        /// DropDownList combo box, shown and then used.
+        /// A form as the dialogs build it: a disabled label, two radio buttons, a check box, a text box
+        /// and a DropDownList combo box, shown and then used.
         /// </summary>
         [Fact]
         public void FormWithSkinnedControlsShowsAndBehaves()
@@ -22,9 +22,10 @@ namespace Wizard.Tests
                 var radio2 = new BtRadioButton { Text = "Two", Location = new Point(5, 75), Size = new Size(120, 30) };
                 var check = new BtCheckBox { Text = "Check", Location = new Point(150, 40), Size = new Size(120, 30), Checked = true };
                 var combo = new BtComboBox { Location = new Point(150, 75), Size = new Size(120, 24), DropDownStyle = ComboBoxStyle.DropDownList };
+                var text = new BtTextBox { Location = new Point(150, 110), Size = new Size(120, 24), Text = "12" };
                 combo.Items.AddRange(new object[] { "A", "B" });
                 combo.SelectedIndex = 1;
-                form.Controls.AddRange(new Control[] { label, radio1, radio2, check, combo });
+                form.Controls.AddRange(new Control[] { label, radio1, radio2, check, combo, text });
 
                 form.Show();
                 Application.DoEvents();
@@ -32,6 +33,7 @@ namespace Wizard.Tests
                 Assert.True(combo.Visible);
                 Assert.Equal("B", combo.Text);
                 Assert.True(check.Checked);
+                Assert.True(text.Visible);
 
                 radio2.PerformClick();
                 Assert.True(radio2.Checked);
