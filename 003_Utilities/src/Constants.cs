@@ -298,16 +298,6 @@ namespace Utilities {
 		}
 
 		/// <summary>
-		/// Reader idents whose numbers are not known; the negative values match no ident.
-		/// </summary>
-		public const int CLARIOstar_IDENT = -11;
-		public const int CLARIOstarPlus_IDENT = -12;
-		public const int FLUOstar_PLUS_IDENT = -13;
-		public const int FLUOstar_Galaxy_IDENT = -14;
-		public const int FLUOstar_Gamma_IDENT = -15;
-		public const int INFINITE_F500_PLUS_IDENT = -16;
-
-		/// <summary>
 		/// Extra time in seconds added to a kinetic interval when the counting time is below
 		/// 0.5 s. The value is not known; 0 adds nothing.
 		/// </summary>
