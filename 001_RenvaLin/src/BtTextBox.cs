@@ -160,9 +160,11 @@ namespace RenvaLin
 
                 // Paint frame colors
                 case 0x0085:
-                    // The window DC covers the frame, so (0,0) is the outer corner. Returning
-                    // skips the default border, so only this frame of SelectionBorderWidth pixels
-                    // is drawn. Away from the mouse it takes BackColor and blends in.
+                    // The default non-client paint runs first (without it Mono sends the box no
+                    // further paints); this frame of SelectionBorderWidth pixels is drawn over its
+                    // border. The window DC covers the frame, so (0,0) is the outer corner. Away
+                    // from the mouse the frame takes BackColor and blends in.
+                    base.WndProc(ref m);
                     using (var gfx = Graphics.FromHdc(BtWin32Api.GetWindowDC(Handle)))
                     {
                         Color col = _over ? FrameMouseOverColor : BackColor;

@@ -22,7 +22,7 @@ namespace Wizard.Tests
                 var radio2 = new BtRadioButton { Text = "Two", Location = new Point(5, 75), Size = new Size(120, 30) };
                 var check = new BtCheckBox { Text = "Check", Location = new Point(150, 40), Size = new Size(120, 30), Checked = true };
                 var combo = new BtComboBox { Location = new Point(150, 75), Size = new Size(120, 24), DropDownStyle = ComboBoxStyle.DropDownList };
-                var text = new BtTextBox { Location = new Point(150, 110), Size = new Size(120, 24), Text = "12" };
+                var text = new PaintCountingTextBox { Location = new Point(150, 110), Size = new Size(120, 24), Text = "12" };
                 combo.Items.AddRange(new object[] { "A", "B" });
                 combo.SelectedIndex = 1;
                 form.Controls.AddRange(new Control[] { label, radio1, radio2, check, combo, text });
@@ -34,6 +34,21 @@ namespace Wizard.Tests
                 Assert.Equal("B", combo.Text);
                 Assert.True(check.Checked);
                 Assert.True(text.Visible);
+
+                // Text set after the first paint must be painted too.
+                int paints = text.Paints;
+                text.Text = "34";
+                for (int i = 0; i < 20 && text.Paints == paints; i++)
+                {
+                    System.Threading.Thread.Sleep(10);
+                    Application.DoEvents();
+                }
+                Assert.True(text.Paints > paints, "BtTextBox gets no WM_PAINT after its text changes");
+
+                // A ticked box must look different from an unticked one.
+                string ticked = Pixels(check);
+                check.Checked = false;
+                Assert.NotEqual(ticked, Pixels(check));
 
                 radio2.PerformClick();
                 Assert.True(radio2.Checked);
@@ -51,6 +66,31 @@ namespace Wizard.Tests
                         }
                     Assert.True(found, "disabled BtLabel is not painted with DisabledTextColor");
                 }
+            }
+        }
+
+        private static string Pixels(Control control)
+        {
+            using (var bmp = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bmp, new Rectangle(Point.Empty, control.Size));
+                var sb = new System.Text.StringBuilder();
+                for (int x = 0; x < bmp.Width; x++)
+                    for (int y = 0; y < bmp.Height; y++)
+                        sb.Append(bmp.GetPixel(x, y).ToArgb()).Append(',');
+                return sb.ToString();
+            }
+        }
+
+        private class PaintCountingTextBox : BtTextBox
+        {
+            public int Paints;
+
+            protected override void WndProc(ref Message m)
+            {
+                if (m.Msg == 0x000F)
+                    Paints++;
+                base.WndProc(ref m);
             }
         }
     }
