@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Linq;
 using Utilities;
 using Xunit;
 
@@ -57,6 +59,24 @@ namespace Wizard.Tests
                 Assert.Equal("", filter.GetShortName(2, 2));
                 Assert.Equal("X340", filter.GetTRExcFilter());
                 Assert.Equal("F450", new RFIDFilter(false).GetShortNameFromID(1));
+            }
+            finally
+            {
+                Clean(ini);
+            }
+        }
+
+        // The shipped Mpr.ini holds the plate types as Plates.UpdateIni writes the code's default
+        // list into a file without them.
+        [Fact]
+        public void ShippedPlatesAreTheDefaultListAsUpdateIniWritesIt()
+        {
+            string ini = WriteIni("[Plates]\r\n");
+            try
+            {
+                new Plates().UpdateIni();
+                Func<string, string[]> plates = file => File.ReadAllLines(file).Where(l => l.StartsWith("Type")).ToArray();
+                Assert.Equal(plates(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mpr.ini")), plates(ini));
             }
             finally
             {

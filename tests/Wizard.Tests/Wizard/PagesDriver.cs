@@ -116,9 +116,10 @@ namespace Wizard.Tests
         /// <summary>
         /// Sets device options where Utilities.DeviceOptions reads them (Win32.GetPrivateProfileIntEx:
         /// HKCU\Software\Garmevo\MikroWin50\&lt;section&gt;); Dispose puts the old values back, deletes
-        /// the keys it created and reads the options again.
+        /// the keys it created and reads the options again. The section's other values (the user's
+        /// own device profile) are set aside meanwhile.
         /// </summary>
-        public IDisposable DeviceOptions(string[] sections, params string[] names)
+        public static IDisposable DeviceOptions(string[] sections, params string[] names)
         {
             var undo = new List<Action>();
             foreach (string section in sections)
@@ -133,11 +134,14 @@ namespace Wizard.Tests
                             undo.Add(() => Registry.CurrentUser.DeleteSubKeyTree(created, false));
                 }
                 using (RegistryKey key = Registry.CurrentUser.CreateSubKey(path))
-                    foreach (string name in names)
+                    foreach (string name in key.GetValueNames().Union(names))
                     {
                         object old = key.GetValue(name);
                         undo.Insert(0, () => { using (RegistryKey k = Registry.CurrentUser.OpenSubKey(path, true)) if (old == null) k.DeleteValue(name, false); else k.SetValue(name, old); });
-                        key.SetValue(name, 1);
+                        if (names.Contains(name))
+                            key.SetValue(name, 1);
+                        else
+                            key.DeleteValue(name);
                     }
             }
             // The options read again, as the measurement page does on SetActive.

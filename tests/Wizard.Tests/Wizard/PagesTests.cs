@@ -127,7 +127,7 @@ namespace Wizard.Tests
                                         OperationTypes.MOT_START_TIMER };
             // Injector 1 on every well (KaviStat 0x10) lets the page offer Dispense.
             using (var w = new PagesDriver("Raw Data", mp => { for (int i = 0; i < 96; i++) mp.Para.KaviStat[i] = 0x11; }))
-            using (w.DeviceOptions(new[] { "Device32Nrm0", "Device32Nrm1" }, "HasLuminometry", "HasFluorometry", "HasPhotometry", "HasAlphaScreen",
+            using (PagesDriver.DeviceOptions(new[] { "Device32Nrm0", "Device32Nrm1" }, "HasLuminometry", "HasFluorometry", "HasPhotometry", "HasAlphaScreen",
                                    "HasFluorescencePolarisation"))
             using (w.Catalogue("[FilterSlide]\r\nSlideID1=1,Emission filter wheel A,1,65,8\r\nSlideID2=2,Excitation filter slide A,2,65,5\r\n" +
                                "[Filter]\r\nFilterID1=1,Emission 460 nm,Em460,0,1,1,49\r\nFilterID2=2,Excitation 485 nm,Ex485,1,2,2,18\r\n" +

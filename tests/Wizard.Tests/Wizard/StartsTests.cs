@@ -21,7 +21,8 @@ namespace Wizard.Tests
     public class StartsTests
     {
         // Jobs 11 and 13: each dialog lists the filters of the host's Mpr.ini, and OK gives the
-        // step with the name typed into it back to the host.
+        // step with the name typed into it back to the host. The Scan dialogs spread the X offset
+        // of the protocol's plate (plate 0 of Mpr.ini's plate list: 9 mm) over their 10 steps.
         [Theory]
         [InlineData("ShowLabelDlg", OperationTypes.MOT_LABEL, "Emission 460 nm - Slot A1")]
         [InlineData("ShowKineticsDlg", OperationTypes.MOT_KINETIC, "Emission 460 nm - Slot A1")]
@@ -39,22 +40,24 @@ namespace Wizard.Tests
         [InlineData("ShowTRFLabelDlg", OperationTypes.MOT_TRFLUORO_LABEL, "Excitation 355 nm - Slot A1")]
         [InlineData("ShowTRFScanDlg", OperationTypes.MOT_TRFLUORO_SCANNING, "Excitation 355 nm - Slot A1")]
         [InlineData("ShowTRFSpectralScanDlg", OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN, "Emission 520 nm - Slot A2")]
-        [InlineData("ShowAlphaScreenLabelDlg", OperationTypes.MOT_ALPHASCREEN, null)]
-        [InlineData("ShowAlphaScreenKineticsDlg", OperationTypes.MOT_ALPHASCREEN_KINETIC, null)]
-        [InlineData("ShowFPLabelDlg", OperationTypes.MOT_FLUORO_POL, "Excitation 485 nm - Slot A2")]
-        [InlineData("ShowFPKineticsDlg", OperationTypes.MOT_FLUORO_POL_KINETIC, "Excitation 485 nm - Slot A2")]
+        [InlineData("ShowAlphaScreenLabelDlg", OperationTypes.MOT_ALPHASCREEN, "Emission 570 nm - Slot A3")]
+        [InlineData("ShowAlphaScreenKineticsDlg", OperationTypes.MOT_ALPHASCREEN_KINETIC, "Emission 570 nm - Slot A3")]
+        [InlineData("ShowFPLabelDlg", OperationTypes.MOT_FLUORO_POL, "Emission 535 nm FP - Slot A4")]
+        [InlineData("ShowFPKineticsDlg", OperationTypes.MOT_FLUORO_POL_KINETIC, "Emission 535 nm FP - Slot A4")]
         [InlineData("ShowAbsorbanceScanDlg", OperationTypes.MOT_ABSORBANCE_SCANNING, null)]
-        [InlineData("ShowAlphaScreenRepeatedDlg", OperationTypes.MOT_ALPHASCREEN_REPEATED, null)]
+        [InlineData("ShowAlphaScreenRepeatedDlg", OperationTypes.MOT_ALPHASCREEN_REPEATED, "Emission 570 nm - Slot A3")]
         [InlineData("ShowFluorRepeatedDlg", OperationTypes.MOT_FLUORO_REPEATED, null)]
-        [InlineData("ShowFPRepeatedDlg", OperationTypes.MOT_FLUORO_POL_REPEATED, null)]
+        [InlineData("ShowFPRepeatedDlg", OperationTypes.MOT_FLUORO_POL_REPEATED, "Emission 535 nm FP - Slot A4")]
         [InlineData("ShowTRFKineticsDlg", OperationTypes.MOT_TRFLUORO_KINETIC, null)]
         public void HostOpensTheDialogAndOkWritesTheEditedStepBack(string method, OperationTypes type, string filter)
         {
             string[] listed = null;
+            string displacement = null;
             PROTOCOL back;
             int ret = CallHost(method, type, form =>
             {
                 listed = All(form).OfType<ComboBox>().SelectMany(c => c.Items.Cast<object>()).Select(Convert.ToString).ToArray();
+                displacement = form.Controls.Find("txtBoxPointDisplacement", true).SingleOrDefault()?.Text;
                 form.Controls.Find("txtBoxName", true).Single().Text = "Edited";
                 Press(form, "btnOk");
             }, out back);
@@ -66,6 +69,8 @@ namespace Wizard.Tests
             Assert.NotEqual(0u, back.dwVal[1]);
             if (filter != null)
                 Assert.Contains(filter, listed);
+            if (displacement != null)
+                Assert.Equal((0.9).ToString("f2"), displacement);
         }
 
         // Job 11: Cancel leaves the host's PROTOCOL as it was.
@@ -190,6 +195,8 @@ namespace Wizard.Tests
             IntPtr pSlides = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(FilterSlides)));
             IntPtr pPara = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(RPARA)));
             IntPtr pData = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(PROTOCOL)));
+            // The rows above expect a device without options (filter lists, no monochromators).
+            using (PagesDriver.DeviceOptions(new[] { "Device32Nrm1" }))
             try
             {
                 Marshal.StructureToPtr(slides, pSlides, false);
