@@ -115,7 +115,7 @@ namespace Wizard.Tests
 
         /// <summary>
         /// Sets device options where Utilities.DeviceOptions reads them (Win32.GetPrivateProfileIntEx:
-        /// HKCU\Software\Garmevo\MikroWin50\&lt;section&gt;); Dispose puts the old values back, deletes
+        /// the HKCU key it names, subkey &lt;section&gt;); Dispose puts the old values back, deletes
         /// the keys it created and reads the options again. The section's other values (the user's
         /// own device profile) are set aside meanwhile.
         /// </summary>
