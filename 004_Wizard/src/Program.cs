@@ -8,7 +8,8 @@ namespace Wizard
 {
 	/// <summary>
 	/// Wizard.exe's start: the protocol wizard over a MainPara, read from the protocol file named on the
-	/// command line when it is there, and written back to that file when the wizard ends with OK.
+	/// command line when it is there, and written back to that file when the wizard ends with OK. The device
+	/// ident (Constants.Ident, which the host sets before each dialog) is the optional second argument.
 	/// </summary>
 	static class Program
 	{
@@ -20,6 +21,8 @@ namespace Wizard
 			MainPara mainPara = fileName != null && File.Exists(fileName) ? (MainPara)SerializationHelper.FileDeserialize(fileName) : new MainPara();
 			int nDevice = Convert.ToInt32(AppConfiguration.Read("userSettings", "ActiveDevice"));
 			Constants.ActiveDevice = nDevice;
+			if (args.Length > 1)
+				Constants.Ident = int.Parse(args[1]);
 			using (WizardSheet sheet = new WizardSheet(mainPara, nDevice))
 			{
 				DialogResult result = sheet.ShowDialog();

@@ -1,7 +1,10 @@
 // Stand-in for the outside host program (not rebuilt here): it creates the COM class Wizard.MfcClass, hands it the ini
 // path and the filter slides, and calls the Show*Dlg named on its command line over a PROTOCOL and an RPARA it fills in
 // unmanaged memory, as the host does; then it prints the return code and, after OK, the PROTOCOL read back.
-//   Host.exe Show<Kind>Dlg <nIdent> [device]     Host.exe SetData 1
+// Its plate is a 96-well one, all wells in use. NewProtocol is the host's part of creating a protocol: a new
+// MainPara of the given type ("Raw Data", "Immunoassay", "Cut-Off") with those wells in use, written to the
+// file through SerializationHelper for Wizard.exe to open.
+//   Host.exe Show<Kind>Dlg <nIdent> [device]     Host.exe SetData 1     Host.exe NewProtocol <type> <file>
 using System;
 using System.IO;
 using System.Reflection;
@@ -20,8 +23,17 @@ namespace Host
         {
             if (args.Length < 1)
             {
-                Console.WriteLine("usage: Host.exe Show<Kind>Dlg <nIdent> [device] | SetData 1");
+                Console.WriteLine("usage: Host.exe Show<Kind>Dlg <nIdent> [device] | SetData 1 | NewProtocol <type> <file>");
                 return 2;
+            }
+            if (args[0] == "NewProtocol")
+            {
+                MainPara mainPara = new MainPara();
+                mainPara.protocol.ProtType = args[1];
+                MarkWellsInUse(mainPara.Para.KaviStat);
+                SerializationHelper.FileSerializeAlways(mainPara, args[2]);
+                Console.WriteLine("NewProtocol: " + args[1] + " -> " + args[2]);
+                return 0;
             }
             IMfcWizard wizard = new MfcClass();
             IntPtr pIni = Marshal.StringToHGlobalAnsi(Path.Combine(Application.StartupPath, "Mpr.ini"));
@@ -48,6 +60,7 @@ namespace Host
             RPARA para = new RPARA();
             para.Initialize();
             para.Device = (ushort)(args.Length > 2 ? int.Parse(args[2]) : 1);
+            MarkWellsInUse(para.KaviStat);
             PROTOCOL prot = new PROTOCOL();
             prot.Initialize();
             prot.OperationType = OperationTypeOf(args[0]);
@@ -69,6 +82,13 @@ namespace Host
                         Console.WriteLine("dwVal[" + i + "] = " + prot.dwVal[i]);
             }
             return 0;
+        }
+
+        /// <summary>The host marks the wells of its plate (96) in use: bit 0 of each well's KaviStat.</summary>
+        static void MarkWellsInUse(byte[] kaviStat)
+        {
+            for (int i = 0; i < 96; i++)
+                kaviStat[i] |= 1;
         }
 
         /// <summary>The step type the host puts into the PROTOCOL for each dialog kind.</summary>

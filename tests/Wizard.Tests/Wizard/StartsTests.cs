@@ -13,9 +13,10 @@ namespace Wizard.Tests
 {
     /// <summary>
     /// The two starts: the host's calls into Wizard.MfcClass through IMfcWizard (an Mpr.ini, the
-    /// filter slides, and a PROTOCOL and an RPARA in unmanaged memory, as stubs/Host makes them), and
-    /// Wizard.exe's Program.Main over a protocol file. A timer inside the modal loop finds the open
-    /// form and works it through its own controls and buttons.
+    /// filter slides, and a PROTOCOL and an RPARA with the plate's wells in use in unmanaged memory,
+    /// as stubs/Host makes them), and Wizard.exe's Program.Main over a protocol file and a device
+    /// ident. A timer inside the modal loop finds the open form and works it through its own
+    /// controls and buttons.
     /// </summary>
     [Collection("Utilities")]
     public class StartsTests
@@ -84,6 +85,23 @@ namespace Wizard.Tests
             Assert.All(back.dwVal, v => Assert.Equal(0u, v));
         }
 
+        // Job 11: a Repeated dialog counts its cycle over the host's wells in use, so a cycle time
+        // above that minimum stays as entered (100 s of 300, not total time / 2).
+        [Fact]
+        public void HostRepeatedDialogKeepsACycleTimeAboveItsMinimum()
+        {
+            PROTOCOL back;
+            CallHost("ShowAbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED, form =>
+            {
+                Control cycle = form.Controls.Find("txtBoxCycleTime", true).Single();
+                cycle.Focus();
+                cycle.Text = "100";
+                Press(form, "btnOk");
+            }, out back);
+
+            Assert.Equal(10000u, back.dwVal[3]);   // the cycle time, in 1/100 s
+        }
+
         // Job 12: the kinds without a dialog open nothing and return 120.
         [Fact]
         public void HostCallsWithoutADialogReturn120()
@@ -117,24 +135,56 @@ namespace Wizard.Tests
         }
 
         // Job 1 from Wizard.exe's start: Finish writes the protocol file, the next start reads it
-        // back, and Cancel writes nothing.
+        // back, and Cancel writes nothing; the device ident given after the file is the one the
+        // pages are built with.
         [Fact]
         public void WizardExeWritesTheProtocolOnFinishAndReadsItBack()
         {
             string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            MethodInfo main = typeof(MfcClass).Assembly.GetType("Wizard.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            int oldIdent = Constants.Ident;
             try
             {
                 UtilitiesDialogsTests.WithWizardConfig(() =>
                 {
                     string shown = null;
-                    Assert.Equal((int)DialogResult.OK, RunWizard(main, file, "&Finish", name => name.Text = "MyAssay"));
+                    int ident = 0;
+                    Assert.Equal((int)DialogResult.OK, RunWizard(new[] { file, "61456" }, "&Finish", name => { name.Text = "MyAssay"; ident = Constants.Ident; }));
+                    Assert.Equal(61456, ident);
                     byte[] written = File.ReadAllBytes(file);
 
-                    Assert.Equal((int)DialogResult.Cancel, RunWizard(main, file, "Cancel", name => shown = name.Text));
+                    Assert.Equal((int)DialogResult.Cancel, RunWizard(new[] { file }, "Cancel", name => shown = name.Text));
                     Assert.Equal("MyAssay", shown);
                     Assert.Equal(written, File.ReadAllBytes(file));
                 });
+            }
+            finally
+            {
+                Constants.Ident = oldIdent;
+                File.Delete(file);
+            }
+        }
+
+        // Jobs 1 and 6 from the host's start: a protocol the host makes as Immunoassay (its plate's
+        // wells in use) opens in Wizard.exe on the Immunoassay pages.
+        [Fact]
+        public void HostsImmunoassayProtocolOpensInWizardExeOnItsCurvePages()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            MethodInfo host = Assembly.Load("Host").GetType("Host.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            var shown = new System.Collections.Generic.List<string>();
+            try
+            {
+                Assert.Equal(0, host.Invoke(null, new object[] { new[] { "NewProtocol", "Immunoassay", file } }));
+                UtilitiesDialogsTests.WithWizardConfig(() =>
+                    Assert.Equal((int)DialogResult.Cancel, Modal(() => (int)WizardMain.Invoke(null, new object[] { new[] { file } }), form =>
+                    {
+                        var sheet = (WizardSheet)form;
+                        shown.Add(sheet.Pages.Single(p => p.Parent != null && p.Visible).Name);
+                        string button = shown.Last() == "CurvePropertiesPage2" ? "Cancel" : "&Next >";
+                        sheet.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+                        return button == "Cancel";
+                    })));
+                Assert.Equal(new[] { "WelcomePage", "GeneralPage", "SamplePage", "MeasurementPage", "CurvePropertiesPage", "CurvePropertiesPage2" }, shown);
             }
             finally
             {
@@ -142,14 +192,16 @@ namespace Wizard.Tests
             }
         }
 
+        private static readonly MethodInfo WizardMain = typeof(MfcClass).Assembly.GetType("Wizard.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+
         /// <summary>
-        /// Starts Wizard.exe's Main with the file; on the General page the name box goes to the
+        /// Starts Wizard.exe's Main with the arguments; on the General page the name box goes to the
         /// action, then Next is pressed until Finish can be, or Cancel is pressed there.
         /// </summary>
-        private static int RunWizard(MethodInfo main, string file, string end, Action<TextBox> onName)
+        private static int RunWizard(string[] args, string end, Action<TextBox> onName)
         {
             bool named = false;
-            return Modal(() => (int)main.Invoke(null, new object[] { new[] { file } }), form =>
+            return Modal(() => (int)WizardMain.Invoke(null, new object[] { args }), form =>
             {
                 if (form.GetType() != typeof(WizardSheet))
                     throw new InvalidOperationException("unexpected form: " + form.Text);
@@ -170,8 +222,8 @@ namespace Wizard.Tests
 
         /// <summary>
         /// The host's side (as stubs/Host): ini path, filter slides, and the Show call over a
-        /// PROTOCOL of the given kind and an RPARA in unmanaged memory; the open dialog goes to the
-        /// action.
+        /// PROTOCOL of the given kind and an RPARA with the plate's 96 wells in use (bit 0 of
+        /// KaviStat) in unmanaged memory; the open dialog goes to the action.
         /// </summary>
         private static int CallHost(string method, OperationTypes type, Action<Form> onDialog, out PROTOCOL back)
         {
@@ -181,6 +233,8 @@ namespace Wizard.Tests
             RPARA para = new RPARA();
             para.Initialize();
             para.Device = 1;
+            for (int i = 0; i < 96; i++)
+                para.KaviStat[i] = 1;
             PROTOCOL prot = new PROTOCOL();
             prot.Initialize();
             prot.OperationType = type;
