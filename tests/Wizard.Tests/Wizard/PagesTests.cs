@@ -103,7 +103,7 @@ namespace Wizard.Tests
 
         // Job 4: a device with luminescence, fluorescence, absorbance, AlphaScreen and FP, set where
         // DeviceOptions reads it (HKCU registry; the page reads section Device32Nrm<ActiveDevice of
-        // Wizard.exe.config> on Load and Device32Nrm<Constants.ActiveDevice> on SetActive). the driver
+        // Wizard.exe.config> on Load and Device32Nrm<Constants.ActiveDevice> on SetActive). The driver
         // sets no Constants.Ident, so the older Dialog-based dialogs open where the page has both, and
         // neither Refresh nor StartTimer is offered. Every kind offered is added from the template tree
         // through its dialog (closed by its OK); kinetics, scans, repeated and FP ones are deleted
