@@ -43,7 +43,7 @@ namespace Wizard
 					// For the defaults, 1 / 0.1 = 10 readings plus 1 gives 11, plus RoundFactor
 					// before truncation to int.
 					Obj.Repeats = (int)(Obj.TotalTime / Obj.CountingTime + 1 + Obj.RoundFactor);
-					Obj.CounterPosition = 0;
+					Obj.CounterPosition = PlateReaderCounter.BOTTOM;
 					if (Ident == Constants.MITHRAS)
 					{
 						if (!DesignMode)
@@ -504,8 +504,10 @@ namespace Wizard
 		}
 
 		// Values of the names above, as the other fluorescence controls write them: a kinetic
-		// step is measured by well, and plate orientation 4 takes excitation aperture 1.
+		// step is measured by well, counter position 1 is bottom (0 top), and plate orientation
+		// 4 takes excitation aperture 1.
 		private static class PlateReaderMode { public const uint FLUORESCENCE_INTENSITY = 1; }
+		private static class PlateReaderCounter { public const int BOTTOM = 1; }
 		private static class PlateReaderOrientation { public const int BOTTOM = 4; }
 		private static class APERTURE { public const int APERTURE_WIDE = 1, APERTURE_SMALL = 2; }
 	}

@@ -439,7 +439,7 @@ namespace Wizard
         private void txtBoxCycleTime_Validated(object sender, EventArgs e)
         {
             double.TryParse(txtBoxCycleTime.Text, NumberStyles.Float, Constants.OSCultureInfo, out this.m_dCycleTime);
-            DelayTime_Validated(txtBoxCycleTime);
+            CycleTime_Validated(txtBoxCycleTime);
             CalculateRepeats();
         }
 

@@ -254,7 +254,7 @@ namespace Wizard
             this.panelUse.Location = new System.Drawing.Point(576, 5);
             this.panelUse.Name = "panelUse";
             this.panelUse.Size = new System.Drawing.Size(546, 37);
-            this.panelUse.TabIndex = 0;
+            this.panelUse.TabIndex = 34;
             // 
             // lblUse
             // 
@@ -525,7 +525,7 @@ namespace Wizard
             this.btnCancel.Location = new System.Drawing.Point(924, 582);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(87, 32);
-            this.btnCancel.TabIndex = 34;
+            this.btnCancel.TabIndex = 44;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = false;
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -541,7 +541,7 @@ namespace Wizard
             this.btnOk.Location = new System.Drawing.Point(1025, 582);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(87, 32);
-            this.btnOk.TabIndex = 35;
+            this.btnOk.TabIndex = 45;
             this.btnOk.Text = "OK";
             this.btnOk.UseVisualStyleBackColor = false;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
@@ -732,7 +732,7 @@ namespace Wizard
             this.panelAperture.Location = new System.Drawing.Point(576, 45);
             this.panelAperture.Name = "panelAperture";
             this.panelAperture.Size = new System.Drawing.Size(546, 37);
-            this.panelAperture.TabIndex = 6;
+            this.panelAperture.TabIndex = 36;
             // 
             // comboBoxAperture
             // 
@@ -823,7 +823,7 @@ namespace Wizard
             this.panelEmsFilter.Location = new System.Drawing.Point(577, 212);
             this.panelEmsFilter.Name = "panelEmsFilter";
             this.panelEmsFilter.Size = new System.Drawing.Size(545, 90);
-            this.panelEmsFilter.TabIndex = 24;
+            this.panelEmsFilter.TabIndex = 41;
             // 
             // lblEmsFilter
             // 
@@ -900,7 +900,7 @@ namespace Wizard
             this.panelExcFilter.Location = new System.Drawing.Point(577, 120);
             this.panelExcFilter.Name = "panelExcFilter";
             this.panelExcFilter.Size = new System.Drawing.Size(539, 90);
-            this.panelExcFilter.TabIndex = 15;
+            this.panelExcFilter.TabIndex = 39;
             // 
             // panelExcOptic
             // 
@@ -987,7 +987,7 @@ namespace Wizard
             this.panelExcAperture.Location = new System.Drawing.Point(577, 166);
             this.panelExcAperture.Name = "panelExcAperture";
             this.panelExcAperture.Size = new System.Drawing.Size(539, 37);
-            this.panelExcAperture.TabIndex = 17;
+            this.panelExcAperture.TabIndex = 40;
             this.panelExcAperture.Visible = false;
             // 
             // radioBtnApertureWide
@@ -1038,7 +1038,7 @@ namespace Wizard
             this.panelExcWavelength.Location = new System.Drawing.Point(576, 120);
             this.panelExcWavelength.Name = "panelExcWavelength";
             this.panelExcWavelength.Size = new System.Drawing.Size(501, 90);
-            this.panelExcWavelength.TabIndex = 14;
+            this.panelExcWavelength.TabIndex = 38;
             // 
             // lblExcWavelength
             // 
@@ -1150,7 +1150,7 @@ namespace Wizard
             this.panelEmsWavelength.Location = new System.Drawing.Point(577, 212);
             this.panelEmsWavelength.Name = "panelEmsWavelength";
             this.panelEmsWavelength.Size = new System.Drawing.Size(500, 90);
-            this.panelEmsWavelength.TabIndex = 25;
+            this.panelEmsWavelength.TabIndex = 42;
             // 
             // lblEmsSlitWidthUnit
             // 
@@ -1261,7 +1261,7 @@ namespace Wizard
             this.panelSecondMeasurement.Location = new System.Drawing.Point(577, 306);
             this.panelSecondMeasurement.Name = "panelSecondMeasurement";
             this.panelSecondMeasurement.Size = new System.Drawing.Size(545, 225);
-            this.panelSecondMeasurement.TabIndex = 30;
+            this.panelSecondMeasurement.TabIndex = 43;
             // 
             // checkBoxSecondMeasurement
             // 
@@ -1604,7 +1604,7 @@ namespace Wizard
             this.panelBeamSize.Location = new System.Drawing.Point(576, 84);
             this.panelBeamSize.Name = "panelBeamSize";
             this.panelBeamSize.Size = new System.Drawing.Size(546, 34);
-            this.panelBeamSize.TabIndex = 10;
+            this.panelBeamSize.TabIndex = 37;
             // 
             // radioBtnBeamSizeDefault
             // 
@@ -1795,7 +1795,7 @@ namespace Wizard
             this.panelUseMixed.Location = new System.Drawing.Point(577, 5);
             this.panelUseMixed.Name = "panelUseMixed";
             this.panelUseMixed.Size = new System.Drawing.Size(538, 37);
-            this.panelUseMixed.TabIndex = 1;
+            this.panelUseMixed.TabIndex = 35;
             // 
             // comboBoxUse
             // 

@@ -219,7 +219,7 @@ namespace Wizard.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Low limit ({0}) is greater than or equal to high limit ({0}).
+        ///   Looks up a localized string similar to Low limit is greater than high limit.
         ///Please enter a valid high limit..
         /// </summary>
         internal static string Error_low_high_limit {
@@ -315,7 +315,7 @@ namespace Wizard.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Please use numbers as limits..
+        ///   Looks up a localized string similar to Please use numbers for the calibrator concentrations and the expected range limits..
         /// </summary>
         internal static string Error_use_number {
             get {

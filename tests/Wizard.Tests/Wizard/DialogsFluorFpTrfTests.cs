@@ -53,12 +53,59 @@ namespace Wizard.Tests
         {
             ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, new MainPara());
 
-            Assert.Equal(DialogResult.OK, Show(dialog, obj, combo => combo.SelectedIndex = 2, "btnOk"));
+            Assert.Equal(DialogResult.OK, Show(dialog, obj, dlg => Combo(dlg).SelectedIndex = 2, "btnOk"));
             Assert.Equal(3, Convert.ToInt32(Use(obj)));
 
             int shown = -1;
-            Show(dialog, obj, combo => shown = combo.SelectedIndex, "btnCancel");
+            Show(dialog, obj, dlg => shown = Combo(dlg).SelectedIndex, "btnCancel");
             Assert.Equal(2, shown);
+        }
+
+        private static ComboBox Combo(Form dlg)
+        {
+            ComboBox combo = dlg.Controls.Find("comboBoxUse", true).OfType<ComboBox>().Single();
+            Assert.True(combo.Visible, "the mixed optic-path combo is hidden");
+            return combo;
+        }
+
+        // A new kinetic fluorescence step reads from below (counter position 1; 0 is top).
+        [Fact]
+        public void NewFluorKineticsStepReadsFromBelow()
+        {
+            var obj = (FluoroKineticsObj)ProtocolObjFactory.GetProtocolObj("", "ExtFluoroKineticsObj", "Step", OperationTypes.MOT_FLUORO_KINETIC, new MainPara());
+            bool shown = false;
+            Show("FluorKineticsDlgEx", obj, dlg => shown = ((RadioButton)dlg.Controls.Find("radioBtnBottom", true).Single()).Checked, "btnOk");
+            Assert.True(shown);
+            Assert.True(obj.Bottom);
+        }
+
+        // A time out of range, left with Tab (through ProcessDialogKey, as a key press goes), gets
+        // the range check once: the focus stays and OK is refused. A tab order that leads from the
+        // box into the panels on the right runs the check again without end.
+        [Theory]
+        [InlineData("FpRepeatedDlgEx", "FpRepeatedExObj", OperationTypes.MOT_FLUORO_POL_REPEATED, "txtBoxCycleTime", "9000")]
+        [InlineData("TrfKineticsDlgEx", "TrfKineticsObj", OperationTypes.MOT_TRFLUORO_KINETIC, "txtBoxCountingTime", "0.01")]
+        public void TimeOutOfRangeLeftWithTabIsCheckedOnce(string dialog, string objType, OperationTypes type, string box, string text)
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, new MainPara());
+            int checks = 0;
+            Show(dialog, obj, dlg =>
+            {
+                Control c = dlg.Controls.Find(box, true).Single();
+                var ctrl = (DialogCtrl)c.Parent;
+                // Where the dialog offers the optic path, both monochromators: this shows the
+                // excitation wavelength box on the right, whose Enter selects it again.
+                ComboBox use = dlg.Controls.Find("comboBoxUse", true).OfType<ComboBox>().FirstOrDefault(b => b.Visible);
+                if (use != null)
+                    use.SelectedIndex = 1;
+                c.Validated += delegate { if (++checks > 5) throw new InvalidOperationException("the check runs again and again"); };
+                c.Focus();
+                c.Text = text;
+                typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { Keys.Tab });
+                Assert.True(c.Focused, "the focus left the box");
+                Assert.True(ctrl.Cancel, "no range check");
+            }, "btnCancel");
+            Assert.Equal(1, checks);
         }
 
         /// <summary>The Use of the step's own class (the TRF classes hide the base class's one).</summary>
@@ -74,9 +121,9 @@ namespace Wizard.Tests
 
         /// <summary>
         /// Opens the form over the step the way MeasurementPage does; a timer inside its message loop
-        /// hands the visible comboBoxUse to the action and presses the named button.
+        /// hands the form to the action and presses the named button.
         /// </summary>
-        private static DialogResult Show(string dialog, ProtocolObj obj, Action<ComboBox> action, string button)
+        private static DialogResult Show(string dialog, ProtocolObj obj, Action<Form> action, string button)
         {
             Type formType = typeof(DialogCtrl).Assembly.GetType("Wizard." + dialog);
             using (var dlg = (Form)Activator.CreateInstance(formType, obj, default(FilterSlides)))
@@ -96,9 +143,7 @@ namespace Wizard.Tests
                         pressed = true;
                         try
                         {
-                            ComboBox combo = dlg.Controls.Find("comboBoxUse", true).OfType<ComboBox>().Single();
-                            Assert.True(combo.Visible, "the mixed optic-path combo is hidden");
-                            action(combo);
+                            action(dlg);
                             ((Button)dlg.Controls.Find(button, true).Single()).PerformClick();
                         }
                         catch (Exception ex)
