@@ -29,7 +29,12 @@ namespace Wizard.UI
         public string Title
         {
             get { return titleLabel.Text; }
-            set { titleLabel.Text = value; }
+            set
+            {
+                titleLabel.Text = value;
+                // a title of more than one line pushes the subtitle down
+                subtitleLabel.Top = System.Math.Max(36, titleLabel.Bottom + 4);
+            }
         }
 
         public string Subtitle
