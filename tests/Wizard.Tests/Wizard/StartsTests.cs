@@ -74,6 +74,30 @@ namespace Wizard.Tests
                 Assert.Equal((0.9).ToString("f2"), displacement);
         }
 
+        // Job 11 at a model ident: ident 61456 reads the filters of Mpr.ini's T2S sections, listed
+        // with their measurement slide's letter, and OK saves the chosen one (slide 1, slot 2).
+        [Fact]
+        public void HostDialogAtAModelIdentListsThatModelsFilters()
+        {
+            int oldIdent = Constants.Ident;
+            PROTOCOL back;
+            try
+            {
+                CallHost("ShowFluorLabelDlg", OperationTypes.MOT_FLUORO_LABEL, form =>
+                {
+                    ComboBox emission = (ComboBox)form.Controls.Find("comboBoxEmsFilter", true).Single();
+                    emission.SelectedItem = "Emission 520 nm - Slot mA2";
+                    Press(form, "btnOk");
+                }, out back, 61456);
+            }
+            finally
+            {
+                Constants.Ident = oldIdent;
+            }
+
+            Assert.Equal((1u << 16) | 2u, back.dwVal[4]);
+        }
+
         // Job 11: Cancel leaves the host's PROTOCOL as it was.
         [Fact]
         public void HostCancelLeavesTheStepAsItWas()
@@ -230,7 +254,7 @@ namespace Wizard.Tests
         /// PROTOCOL of the given kind and an RPARA with the plate's 96 wells in use (bit 0 of
         /// KaviStat) in unmanaged memory; the open dialog goes to the action.
         /// </summary>
-        private static int CallHost(string method, OperationTypes type, Action<Form> onDialog, out PROTOCOL back)
+        private static int CallHost(string method, OperationTypes type, Action<Form> onDialog, out PROTOCOL back, int ident = 38099)
         {
             string ini = Path.GetTempFileName();
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mpr.ini"), ini, true);
@@ -259,7 +283,7 @@ namespace Wizard.Tests
                 IMfcWizard wizard = new MfcClass();
                 Assert.Equal(11, wizard.SetMprIniPath(pIni));
                 Assert.Equal((int)DialogResult.OK, wizard.SetData(0, pSlides));
-                int ret = Modal(() => (int)typeof(IMfcWizard).GetMethod(method).Invoke(wizard, new object[] { 38099, pData, pPara }), form =>
+                int ret = Modal(() => (int)typeof(IMfcWizard).GetMethod(method).Invoke(wizard, new object[] { ident, pData, pPara }), form =>
                 {
                     if (onDialog == null)
                         throw new InvalidOperationException(method + " opened " + form.Text);
