@@ -79,21 +79,13 @@ namespace Wizard.Tests
         [Fact]
         public void HostDialogAtAModelIdentListsThatModelsFilters()
         {
-            int oldIdent = Constants.Ident;
             PROTOCOL back;
-            try
+            CallHost("ShowFluorLabelDlg", OperationTypes.MOT_FLUORO_LABEL, form =>
             {
-                CallHost("ShowFluorLabelDlg", OperationTypes.MOT_FLUORO_LABEL, form =>
-                {
-                    ComboBox emission = (ComboBox)form.Controls.Find("comboBoxEmsFilter", true).Single();
-                    emission.SelectedItem = "Emission 520 nm - Slot mA2";
-                    Press(form, "btnOk");
-                }, out back, 61456);
-            }
-            finally
-            {
-                Constants.Ident = oldIdent;
-            }
+                ComboBox emission = (ComboBox)form.Controls.Find("comboBoxEmsFilter", true).Single();
+                emission.SelectedItem = "Emission 520 nm - Slot mA2";
+                Press(form, "btnOk");
+            }, out back, 61456);
 
             Assert.Equal((1u << 16) | 2u, back.dwVal[4]);
         }
@@ -259,6 +251,7 @@ namespace Wizard.Tests
             string ini = Path.GetTempFileName();
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Mpr.ini"), ini, true);
             string oldIni = Constants.MprIniPath;
+            int oldIdent = Constants.Ident;
             RPARA para = new RPARA();
             para.Initialize();
             para.Device = 1;
@@ -296,6 +289,7 @@ namespace Wizard.Tests
             finally
             {
                 Constants.MprIniPath = oldIni;
+                Constants.Ident = oldIdent;
                 foreach (IntPtr p in new[] { pIni, pSlides, pPara, pData })
                     Marshal.FreeHGlobal(p);
                 File.Delete(ini);
