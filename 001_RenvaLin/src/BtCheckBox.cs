@@ -12,7 +12,6 @@ namespace RenvaLin
         private Image _checkImage;
         private Image _disabledCheckImage;
         private bool _over;
-        private Rectangle _lastRectangle;
         private System.ComponentModel.IContainer components;
 
         /// <summary>
@@ -120,15 +119,17 @@ namespace RenvaLin
             // calculate rectangle area for check box
             Rectangle box = new Rectangle(
                 Padding.Left,
-                (e.ClipRectangle.Height - textSize.Height) / 2,
+                (ClientRectangle.Height - textSize.Height) / 2,
                 textSize.Height,
                 textSize.Height
             );
             // The box is a square as tall as the caption text, vertically centred. For example, a
-            // clip height of 30 and a text height of 20 give a 20×20 box at Y 5, starting at
+            // client height of 30 and a text height of 20 give a 20×20 box at Y 5, starting at
             // Padding.Left.
             e.Graphics.FillRectangle(brush, box);
             e.Graphics.DrawRectangle(pen, box);
+            brush.Dispose();
+            pen.Dispose();
 
             // drow image if checked is set
             if (Checked && _checkImage != null && _disabledCheckImage != null)
@@ -147,9 +148,9 @@ namespace RenvaLin
             }
 
             // calculate paint area for text next to check box and paint text
-            var textPositionY = (e.ClipRectangle.Height - textSize.Height) / 2;
-            Point textLocation = e.ClipRectangle.Location;
-            // Text X is the clip X plus TextOffset.Width plus the box width plus Padding.Left.
+            var textPositionY = (ClientRectangle.Height - textSize.Height) / 2;
+            Point textLocation = ClientRectangle.Location;
+            // Text X is the client X plus TextOffset.Width plus the box width plus Padding.Left.
             // With Padding.Left 10, a 20-pixel box and offset 0, the text starts at 30.
             textLocation.Offset(TextOffset.Width + box.Width + Padding.Left, textPositionY);
             TextRenderer.DrawText(
@@ -159,9 +160,6 @@ namespace RenvaLin
                 textLocation, 
                 Enabled ? ForeColor : DisabledTextColor
             );
-
-            // This keeps the last painted clip rectangle for OnMouseMove.
-            _lastRectangle = e.ClipRectangle;
         }
 
         /// <summary>
@@ -170,7 +168,6 @@ namespace RenvaLin
         /// <param name="e">Mosue position parameters.</param>
         protected override void OnMouseMove(MouseEventArgs e)
         {
-            _over = _lastRectangle.Contains(PointToScreen(e.Location));
             var previousState = _over;
             // true if mouse pointer is over client rectangle
             _over = DisplayRectangle.Contains(e.Location);
