@@ -85,6 +85,14 @@ namespace RenvaLin
 
             this.DrawItem += ComboBox_DrawItem;
             this.BackColorChanged += BtComboBox_BackColorChanged;
+            this.Disposed += (sender, args) =>
+            {
+                if (_brushBackground != IntPtr.Zero)
+                {
+                    DeleteObject(_brushBackground);
+                    _brushBackground = IntPtr.Zero;
+                }
+            };
             this.SelectedIndexChanged += (sender, args) => Invalidate();
             // ReLayoutComboBox reads Handle and the native combo info, so it is deferred until the
             // control first becomes visible outside the designer.
@@ -102,13 +110,25 @@ namespace RenvaLin
         }
 
         /// <summary>
-        /// Creates a new GDI brush for every colour change; the brush already held is overwritten,
-        /// not deleted.
+        /// Creates a new GDI brush for every colour change; the brush already held is deleted
+        /// first.
         /// </summary>
         private void BtComboBox_BackColorChanged(object sender, EventArgs e)
         {
-            this._brushBackground = CreateSolidBrush(ColorTranslator.ToWin32(this.BackColor));
+            ReplaceBackgroundBrush();
         }
+
+        private void ReplaceBackgroundBrush()
+        {
+            if (_brushBackground != IntPtr.Zero)
+            {
+                DeleteObject(_brushBackground);
+            }
+            _brushBackground = CreateSolidBrush(ColorTranslator.ToWin32(this.BackColor));
+        }
+
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
 
         #region public properties
@@ -332,7 +352,7 @@ namespace RenvaLin
 				case 0x0030: // WM_SETFONT
 					break;
 				case 0x0001: // WM_CREATE
-                    _brushBackground = CreateSolidBrush(ColorTranslator.ToWin32(this.BackColor));
+                    ReplaceBackgroundBrush();
 					break;
 				// The edit and list children ask for their colours here; answering with this
 				// control's fore colour, a transparent text background and the background brush
@@ -386,7 +406,8 @@ namespace RenvaLin
                 StringFormat stringFormat = new StringFormat();
                 stringFormat.LineAlignment = StringAlignment.Center;
                 stringFormat.Alignment = StringAlignment.Near;
-                Brush brush = new SolidBrush(this.ForeColor);
+                Brush foreBrush = new SolidBrush(this.ForeColor);
+                Brush brush = foreBrush;
                 // Selected rows use the system highlight text brush so they stay readable against
                 // the highlight background DrawBackground paints.
                 if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
@@ -394,6 +415,7 @@ namespace RenvaLin
                     brush = SystemBrushes.HighlightText;
                 }
                 e.Graphics.DrawString(Items[e.Index].ToString(), this.Font, brush, new RectangleF(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height), stringFormat);
+                foreBrush.Dispose();
             }
         }
 
@@ -401,13 +423,15 @@ namespace RenvaLin
         {
             if (_over == true)
             {
-                pevent.Graphics.FillRectangle(new SolidBrush(this.BackColor), pevent.ClipRectangle);
-                Rectangle rect = pevent.ClipRectangle;
+                using (var brush = new SolidBrush(this.BackColor))
+                    pevent.Graphics.FillRectangle(brush, pevent.ClipRectangle);
+                Rectangle rect = ClientRectangle;
                 // DrawRectangle draws one pixel beyond the width and height, so both are shortened
                 // by the frame size to keep the right and bottom edges inside.
                 rect.Height -= _frameSizePxl;
                 rect.Width -= _frameSizePxl;
-                pevent.Graphics.DrawRectangle(new Pen(FrameMouseOverColor, _frameSizePxl), rect);
+                using (var pen = new Pen(FrameMouseOverColor, _frameSizePxl))
+                    pevent.Graphics.DrawRectangle(pen, rect);
                 // In a ToolStrip the edit child is moved down, so the band between the top frame
                 // and the item rectangle is filled with BackColor to hide it.
                 if (this.Parent is ToolStrip)
@@ -420,8 +444,9 @@ namespace RenvaLin
                         {
                             return;
                         }
-                        int verticalOffset = pcbi.rcItem.Y - pevent.ClipRectangle.Y;
-                        pevent.Graphics.FillRectangle(new SolidBrush(this.BackColor), pcbi.rcItem.X - _frameSizePxl, pevent.ClipRectangle.Y + _frameSizePxl, this.Width - this.Height - 2 * _frameSizePxl, verticalOffset);
+                        int verticalOffset = pcbi.rcItem.Y - ClientRectangle.Y;
+                        using (var brush = new SolidBrush(this.BackColor))
+                            pevent.Graphics.FillRectangle(brush, pcbi.rcItem.X - _frameSizePxl, ClientRectangle.Y + _frameSizePxl, this.Width - this.Height - 2 * _frameSizePxl, verticalOffset);
                     }
                 }
             }
@@ -431,6 +456,7 @@ namespace RenvaLin
                 // DisabledBackgroundColor when disabled, so no separate frame line is drawn.
                 Brush backFrameBrush = this.Enabled ? new SolidBrush(FrameColor) : new SolidBrush(DisabledBackgroundColor);
                 pevent.Graphics.FillRectangle(backFrameBrush, pevent.ClipRectangle);
+                backFrameBrush.Dispose();
             }
         }
 
@@ -440,9 +466,9 @@ namespace RenvaLin
             int sizeCtrl = this.Height - 2 * _frameSizePxl;
             int sizeBtn = sizeCtrl;
             // The button is a square of side Height - 2 * frame, placed at the right edge of the
-            // clip rectangle; all geometry uses ClipRectangle, so a partial invalidation moves it.
-            int btnLocX = e.ClipRectangle.X + e.ClipRectangle.Width - (sizeCtrl + _frameSizePxl);
-            int btnLocY = e.ClipRectangle.Y + _frameSizePxl;
+            // client rectangle; all geometry uses ClientRectangle, so a partial invalidation does not move it.
+            int btnLocX = ClientRectangle.X + ClientRectangle.Width - (sizeCtrl + _frameSizePxl);
+            int btnLocY = ClientRectangle.Y + _frameSizePxl;
             _btnRect = new Rectangle(btnLocX, btnLocY, sizeCtrl, sizeBtn);
             // The arrow is half the button wide and 0.35 of it high, centred; for a 22 px button:
             // 11 wide, 7.7 high, left 5.5, top 7.15.
@@ -471,18 +497,21 @@ namespace RenvaLin
             double cellDescent = (double)Font.FontFamily.GetCellDescent(FontStyle.Regular);
             double heightOfDescent = ((double)Font.Size * cellDescent) / Math.Max(((double)Font.FontFamily.GetEmHeight(FontStyle.Regular)), 1.0);
             double heightOfTextWithDescentPortion = heightOfText + heightOfDescent;
-            double diffTextHeight = (e.ClipRectangle.Height - heightOfTextWithDescentPortion) / 2;
+            double diffTextHeight = (ClientRectangle.Height - heightOfTextWithDescentPortion) / 2;
 
             Brush foreBrush = this.Enabled ? new SolidBrush(this.ForeColor) : new SolidBrush(DisabledTextColor);
 
             // The text rectangle stops 50 px short of the right edge so the ellipsis trimming
             // leaves room for the button.
-            graphics.DrawString(this.Text, this.Font, foreBrush, new RectangleF(e.ClipRectangle.X, e.ClipRectangle.Y + (float)diffTextHeight, e.ClipRectangle.Width - 50, (float)heightOfTextWithDescentPortion), stringFormat);
-            graphics.FillRectangle(new SolidBrush(ButtonColor), _btnRect);
+            graphics.DrawString(this.Text, this.Font, foreBrush, new RectangleF(ClientRectangle.X, ClientRectangle.Y + (float)diffTextHeight, ClientRectangle.Width - 50, (float)heightOfTextWithDescentPortion), stringFormat);
+            foreBrush.Dispose();
+            using (var buttonBrush = new SolidBrush(ButtonColor))
+                graphics.FillRectangle(buttonBrush, _btnRect);
             // Antialiasing is switched on only after the text and button are drawn, so it affects
             // only the arrow polygon.
             graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.HighQuality;
-            graphics.FillPolygon(new SolidBrush(ArrowColor), points);
+            using (var arrowBrush = new SolidBrush(ArrowColor))
+                graphics.FillPolygon(arrowBrush, points);
         }
 
         protected override void OnMouseEnter(EventArgs e)

@@ -8,9 +8,9 @@
  *   Strings come as UTF-8 (Mono marshals CharSet Ansi/Auto strings so on Linux); a '\' in a file path is
  *   taken as '/', as Windows takes both.
  * user32/gdi32: there is no native window behind Mono's controls to ask or paint, so SendMessage,
- *   RedrawWindow, GetComboBoxInfo, SetWindowPos, CreateSolidBrush, SetTextColor and SetBkMode do nothing
- *   and answer as a call that did nothing (0, FALSE, NULL); GetWindowDC answers a drawing surface that
- *   shows nothing (see there).
+ *   RedrawWindow, GetComboBoxInfo, SetWindowPos, CreateSolidBrush, DeleteObject, SetTextColor and SetBkMode
+ *   do nothing and answer as a call that did nothing (0, FALSE, NULL); GetWindowDC answers a drawing surface
+ *   that shows nothing (see there).
  */
 #define _GNU_SOURCE
 #include <ctype.h>
@@ -264,5 +264,6 @@ void *GetWindowDC(void *hWnd)
     return graphics;
 }
 void *CreateSolidBrush(int color) { return NULL; }
+int DeleteObject(void *hObject) { return 0; }
 int SetTextColor(void *hdc, int color) { return 0; }
 int SetBkMode(void *hdc, int mode) { return 0; }
