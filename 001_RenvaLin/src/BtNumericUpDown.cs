@@ -162,6 +162,12 @@ namespace RenvaLin
             {
                 ctrl.MouseLeave += delegate
                 {
+                    if (_overBtnUp || _overBtnDown)
+                    {
+                        _overBtnUp = false;
+                        _overBtnDown = false;
+                        ctrl.Invalidate();
+                    }
                     if (_over)
                     {
                         _over = false;
@@ -173,6 +179,14 @@ namespace RenvaLin
                 // not repaint each time.
                 ctrl.MouseMove += delegate
                 {
+                    bool oldOverBtnUp = _overBtnUp;
+                    bool oldOverBtnDown = _overBtnDown;
+                    _overBtnUp = _btnUpScreenRectangle.Contains(Cursor.Position);
+                    _overBtnDown = _btnDownScreenRectangle.Contains(Cursor.Position);
+                    if (_overBtnUp != oldOverBtnUp || _overBtnDown != oldOverBtnDown)
+                    {
+                        ctrl.Invalidate();
+                    }
                     if (!_over)
                     {
                         _over = true;
@@ -254,11 +268,13 @@ namespace RenvaLin
             // Highlight button where mouse is
             if (_overBtnUp && !ReadOnly)
             {
+                upBtnBrush.Dispose();
                 upBtnBrush = new SolidBrush(SpinButtonHoverColor);
             }
 
             if (_overBtnDown && !ReadOnly)
             {
+                dnBtnBrush.Dispose();
                 dnBtnBrush = new SolidBrush(SpinButtonHoverColor);
             }
 
@@ -268,6 +284,8 @@ namespace RenvaLin
             // Paint buttons
             e.Graphics.FillRectangle(upBtnBrush, upBtnScreen);
             e.Graphics.FillRectangle(dnBtnBrush, dnBtnScreen);
+            upBtnBrush.Dispose();
+            dnBtnBrush.Dispose();
 
             // Draw arrows into buttons
             Image arrowUp = BtResource.white_arrow_up;
@@ -284,6 +302,8 @@ namespace RenvaLin
             e.Graphics.DrawImage(arrowUp, (float) draw_X, (float) up_Dr_Y - 1, (float) newWidth, (float) newHeight);
             e.Graphics.DrawImage(arrowDown, (float) draw_X, (float) (buttonHeight + up_Dr_Y + 1), (float) newWidth,
                 (float) newHeight);
+            arrowUp.Dispose();
+            arrowDown.Dispose();
         }
 
         #region Paint / Calc
