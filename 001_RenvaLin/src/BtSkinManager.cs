@@ -93,7 +93,7 @@ namespace RenvaLin
                 {
                     // Instead of copy constructor every property gets updated from original
 
-                    newButton.Text = originalButton.Text + " - REPLACED";
+                    newButton.Text = originalButton.Text;
 
                     // Only the properties listed here carry over to the new button.
                     newButton.Location = new Point(originalButton.Location.X, originalButton.Location.Y);
