@@ -64,6 +64,9 @@ namespace RenvaLin
         [DllImport("user32.dll", EntryPoint = "RedrawWindow")]
         static extern bool RedrawWindow(IntPtr hWnd, IntPtr lprcUpdate, IntPtr hrgnUpdate, RedrawWindowFlags flags);
 
+        [DllImport("user32.dll", EntryPoint = "ReleaseDC")]
+        private static extern int ReleaseDC(IntPtr hWnd, IntPtr hDC);
+
         private bool _watermarkInit;
         private string _watermark;
         [Description("Cue banner for textbox displayed in light gray.")]
@@ -154,7 +157,7 @@ namespace RenvaLin
                 case 0x0083:
                     // Multiline boxes keep the default client area. Only single-line text is
                     // centred.
-                    if (!Multiline)
+                    if (!Multiline && m.WParam != IntPtr.Zero)
                         NcCalcSizeForVerticalTextCenter(ref m);
                     break;
 
@@ -165,7 +168,8 @@ namespace RenvaLin
                     // border. The window DC covers the frame, so (0,0) is the outer corner. Away
                     // from the mouse the frame takes BackColor and blends in.
                     base.WndProc(ref m);
-                    using (var gfx = Graphics.FromHdc(BtWin32Api.GetWindowDC(Handle)))
+                    var frameDc = BtWin32Api.GetWindowDC(Handle);
+                    using (var gfx = Graphics.FromHdc(frameDc))
                     {
                         Color col = _over ? FrameMouseOverColor : BackColor;
                         ControlPaint.DrawBorder(gfx, new Rectangle(0, 0, Size.Width, Size.Height),
@@ -174,17 +178,21 @@ namespace RenvaLin
                              col, SelectionBorderWidth, ButtonBorderStyle.Solid, // right
                              col, SelectionBorderWidth, ButtonBorderStyle.Solid);// bottom
                     }
+                    ReleaseDC(Handle, frameDc);
                     return;
 
                 // Paint
                 case 0x000F:
                     // The whole window is filled with BackColor before the base paint draws the
                     // text over it.
-                    using (var gfx = Graphics.FromHdc(BtWin32Api.GetWindowDC(Handle)))
+                    var paintDc = BtWin32Api.GetWindowDC(Handle);
+                    using (var gfx = Graphics.FromHdc(paintDc))
                     {
                         var bounds = new Rectangle(0, 0, Width, Height);
-                        gfx.FillRectangle(new SolidBrush(BackColor), bounds);
+                        using (var brush = new SolidBrush(BackColor))
+                            gfx.FillRectangle(brush, bounds);
                     }
+                    ReleaseDC(Handle, paintDc);
                     break;
             }
 

@@ -252,7 +252,8 @@ int SetWindowPos(void *hWnd, void *hWndInsertAfter, int x, int y, int cx, int cy
 
 /* Mono's Graphics.FromHdc takes an "HDC" to be a libgdiplus graphics and throws for NULL, so the window DC is
    a graphics that draws into nothing (a PostScript page written to /dev/null); the caller's Dispose frees it.
-   GDI+ must be started already, as it is when a control paints. */
+   GDI+ must be started already, as it is when a control paints. ReleaseDC leaves that graphics alone, since
+   Graphics.FromHdc hands back that very object and disposing it already freed it; it answers 1, released. */
 void *GetWindowDC(void *hWnd)
 {
     static int (*context)(const char *, int, int, double, double, void **);
@@ -263,6 +264,7 @@ void *GetWindowDC(void *hWnd)
         context("/dev/null", 1, 1, 72, 72, &graphics);
     return graphics;
 }
+int ReleaseDC(void *hWnd, void *hDC) { return 1; }
 void *CreateSolidBrush(int color) { return NULL; }
 int DeleteObject(void *hObject) { return 0; }
 int SetTextColor(void *hdc, int color) { return 0; }
