@@ -123,6 +123,7 @@ namespace RenvaLin
         {
             var imageRectangle = e.ImageRectangle;
             Image image = null;
+            Image recolored = null;
             // Selected items show ImageSelected if set, otherwise a recoloured copy of the image.
             if (e.Item.Selected)
             {
@@ -130,7 +131,7 @@ namespace RenvaLin
                     image = (e.Item as BtToolStripMenuItem).ImageSelected;
 
                 if (image == null)
-                    image = ReplaceColorsInImage(e.Image, _btColorTable.MainColor, _btColorTable.SubMenuColor);
+                    image = recolored = ReplaceColorsInImage(e.Image, _btColorTable.MainColor, _btColorTable.SubMenuColor);
             }
             else
             {
@@ -160,10 +161,12 @@ namespace RenvaLin
                 else
                     e.Graphics.DrawImage(image, imageRectangle);
 
-                if (!flag)
-                    return;
-                image.Dispose();
+                if (flag)
+                    image.Dispose();
             }
+
+            if (recolored != null)
+                recolored.Dispose();
         }
 
         private Image InvertImage(Image srcImage)
@@ -212,8 +215,10 @@ namespace RenvaLin
             // One pixel smaller than the item, since DrawRectangle covers width+1 pixels. A 24x24
             // item gives a 23x23 rectangle whose outline ends on pixel 23.
             var rc = new Rectangle(0, 0, e.Item.Size.Width - 1, e.Item.Size.Height - 1);
-            e.Graphics.FillRectangle(new SolidBrush(_btColorTable.ButtonHoverColor), rc);
-            e.Graphics.DrawRectangle(new Pen(_btColorTable.MainColor), rc);
+            using (var brush = new SolidBrush(_btColorTable.ButtonHoverColor))
+                e.Graphics.FillRectangle(brush, rc);
+            using (var pen = new Pen(_btColorTable.MainColor))
+                e.Graphics.DrawRectangle(pen, rc);
         }
     }
 }
