@@ -174,9 +174,8 @@ namespace ParaLayer
         /// </summary>
         public bool Low
         {
-            // Low reads true at 300 or below, but its setter stores 500, which reads back as none
-            // of Low, Medium or High.
-            get { return protocol.dwVal[nHV] <= 300 ? true : false; }
+            // Low reads true at 500 or below, which includes the 500 its setter stores.
+            get { return protocol.dwVal[nHV] <= 500 ? true : false; }
             // Assigning false leaves the stored value unchanged; only true writes a preset.
             set { protocol.dwVal[nHV] = value ? (uint)500 : protocol.dwVal[nHV]; }
         }
@@ -434,8 +433,8 @@ namespace ParaLayer
                     str1 = Utilities.Properties.Resources.strHv + HV.ToString("f0", Constants.OSCultureInfo);
                     break;
                 case 1:
-                    // The sensitivity checks run in order and the last match wins; an HV between
-                    // 300 and 500 matches none and leaves the text empty.
+                    // The sensitivity checks run in order and the last match wins; an HV above
+                    // 1000 matches none and leaves the text empty.
                     if (Low)
                     {
                         str1 = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strLowUpper;
