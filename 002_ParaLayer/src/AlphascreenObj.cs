@@ -125,9 +125,8 @@ namespace ParaLayer
         /// </summary>
         public bool Low
         {
-            // Low reads true at 300 or below, but its setter stores 500, which reads back as none
-            // of the three levels.
-            get { return protocol.dwVal[nHV] <= 300 ? true : false; }
+            // Low reads true at 500 or below, which includes the 500 its setter stores.
+            get { return protocol.dwVal[nHV] <= 500 ? true : false; }
             set { protocol.dwVal[nHV] = value ? (uint)500 : protocol.dwVal[nHV]; }
         }
 
@@ -298,8 +297,8 @@ namespace ParaLayer
                 case 0:
                     str1 = Utilities.Properties.Resources.strHv + HV.ToString("f0", Constants.OSCultureInfo);
                     break;
-                // The checks run in order and the last matching level sets the text; between 300
-                // and 500 none match.
+                // The checks run in order and the last matching level sets the text; above 1000
+                // none match.
                 case 1:
                     if (Low)
                     {
