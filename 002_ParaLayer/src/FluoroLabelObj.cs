@@ -322,9 +322,9 @@ namespace ParaLayer
             // Any nonzero low word counts as mono here, including the mixed codes 3 and 4 that
             // MakeText treats separately.
             get { return BitHelper.LoWord((int)protocol.dwVal[nUse]) > 0; }
-            // The current low word is written back as it is, so setting true does not change the
-            // stored path code.
-            set { protocol.dwVal[nUse] = (value) ? (UInt32)BitHelper.MakeDword((Int16)Use, (Int16)FlashLamp) : protocol.dwVal[nUse]; }
+            // Setting true writes 1 to the low word when the path is filters and keeps any nonzero
+            // path code and the lamp type. Setting false changes nothing.
+            set { protocol.dwVal[nUse] = (value) ? (UInt32)BitHelper.MakeDword((Int16)(Use > 0 ? Use : 1), (Int16)FlashLamp) : protocol.dwVal[nUse]; }
         }
 
         /// <summary>
