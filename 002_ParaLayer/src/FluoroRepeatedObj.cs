@@ -132,9 +132,9 @@ namespace ParaLayer
 		public bool Filters { get { return BitHelper.LoWord((int)protocol.dwVal[nUse])==0 ; } set { protocol.dwVal[nUse]=(value?(uint)BitHelper.MakeDword((short)0 , (short)FlashLamp):protocol.dwVal[nUse]) ; } }
 		/// <summary>
 		/// Any nonzero path value counts as Mono, so paths 3 and 4 read as Mono too. Assigning true
-		/// rewrites the slot with its own current values.
+		/// writes 1 to the low word when the path is filters and keeps any nonzero path.
 		/// </summary>
-		public bool Mono { get { return BitHelper.LoWord((int)protocol.dwVal[nUse])>0 ; } set { protocol.dwVal[nUse]=(value?(uint)BitHelper.MakeDword((short)Use , (short)FlashLamp):protocol.dwVal[nUse]) ; } }
+		public bool Mono { get { return BitHelper.LoWord((int)protocol.dwVal[nUse])>0 ; } set { protocol.dwVal[nUse]=(value?(uint)BitHelper.MakeDword((short)(Use>0?Use:1) , (short)FlashLamp):protocol.dwVal[nUse]) ; } }
 		public int FlashLamp { get { return BitHelper.HiWord((int)protocol.dwVal[nUse]) ; } set { protocol.dwVal[nUse]=(uint)BitHelper.MakeDword((short)Use , (short)value) ; } }
 		/// <summary>
 		/// The high word is 0 for halogen and 1 for flash. Assigning false to either flag leaves it
