@@ -281,9 +281,9 @@ namespace ParaLayer
 			// Any Use value above euFilters counts as Mono, including the nonconfocal and confocal
 			// modes (3 and 4) handled in MakeText.
 			get { return BitHelper.LoWord((int)protocol.dwVal[nUse]) > (int)TExcitationUsed.euFilters; }
-			// Setting Mono repacks the current Use, so it does not change the mode on its own. It
-			// only rewrites the same value.
-			set { protocol.dwVal[nUse] = value == true ? (uint)BitHelper.MakeDword((Int16)Use, (Int16)FlashLamp) : protocol.dwVal[nUse]; }
+			// Setting Mono selects the monochromator (Use 1) when filters are set and keeps any
+			// monochromator mode already set.
+			set { protocol.dwVal[nUse] = value == true ? (uint)BitHelper.MakeDword((Int16)(Use > 0 ? Use : 1), (Int16)FlashLamp) : protocol.dwVal[nUse]; }
 		}
 		/// <summary>
 		/// The lamp type (flash or continous).
@@ -408,8 +408,7 @@ namespace ParaLayer
 		{
 			Init(null, OperationTypes.MOT_INVALID_OPERATION, null);
 			// Both slit widths start at 15, the value of the index constant nExiOpt. This runs
-			// after Init, so any slit width in a copied object is replaced. The filter or
-			// wavelength in the low words is kept.
+			// after Init. The filter or wavelength in the low words is kept.
 			EmsSlitWidth = ExcSlitWidth = nExiOpt;
 		}
 		/// <summary>
@@ -432,8 +431,8 @@ namespace ParaLayer
 		/// <remarks>used for copy constructor.</remarks>
 		public FluoroScanObj(string str, OperationTypes operationType, object o)
 		{
-			// Init receives the source object for copying. The slit widths are then reset to 15,
-			// the same as in the other constructors.
+			// o is the MainPara, not a step to copy: Init starts from an empty protocol, so the
+			// slit widths then get the default 15, the same as in the other constructors.
 			Init(str, operationType, o);
 			EmsSlitWidth = ExcSlitWidth = nExiOpt;
 		}
