@@ -179,12 +179,11 @@ namespace ParaLayer
     }
 
    /// <summary>
-   /// Reads and writes do not agree: setting Low stores 500, which then reads as neither Low (up to
-   /// 300) nor Medium (above 500), and HV 301 to 500 reads as no level.
+   /// Setting Low stores 500, inside its own band of up to 500.
    /// </summary>
    public bool Low
     {
-    get {return (uint)protocol.dwVal[nHV] <= 300; }
+    get {return (uint)protocol.dwVal[nHV] <= 500; }
 	set { protocol.dwVal[nHV] = value ? (uint)500 : protocol.dwVal[nHV] ; }
     }
 
@@ -305,7 +304,7 @@ namespace ParaLayer
            strSensitivity = Utilities.Properties.Resources.strHv + HV.ToString("f0",Constants.OSCultureInfo);
 		   break;
       case 1:    //sensitivity
-		   // The checks are not else-linked; with HV from 301 to 500 or above 1000, no level
+		   // The checks are not else-linked; with HV above 1000, no level
 		   // matches and the line comes out empty.
 		   if (Low) strSensitivity = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strLowUpper;
 	  	   if (Medium) strSensitivity = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strMediumUpper;
