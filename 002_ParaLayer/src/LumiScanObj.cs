@@ -128,12 +128,11 @@ namespace ParaLayer
         }
 
         /// <summary>
-        /// The set and get ranges do not match: setting Low stores 500, which does not read back as
-        /// Low.
+        /// Stores 500, which reads back as Low (up to 500).
         /// </summary>
         public bool Low
         {
-            get { return (uint)protocol.dwVal[nHV] <= 300; }
+            get { return (uint)protocol.dwVal[nHV] <= 500; }
             set { protocol.dwVal[nHV] = value ? (uint)500 : protocol.dwVal[nHV]; }
         }
 
@@ -242,7 +241,7 @@ namespace ParaLayer
                     strSensitivity = Utilities.Properties.Resources.strHv + HV.ToString("f0", Constants.OSCultureInfo);
                     break;
                 case 1:    //sensitivity
-                    // Not else-linked; an HV from 301 to 500 or above 1000 matches no level and
+                    // Not else-linked; an HV above 1000 matches no level and
                     // shows the bare empty string.
                     if (Low) strSensitivity = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strLowUpper;
                     if (Medium) strSensitivity = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strMediumUpper;
