@@ -559,6 +559,7 @@ namespace ParaLayer {
                 case OperationTypes.MOT_FLUORO_SPECTRAL_SCAN:
                 case OperationTypes.MOT_ABSORBANCE_SPECTRAL_SCAN:
                 case OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN:
+                case OperationTypes.MOT_ALPHASCREEN_SPECTRAL_SCAN:
                     Scans += nDirection;
                     Labels += nDirection;
                     SpectralScans += nDirection;
