@@ -1198,11 +1198,12 @@ namespace ParaLayer
                 m_bReference = (StdType == (short)(m_eStdType.eReference));
                 return m_bReference;
             }
-            // Uses the same priority chain as Full, so a cached Full flag that is true wins even
-            // when Reference is being set to true.
+            // Uses the same priority chain as Full. Setting Reference to true clears a cached Full
+            // flag first, so Reference takes effect.
             set
             {
                 m_bReference = value;
+                if (value) m_bFull = false;
                 if (m_bFull) StdType = (short)(m_eStdType.eFull);
                 else if (m_bReference) StdType = (short)(m_eStdType.eReference);
                 else if (m_bMaster) StdType = (short)(m_eStdType.eMaster);
@@ -1215,10 +1216,12 @@ namespace ParaLayer
                 m_bMaster = (StdType == (short)(m_eStdType.eMaster));
                 return m_bMaster;
             }
-            // Master takes effect only when neither the Full nor the Reference cache flag is true.
+            // Setting Master to true clears the Full and Reference cache flags, so Master takes
+            // effect.
             set
             {
                 m_bMaster = value;
+                if (value) { m_bFull = false; m_bReference = false; }
                 if (m_bFull) StdType = (short)(m_eStdType.eFull);
                 else if (m_bReference) StdType = (short)(m_eStdType.eReference);
                 else if (m_bMaster) StdType = (short)(m_eStdType.eMaster);
