@@ -660,7 +660,8 @@ namespace ParaLayer
             {
                 ushort lo =
                     (ushort)Utilities.BitHelper.LoWord((int)protocol.dwVal[(int)MainPara.ActionParameter.ACTION_REFRESH_FLAGS]);
-                lo = (ushort)Utilities.BitHelper.ChangeBit((short)lo, (int)ActionFlags.AF_BYWELL);
+                if (ByPlate != value)
+                    lo = (ushort)Utilities.BitHelper.ChangeBit((short)lo, (int)ActionFlags.AF_BYWELL);
                 protocol.dwVal[(int)MainPara.ActionParameter.ACTION_REFRESH_FLAGS] =
                     (UInt32)Utilities.BitHelper.MakeDword((Int16)lo, (Int16)(this.DelayBefore * 10.0 + m_dRoundFactor)); // *10 = always in 1/10 sec
             }
@@ -674,7 +675,8 @@ namespace ParaLayer
             {
                 UInt16 lo = 
                     (UInt16)Utilities.BitHelper.LoWord((Int32)protocol.dwVal[(Int32)MainPara.ActionParameter.ACTION_REFRESH_FLAGS]);
-                lo = (UInt16)Utilities.BitHelper.ChangeBit((Int16)lo, (Int32)ActionFlags.AF_BYWELL);
+                if (ByWell != value)
+                    lo = (UInt16)Utilities.BitHelper.ChangeBit((Int16)lo, (Int32)ActionFlags.AF_BYWELL);
                 protocol.dwVal[(Int32)MainPara.ActionParameter.ACTION_REFRESH_FLAGS] =
                     (UInt32)Utilities.BitHelper.MakeDword((Int16)lo, (Int16)(this.DelayBefore * 10.0 + m_dRoundFactor)); // *10 = always in 1/10 sec
             }
