@@ -162,8 +162,8 @@ namespace ParaLayer
                 strHV = Utilities.Properties.Resources.strHv + this.HV.ToString("f0", Constants.OSCultureInfo);
                 break;
             case 1: // Sensitivity
-                // The checks run in order, so a later match overrides an earlier one. HV from 301
-                // to 500 matches none and leaves only an empty line.
+                // The checks run in order, so a later match overrides an earlier one. HV above
+                // 1000 matches none and leaves only an empty line.
                 if( this.Low ) {
                     strHV = Utilities.Properties.Resources.strSensitivity + Utilities.Properties.Resources.strLowUpper;
                 }
@@ -1121,9 +1121,8 @@ namespace ParaLayer
         public bool Low
         {
             // Each sensitivity flag is read as an HV range but written as one fixed HV. Low writes
-            // 500, which Low itself does not read back as true. Values from 301 to 500 match no
-            // flag.
-            get { return protocol.dwVal[nHV] <= 300; }
+            // 500, which lies within its own range.
+            get { return protocol.dwVal[nHV] <= 500; }
             set { protocol.dwVal[nHV] = value ? 500 : this.protocol.dwVal[nHV]; }
         }
         public bool Medium
