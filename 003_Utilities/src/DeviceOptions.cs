@@ -791,7 +791,9 @@ namespace Utilities
             Utilities.DeviceOptions.HasEmiFilter = (Win32.GetPrivateProfileIntEx(DeviceName, "HasEmiFilter", 0, IniPath) == 1 ? true : false);
 
 
-            Utilities.DeviceOptions.IsWellScanNotAllowed = (Win32.GetPrivateProfileIntEx(DeviceName, "IsWellScanAllowed", 0, IniPath) == 1 ? true : false);
+            // Unlike the plain flags, this key names the allowed case, so the flag is its opposite:
+            // a missing key or 1 allows well scanning, any other value forbids it.
+            Utilities.DeviceOptions.IsWellScanNotAllowed = (Win32.GetPrivateProfileIntEx(DeviceName, "IsWellScanAllowed", 1, IniPath) == 1 ? false : true);
             Utilities.DeviceOptions.IsCoolNoCool = (Win32.GetPrivateProfileIntEx(DeviceName, "IsCoolNoCool", 0, IniPath) == 1 ? true : false);
             Utilities.DeviceOptions.IsHeatNoHeat = (Win32.GetPrivateProfileIntEx(DeviceName, "IsHeatNoHeat", 0, IniPath) == 1 ? true : false);
             Utilities.DeviceOptions.HasCPUCounter = (Win32.GetPrivateProfileIntEx(DeviceName, "HasCPUCounter", 0, IniPath) == 1 ? true : false);
