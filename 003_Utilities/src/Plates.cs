@@ -832,7 +832,7 @@ namespace Utilities {
       do {
         nRamp--;
         dRampLengthRemaining = dOffset - (2 * ti.RampLength(nRamp, nOrder));
-      } while (dRampLengthRemaining < 0);
+      } while (dRampLengthRemaining < 0 && nRamp > 0);
 
       // 2* ramp time for acceleration and deceleration
       double dRampTimeTotal = 2 * ti.RampTime(nRamp, nOrder);
@@ -875,6 +875,8 @@ namespace Utilities {
         int.TryParse(items[15], out nIntValue);
         m_bUseWithApollo = Convert.ToBoolean(nIntValue);
       }
+      else
+        m_bUseWithApollo = false;
     }
 
     /// <summary>
