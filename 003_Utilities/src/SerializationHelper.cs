@@ -32,6 +32,7 @@ namespace Utilities
 			catch(SerializationException sexc)
 			{
 				Console.WriteLine("Failed to Serialize. Reason: " + sexc.Message);
+				throw;
 			}
 			finally
 			{
@@ -97,6 +98,7 @@ namespace Utilities
 			{
 				Console.WriteLine("Failed to Serialize. Reason: " + sexc.Message);
                 fs.Close();
+				throw;
 			}
 			catch(System.Exception exc)
 			{
@@ -117,10 +119,12 @@ namespace Utilities
 					{
 						Console.WriteLine("Failed to Serialize. Reason: " + sexc.Message);
 						fstemp.Close();
+						throw;
 					}
 					catch(System.Exception exctemp)
 					{
 						Console.WriteLine("Failed to Serialize. Reason: " + exctemp.Message);
+						throw;
 					}
 				}
 				if (res == System.Windows.Forms.DialogResult.No)
@@ -151,10 +155,12 @@ namespace Utilities
 			{
 				Console.WriteLine("Failed to Serialize. Reason: " + sexc.Message);
 				fs.Close();
+				System.Windows.Forms.MessageBox.Show(sexc.Message, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 			catch(System.Exception exc)
 			{
 				Console.WriteLine("Failed to Serialize. Reason: " + exc.Message);
+				System.Windows.Forms.MessageBox.Show(exc.Message, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
 			}
 		}
 
