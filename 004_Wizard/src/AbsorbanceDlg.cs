@@ -83,12 +83,12 @@ namespace Wizard
             }
 			txtBoxName.Text = obj.Name;
 			// A counting time of 0 is taken as a new, unset step, so it gets defaults: 0.1 s,
-			// by-plate mode and a raw lamp energy of 5000.
+			// by-plate mode and a raw lamp energy of 5000, kept as its percent for ident 56550.
 			if (obj.CountingTime == 0.0)
             {
                 obj.CountingTime = 0.1;
                 obj.MeasMode = 0;
-                obj.LampEnergy = 5000;
+                obj.LampEnergy = (Ident == 56550) ? Convert.ToInt32(System.Math.Round(5000.0 * 100 / 65535)) : 5000;
             }
             this.TimeMin = 0.05;
             this.TimeMax = 600.0;
@@ -322,6 +322,10 @@ namespace Wizard
 			String[] strArrayF, strArrayS;
 
 			strArrayF = comboBoxMeasFilter.Text.Split(mySeparatorF);
+			if (strArrayF.Length < 2)
+			{
+				return;
+			}
 			// Example: "F485 - Slot B3" splits on '-' to " Slot B3", then on ' ' to "", "Slot",
 			// "B3", so index 2 holds the slot code.
 			strArrayS = strArrayF[1].Split(mySeparatorS);
