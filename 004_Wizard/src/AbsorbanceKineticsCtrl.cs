@@ -118,8 +118,8 @@ namespace Wizard
                         }
                         else
                         {
-                            Obj.MeasWavelength = 450;
-                            Obj.MeasSlitWidth = 15;
+                            MeasWavelength = Obj.MeasWavelength = 450;
+                            MeasSlitWidth = Obj.MeasSlitWidth = 15;
                         }
                     }
                     else
@@ -313,6 +313,12 @@ namespace Wizard
                     MessageBox.Show(this, strTmp, Text);
                     ActiveControl = txtBoxTotalTime;
                     Cancel = true;
+
+                    // The save did not happen, so the energy goes back to its percent form.
+                    if (!chkBoxAuto.Checked && !HasPercentHv)
+                    {
+                        Obj.LampEnergy = (int)(Math.Round(Obj.LampEnergy * 100.0 / (float)65535));
+                    }
                 }
             }
         }
