@@ -106,7 +106,7 @@ namespace Wizard
 				obj.TotalTime = 1; 
 				obj.CountingTime = 0.1;
                 obj.MeasMode = (uint) AbsorbanceModes.ABS;
-                obj.LampEnergy = 5000;
+                obj.LampEnergy = (Ident == 56550) ? (int)Math.Round(5000 * 100 / 65535.0) : 5000;
 				// Default repeats from the defaults above: 1 / 0.1 + 1 = 11, plus RoundFactor,
 				// truncated to int.
 				obj.Repeats = (int)(obj.TotalTime / obj.CountingTime + 1 + obj.RoundFactor);
@@ -421,6 +421,10 @@ namespace Wizard
             // LoadFilters; splitting on '-' makes part [1] " Slot A1", and splitting that on ' '
             // gives "", "Slot", "A1". A filter name containing '-' shifts the parts.
             string[] measFilter = comboBoxMeasFilter.Text.Split(sep);
+            if (measFilter.Length < 2)
+            {
+                return;
+            }
             subFilter = measFilter[1].Split(sep1);
             // Slide letter back to slide value: 'A' gives index 0 and slide 2, 'B' gives 4, 'C'
             // gives 6, 'D' gives 8. Only the first digit after the letter is read as the slot.
@@ -542,9 +546,12 @@ namespace Wizard
 		private void CalculateRepeats()
 		{
             // Manual Entry controls
-            m_dTotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Constants.OSCultureInfo);
-            m_dTime = Convert.ToDouble(txtBoxCountingTime.Text, Constants.OSCultureInfo);
-            m_dDelay = Convert.ToDouble(txtBoxDelay.Text, Constants.OSCultureInfo);
+            if (!double.TryParse(txtBoxTotalTime.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out m_dTotalTime)
+                || !double.TryParse(txtBoxCountingTime.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out m_dTime)
+                || !double.TryParse(txtBoxDelay.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out m_dDelay))
+            {
+                return;
+            }
 
             Times lag = new Times(4);
 			// Both branches give 0, so the interval is currently counting time plus delay.
@@ -564,7 +571,7 @@ namespace Wizard
         private void txtBoxTotalTime_Validated(object sender, EventArgs e)
         {
             // The parsed value is recalculated from the text by CalculateRepeats right after,
-            // which throws if the text is not a number.
+            // which stops at text that is not a number.
             double.TryParse(txtBoxTotalTime.Text, NumberStyles.Float, Constants.OSCultureInfo, out m_dTotalTime);
             TotalTime_Validated(txtBoxTotalTime);
             CalculateRepeats();
