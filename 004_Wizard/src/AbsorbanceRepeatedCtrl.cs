@@ -564,6 +564,10 @@ namespace Wizard
 
                     Cancel = true;
                 }
+
+                // A cancelled save keeps the percent value while editing continues.
+                if (Cancel && !chkBoxAuto.Checked && !HasPercentHv)
+                    Obj.LampEnergy = (int)Math.Round(Obj.LampEnergy * 100.0 / 65535);
             }
         }
 
@@ -626,6 +630,7 @@ namespace Wizard
                 // A cycle time below the recomputed minimum is raised to it and rebound at once,
                 // so the text box shows the corrected value.
                 m_dCycleTime = Obj.CycleTime = m_dCycleTimeMin;
+                Obj.Repeats = (int)Math.Floor((double)Obj.TotalTime / Obj.CycleTime) + 1;
                 bs.ResetBindings(false);
             }
 
@@ -873,11 +878,12 @@ namespace Wizard
             txtBoxInjectorCycle1.Enabled = checkBoxUseInjector1.Checked;
             numericUpDown_Vol_Inj1.Enabled = checkBoxUseInjector1.Checked;
             comboBoxSpeed1.Enabled = checkBoxUseInjector1.Checked;
+            bool bChanged = (Obj.UseInjector1 != checkBoxUseInjector1.Checked);
             Obj.UseInjector1 = checkBoxUseInjector1.Checked;
-            // Recalculation runs only when the sender's exact type is CheckBox. UpdateControl
-            // calls these handlers with a plain object to sync the enabled state without
-            // recalculating.
-            if (sender.GetType() == typeof(CheckBox))
+            // Recalculation runs only when the box changes the object. UpdateControl sets the
+            // boxes to the object's values and calls these handlers with a plain object to sync
+            // the enabled state without recalculating.
+            if (bChanged)
                 this.CalculateRepeats();
         }
 
@@ -886,8 +892,9 @@ namespace Wizard
             txtBoxInjectorCycle2.Enabled = checkBoxUseInjector2.Checked;
             numericUpDown_Vol_Inj2.Enabled = checkBoxUseInjector2.Checked;
             comboBoxSpeed2.Enabled = checkBoxUseInjector2.Checked;
+            bool bChanged = (Obj.UseInjector2 != checkBoxUseInjector2.Checked);
             Obj.UseInjector2 = checkBoxUseInjector2.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 this.CalculateRepeats();
         }
 
@@ -896,8 +903,9 @@ namespace Wizard
             txtBoxInjectorCycle3.Enabled = checkBoxUseInjector3.Checked;
             numericUpDown_Vol_Inj3.Enabled = checkBoxUseInjector3.Checked;
             comboBoxSpeed3.Enabled = checkBoxUseInjector3.Checked;
+            bool bChanged = (Obj.UseInjector3 != checkBoxUseInjector3.Checked);
             Obj.UseInjector3 = checkBoxUseInjector3.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 this.CalculateRepeats();
         }
 
@@ -906,8 +914,9 @@ namespace Wizard
             txtBoxInjectorCycle4.Enabled = checkBoxUseInjector4.Checked;
             numericUpDown_Vol_Inj4.Enabled = checkBoxUseInjector4.Checked;
             comboBoxSpeed4.Enabled = checkBoxUseInjector4.Checked;
+            bool bChanged = (Obj.UseInjector4 != checkBoxUseInjector4.Checked);
             Obj.UseInjector4 = checkBoxUseInjector4.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 this.CalculateRepeats();
         }
 
