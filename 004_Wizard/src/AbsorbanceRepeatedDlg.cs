@@ -130,8 +130,18 @@ namespace Wizard
             this.mainPara = ((ParaLayer.ProtocolObj)this.obj).MainPara;
         }
 
+        private static bool IsNumber(string text)
+        {
+            double dValue;
+            return double.TryParse(text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Constants.OSCultureInfo, out dValue);
+        }
+
         private void CalculateRepeats()
         {
+            if (!IsNumber(txtBoxTotalTime.Text) || !IsNumber(txtBoxCountingTime.Text) || !IsNumber(txtBoxCycleTime.Text))
+            {
+                return;
+            }
             /* Total time */
             m_dTotalTime = obj.TotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Constants.OSCultureInfo);
 
@@ -315,6 +325,10 @@ namespace Wizard
 
             // meas filter
             string[] words = comboBoxMeasFilter.Text.Split(charSeparatorDash);
+            if (words.Length < 2)
+            {
+                return;
+            }
             // This relies on the name before " - Slot" having no dash of its own and on a
             // single-digit slot. Otherwise the indexes read the wrong part of the text.
             string[] words2 = words[1].Split(charSeparatorSpace);
@@ -398,7 +412,7 @@ namespace Wizard
                 m_dCycleTimeMin = m_dCycleTime;
                 
                 obj.MeasMode = 1;                                                    //  default "By well" 
-                obj.LampEnergy = 5000;
+                obj.LampEnergy = (Ident == 56550) ? (int)Math.Round(5000 * 100.0 / 65535.0) : 5000;
                 // decimal.Floor gives the same result as the Math.Floor form used elsewhere. With
                 // the 300 s default the result is floor(300 / minimum) + 1.
                 obj.Repeats = m_nRepeats = (int)(decimal.Floor(Convert.ToDecimal(obj.TotalTime / obj.CycleTime)) + 1);
