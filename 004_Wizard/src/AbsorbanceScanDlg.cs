@@ -138,6 +138,10 @@ namespace Wizard
             char[] delim ={ ' ' };
             //get the filter text and split it into an array based on '-'
             string[] substr = comboBoxMeasFilter.Text.Split(dash);
+            if (substr.Length < 2)
+            {
+                return;
+            }
 
             //get the slide/filter part of the array
             string[] str = (substr[1].Split(delim));
@@ -168,7 +172,7 @@ namespace Wizard
             {
                 obj.CountingTime = 0.1;
                 obj.MeasMode = 1u;
-                obj.LampEnergy = 5000;
+                obj.LampEnergy = (Ident == 56550) ? (int)Math.Round(5000d * 100d / 65535d) : 5000;
             }
             txtBoxCountingTime.Text = obj.CountingTime.ToString("f2", Utilities.Constants.OSCultureInfo);
             lblCountingTimeRange.Text = string.Format("({0} - {1} s)", TimeMin.ToString("f2", Utilities.Constants.OSCultureInfo), TimeMax.ToString());
