@@ -312,6 +312,10 @@ namespace Wizard
                     txtBoxLampEnergy.Enabled = !radioBtnFlash.Checked;
                     trackBarLampEnergy.Enabled = !radioBtnFlash.Checked;
                 }
+                else
+                {
+                    Obj.LampEnergy = 0; //auto
+                }
 
                 lblMeasStartWavelengthUnit.Text = String.Format("nm ({0} - {1} nm)",
                     ExcWavelengthHalogenMin.ToString(), (m_nExcEndWavelength - 1).ToString());
