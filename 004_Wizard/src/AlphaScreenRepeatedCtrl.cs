@@ -476,11 +476,12 @@ namespace Wizard
             numericUpDown_Vol_Inj1.Enabled = checkBoxUseInjector1.Checked;
             comboBoxSpeed1.Enabled = checkBoxUseInjector1.Checked;
 
+            bool bChanged = (Obj.UseInjector1 != checkBoxUseInjector1.Checked);
             Obj.UseInjector1 = checkBoxUseInjector1.Checked;
-            // UpdateControl calls these handlers with a plain object as sender, only to sync the
-            // enabled state. Only a real checkbox click recalculates repeats, so loading does not
-            // overwrite saved values.
-            if (sender.GetType() == typeof(CheckBox)) // QC-1334
+            // UpdateControl sets the checkboxes to the object's values and calls these handlers
+            // with a plain object as sender, only to sync the enabled state. Only a change of the
+            // object recalculates repeats, so loading does not overwrite saved values.
+            if (bChanged) // QC-1334
             {
                 CalculateRepeats();
             }
@@ -493,8 +494,9 @@ namespace Wizard
             numericUpDown_Vol_Inj2.Enabled = checkBoxUseInjector2.Checked;
             comboBoxSpeed2.Enabled = checkBoxUseInjector2.Checked;
 
+            bool bChanged = (Obj.UseInjector2 != checkBoxUseInjector2.Checked);
             Obj.UseInjector2 = checkBoxUseInjector2.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
             {
                 CalculateRepeats();
             }
@@ -507,8 +509,9 @@ namespace Wizard
             numericUpDown_Vol_Inj3.Enabled = checkBoxUseInjector3.Checked;
             comboBoxSpeed3.Enabled = checkBoxUseInjector3.Checked;
 
+            bool bChanged = (Obj.UseInjector3 != checkBoxUseInjector3.Checked);
             Obj.UseInjector3 = checkBoxUseInjector3.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
             {
                 CalculateRepeats();
             }
@@ -521,8 +524,9 @@ namespace Wizard
             numericUpDown_Vol_Inj4.Enabled = checkBoxUseInjector4.Checked;
             comboBoxSpeed4.Enabled = checkBoxUseInjector4.Checked;
 
+            bool bChanged = (Obj.UseInjector4 != checkBoxUseInjector4.Checked);
             Obj.UseInjector4 = checkBoxUseInjector4.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
             {
                 CalculateRepeats();
             }
