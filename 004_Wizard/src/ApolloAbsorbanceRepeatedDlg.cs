@@ -89,7 +89,7 @@ namespace Wizard
                 "Filter",
                 "1,595|2,492|3,450|4,0|5,0|6,405|",
                 sbFilter,
-                sbFilter.MaxCapacity,
+                sbFilter.Capacity,
                 "C:\\ProgramData\\ICE\\Apollo.ini");
             string sFilter = sbFilter.ToString();
             string[] filtertrenner = { "|" };
