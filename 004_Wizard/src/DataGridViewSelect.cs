@@ -205,6 +205,15 @@ namespace Wizard
                     DrawPie(graphics, InnerFrame, rcInnerWell, 270F, 90F, Ch4Brush);
                 }
             }
+
+            SelectFrame.Dispose();
+            InnerFrame.Dispose();
+            NoneSelectBrush.Dispose();
+            MeasBrush.Dispose();
+            Ch3Brush.Dispose();
+            Ch2Brush.Dispose();
+            Ch1Brush.Dispose();
+            Ch4Brush.Dispose();
         }
 
         /// <summary>
