@@ -87,11 +87,14 @@ namespace Wizard
                     nIndx = i;
                 }
             }
-            comboBoxInjector.SelectedIndex = nIndx;
+            if (comboBoxInjector.Items.Count > 0)
+            {
+                comboBoxInjector.SelectedIndex = nIndx;
+            }
 
             // Reads back the selected item, not obj.Injector, so when obj.Injector matches no
-            // listed injector the limits come from the first entry. An empty list throws here.
-            nVal = (int)comboBoxInjector.Items[nIndx];
+            // listed injector the limits come from the first entry. An empty list uses obj.Injector.
+            nVal = (comboBoxInjector.Items.Count > 0) ? (int)comboBoxInjector.Items[nIndx] : obj.Injector;
             str = string.Format("Vol{0}", nVal);
             int nMaxVol = Win32.GetPrivateProfileInt("Device32Nrm1", str, 100, IniPath);
             str = string.Format("MinVol{0}", nVal);
