@@ -537,7 +537,8 @@ namespace Wizard
             // then checks.
             Int32.TryParse(txtBoxHv.Text, out m_nHighVoltage);
             HighVoltage_Validated(txtBoxHv);
-            bs.ResetBindings(false);
+            // Unlike txtBoxHv2's handler this one does not reset the bindings: under Mono that crashes the
+            // dialog when OK is clicked while the range check holds the focus here.
         }
 
         /// <summary>
@@ -1975,6 +1976,7 @@ namespace Wizard
             txtBoxHv.TabIndex = 1;
             txtBoxHv.Text = "800";
             txtBoxHv.Watermark = null;
+            txtBoxHv.Validated += new EventHandler(txtBoxHv_Validated);
             // 
             // panel1
             // 
