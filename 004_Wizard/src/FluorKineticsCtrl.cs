@@ -289,18 +289,17 @@ namespace Wizard
                     }
                 }
                 // This runs after the fallbacks above. When a monochromator is present, the stored
-                // values replace the 450 / 15 fallback, even if they are below the minimum. The
-                // fallback only survives when there is neither a monochromator nor a filter PMT.
+                // values replace the 450 / 15 fallback only if they are not below the minimum.
                 if (Obj.Use == 1)
                 {
-                    if (HasExcMono)
+                    if (HasExcMono && Obj.ExcWavelength >= ExcWavelengthXenonMin)
                     {
                         ExcWavelength = Obj.ExcWavelength;
                         ExcSlitWidth = Obj.ExcSlitWidth;
                         ExcWavelength2 = Obj.ExcWavelength2;
                         ExcSlitWidth2 = Obj.ExcSlitWidth2;
                     }
-                    if(HasEmsMono)
+                    if(HasEmsMono && Obj.EmsWavelength >= ExcWavelengthXenonMin)
                     {
                         EmsWavelength = Obj.EmsWavelength;
                         EmsSlitWidth = Obj.EmsSlitWidth;
