@@ -301,14 +301,14 @@ namespace Wizard
                         }
                     }
 
-                    if (HasExcMono)
+                    if (HasExcMono && Obj.ExcWavelength >= ExcWavelengthXenonMin)
                     {
                         ExcWavelength = Obj.ExcWavelength;
                         ExcSlitWidth = Obj.ExcSlitWidth;
                         ExcWavelength2 = Obj.ExcWavelength2;
                         ExcSlitWidth2 = Obj.ExcSlitWidth2;
                     }
-                    if (HasEmsMono)
+                    if (HasEmsMono && Obj.EmsWavelength >= ExcWavelengthXenonMin)
                     {
                         EmsWavelength = Obj.EmsWavelength;
                         EmsSlitWidth = Obj.EmsSlitWidth;
@@ -640,6 +640,11 @@ namespace Wizard
                     MessageBox.Show(this, Resources.strMixingFilterSlides, this.Text);
                     ActiveControl = comboBoxExcFilter;
                     Cancel = true;
+                    if (!HasPercentHv)
+                    {
+                        // The panel keeps editing percent after a cancelled save.
+                        Obj.LampEnergy = (int)Math.Round(Obj.LampEnergy * 100d / 65535d);
+                    }
                 }
             }
 		}
@@ -723,11 +728,11 @@ namespace Wizard
         {
             if (radioBtnFlash.Checked)
             {
-                Obj.FlashLamp = 1;
-
                 // The manual lamp energy is kept before flash forces 100, so switching back to
                 // halogen restores it. The same field is also refreshed on load.
-                l_nLampEnergy = Obj.LampEnergy;
+                if (Obj.FlashLamp != 1)
+                    l_nLampEnergy = Obj.LampEnergy;
+                Obj.FlashLamp = 1;
                 Obj.LampEnergy = 100;
 
                 lblExcWavelengthUnit.Text = String.Format("nm ({0} - {1} nm)", ExcWavelengthXenonMin.ToString(), ExcWavelengthMax.ToString());
