@@ -309,6 +309,8 @@ namespace Wizard
                     MessageBox.Show(this, strInfo, Text);
                     ActiveControl = txtBoxTotalTime;
                     Cancel = true;
+                    if (HasPercentHv == false)
+                        Obj.LampEnergy = (int)Math.Round((double)Obj.LampEnergy * 100.0 / 65535.0);
                     return;
                 }
             }
@@ -434,9 +436,9 @@ namespace Wizard
         {
             if (radioBtnFlash.Checked)
             {
+                if (Obj.FlashLamp != 1)
+                    l_nLampEnergy = Obj.LampEnergy;
                 Obj.FlashLamp = 1;
-
-                l_nLampEnergy = Obj.LampEnergy;
 
                 Obj.LampEnergy = 100;
 
@@ -678,10 +680,11 @@ namespace Wizard
             numericUpDown_Vol_Inj1.Enabled = checkBoxUseInjector1.Checked;
             comboBoxSpeed1.Enabled = checkBoxUseInjector1.Checked;
 
+            bool bChanged = (Obj.UseInjector1 != checkBoxUseInjector1.Checked);
             Obj.UseInjector1 = checkBoxUseInjector1.Checked;
 
-            // Only a real click, whose sender is a CheckBox, triggers the recalculation.
-            if (sender.GetType() == typeof(CheckBox))
+            // Only a change of the object, as a click makes it, triggers the recalculation.
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -691,9 +694,10 @@ namespace Wizard
             numericUpDown_Vol_Inj2.Enabled = checkBoxUseInjector2.Checked;
             comboBoxSpeed2.Enabled = checkBoxUseInjector2.Checked;
 
+            bool bChanged = (Obj.UseInjector2 != checkBoxUseInjector2.Checked);
             Obj.UseInjector2 = checkBoxUseInjector2.Checked;
 
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -703,9 +707,10 @@ namespace Wizard
             numericUpDown_Vol_Inj3.Enabled = checkBoxUseInjector3.Checked;
             comboBoxSpeed3.Enabled = checkBoxUseInjector3.Checked;
 
+            bool bChanged = (Obj.UseInjector3 != checkBoxUseInjector3.Checked);
             Obj.UseInjector3 = checkBoxUseInjector3.Checked;
 
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -715,9 +720,10 @@ namespace Wizard
             numericUpDown_Vol_Inj4.Enabled = checkBoxUseInjector4.Checked;
             comboBoxSpeed4.Enabled = checkBoxUseInjector4.Checked;
 
+            bool bChanged = (Obj.UseInjector4 != checkBoxUseInjector4.Checked);
             Obj.UseInjector4 = checkBoxUseInjector4.Checked;
 
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
         
