@@ -1603,12 +1603,12 @@ namespace Wizard
                 }
                 if (Obj.Use == 1)
                 {
-                    if (HasExcMono)
+                    if (HasExcMono && Obj.ExcWavelength >= ExcWavelengthXenonMin)
                     {
                         ExcWavelength = Obj.ExcWavelength;
                         ExcSlitWidth = Obj.ExcSlitWidth;
                     }
-                    if (HasEmsMono)
+                    if (HasEmsMono && Obj.EmsWavelength >= ExcWavelengthXenonMin)
                     {
                         EmsWavelength = Obj.EmsWavelength;
                         EmsSlitWidth = Obj.EmsSlitWidth;
@@ -1935,7 +1935,8 @@ namespace Wizard
                 Obj.FlashLamp = 1;
                 // The halogen energy is kept so that switching back restores it. While the flash
                 // lamp is selected the energy is fixed at 100 and the energy inputs are disabled.
-                l_nLampEnergy = Obj.LampEnergy;
+                if (txtBoxLampEnergy.Enabled)
+                    l_nLampEnergy = Obj.LampEnergy;
                 Obj.LampEnergy = 100;
                 lblExcWavelengthUnit.Text = string.Format("nm ({0} - {1} nm)", ExcWavelengthXenonMin.ToString(), ExcWavelengthMax.ToString());
                 lblEmsWavelengthUnit.Text = string.Format("nm ({0} - {1} nm)", ExcWavelengthXenonMin.ToString(), ExcWavelengthMax.ToString());
