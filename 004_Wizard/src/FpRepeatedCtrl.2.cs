@@ -212,6 +212,7 @@ namespace Wizard
             }
             else
             {
+                int nLampEnergyPercent = ((ParaLayer.FpRepeatedObj)Obj).LampEnergy;
                 if (!HasPercentHv)
                 {
                     // The lamp energy is entered in percent but saved on a 0 to 65535 scale unless
@@ -282,6 +283,7 @@ namespace Wizard
                     string str = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
                     MessageBox.Show(this, str, Text);
                     ActiveControl = this.txtBoxTotalTime;
+                    ((ParaLayer.FpRepeatedObj)Obj).LampEnergy = nLampEnergyPercent;
                     Cancel = true;
                     return;
                 }
@@ -548,6 +550,7 @@ namespace Wizard
             txtBoxInjectorCycle1.Enabled = checkBoxUseInjector1.Checked;
             numericUpDown_Vol_Inj1.Enabled = checkBoxUseInjector1.Checked;
             comboBoxSpeed1.Enabled = checkBoxUseInjector1.Checked;
+            bool bChanged = (Obj.UseInjector1 != checkBoxUseInjector1.Checked);
             if (this.Ident == 56600)
             {
                 Obj.UseInjector1 = checkBoxUseInjector1.Checked == true;
@@ -556,9 +559,7 @@ namespace Wizard
             {
                 Obj.UseInjector1 = this.checkBoxUseInjector1.Checked == true;
             }
-            // A comparison on the exact runtime type means an event from a subclass of CheckBox
-            // would also skip the recalculation.
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -567,6 +568,7 @@ namespace Wizard
             txtBoxInjectorCycle2.Enabled = checkBoxUseInjector2.Checked;
             numericUpDown_Vol_Inj2.Enabled = checkBoxUseInjector2.Checked;
             comboBoxSpeed2.Enabled = checkBoxUseInjector2.Checked;
+            bool bChanged = (Obj.UseInjector2 != checkBoxUseInjector2.Checked);
             if (this.Ident == 56600)
             {
                 Obj.UseInjector2 = checkBoxUseInjector2.Checked == true;
@@ -575,7 +577,7 @@ namespace Wizard
             {
                 Obj.UseInjector2 = this.checkBoxUseInjector2.Checked == true;
             }
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -584,6 +586,7 @@ namespace Wizard
             txtBoxInjectorCycle3.Enabled = checkBoxUseInjector3.Checked;
             numericUpDown_Vol_Inj3.Enabled = checkBoxUseInjector3.Checked;
             comboBoxSpeed3.Enabled = checkBoxUseInjector3.Checked;
+            bool bChanged = (Obj.UseInjector3 != checkBoxUseInjector3.Checked);
             if (this.Ident == 56600)
             {
                 Obj.UseInjector3 = checkBoxUseInjector3.Checked == true;
@@ -592,7 +595,7 @@ namespace Wizard
             {
                 Obj.UseInjector3 = this.checkBoxUseInjector3.Checked == true;
             }
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -601,6 +604,7 @@ namespace Wizard
             txtBoxInjectorCycle4.Enabled = checkBoxUseInjector4.Checked;
             numericUpDown_Vol_Inj4.Enabled = checkBoxUseInjector4.Checked;
             comboBoxSpeed4.Enabled = checkBoxUseInjector4.Checked;
+            bool bChanged = (Obj.UseInjector4 != checkBoxUseInjector4.Checked);
             if (this.Ident == 56600)
             {
                 Obj.UseInjector4 = checkBoxUseInjector4.Checked == true;
@@ -609,7 +613,7 @@ namespace Wizard
             {
                 Obj.UseInjector4 = this.checkBoxUseInjector4.Checked == true;
             }
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
