@@ -229,8 +229,12 @@ namespace Wizard
 
 			TmpParameters.KeepPlate =  Convert.ToUInt16(checkBoxKeepPlate.Checked);
 			TmpParameters.TempStat = Convert.ToUInt16(checkBoxTemperature.Checked);
-			// Throws if the text cannot be read as a number in the OS culture.
-			TmpParameters.TempValue = Convert.ToSingle(txtBoxTemperature.Text, Constants.OSCultureInfo);
+			// If the text cannot be read as a number in the OS culture, TempValue keeps its earlier value.
+			float fTempValue;
+			if (Single.TryParse(txtBoxTemperature.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Constants.OSCultureInfo, out fTempValue))
+			{
+				TmpParameters.TempValue = fTempValue;
+			}
 			TmpParameters.Robot = Convert.ToUInt16(checkBoxRobot.Checked);
 
 			TmpParameters.Barcode = Convert.ToUInt16(checkBoxBarcode.Checked);
