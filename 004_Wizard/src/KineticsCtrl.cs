@@ -1541,7 +1541,6 @@ namespace Wizard
             // 
             // panelHv
             // 
-            this.panelHv.Controls.Add(this.panelSensitivity);
             this.panelHv.Controls.Add(this.lblHv);
             this.panelHv.Controls.Add(this.lblHvRange);
             this.panelHv.Controls.Add(this.txtBoxHv);
@@ -1556,7 +1555,7 @@ namespace Wizard
             this.panelSensitivity.Controls.Add(this.lblSensitivity);
             this.panelSensitivity.Controls.Add(this.radioBtnMedium);
             this.panelSensitivity.Controls.Add(this.radioBtnLow);
-            this.panelSensitivity.Location = new System.Drawing.Point(0, 0);
+            this.panelSensitivity.Location = new System.Drawing.Point(0, 317);
             this.panelSensitivity.Name = "panelSensitivity";
             this.panelSensitivity.Size = new System.Drawing.Size(490, 39);
             this.panelSensitivity.TabIndex = 19;
@@ -1743,6 +1742,7 @@ namespace Wizard
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(239)))), ((int)(((byte)(244)))), ((int)(((byte)(249)))));
             this.Controls.Add(this.panelAperture);
             this.Controls.Add(this.panelFilters2);
+            this.Controls.Add(this.panelSensitivity);
             this.Controls.Add(this.panelHv);
             this.Controls.Add(this.panelCounter);
             this.Controls.Add(this.txtBoxDelayBefore);
