@@ -1476,7 +1476,7 @@ namespace Wizard
             panelHv.Controls.Add(lblHv);
             panelHv.Controls.Add(lblHvRange);
             panelHv.Controls.Add(txtBoxHv);
-            panelHv.Location = new System.Drawing.Point(0, 0);
+            panelHv.Location = new System.Drawing.Point(0, 179);
             panelHv.Name = "panelHv";
             panelHv.Size = new System.Drawing.Size(475, 46);
             panelHv.TabIndex = 8;
@@ -1525,7 +1525,6 @@ namespace Wizard
             panelSensitivity.Controls.Add(lblSensitivity);
             panelSensitivity.Controls.Add(radioBtnMedium);
             panelSensitivity.Controls.Add(radioBtnLow);
-            panelSensitivity.Controls.Add(panelHv);
             panelSensitivity.Location = new System.Drawing.Point(0, 179);
             panelSensitivity.Name = "panelSensitivity";
             panelSensitivity.Size = new System.Drawing.Size(475, 46);
@@ -1585,6 +1584,7 @@ namespace Wizard
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             BackColor = System.Drawing.Color.FromArgb(239, 244, 249);
             Controls.Add(panelSensitivity);
+            Controls.Add(panelHv);
             Controls.Add(panelCounter);
             Controls.Add(panelAperture);
             Controls.Add(txtBoxDelayBefore);
