@@ -1228,11 +1228,11 @@ namespace Wizard
 					}
 					else
 					{
-						// Device 15 with a repeated operation forces plate repeats to 1 in the
-						// local para.
+						// Device 15 with a repeated operation forces plate repeats to 1 and
+						// stores it in mainPara.
 						if (m_nActiveDevice == 15 & bHasRepeated)
 						{
-							para.PlateRepeats = 1;
+							mainPara.Para.PlateRepeats = 1;
 						}
 						// Raw Data goes to the DLA type page only in the two-label case that sets
 						// Calculate; any other case goes to export. Immunoassay goes to curve
@@ -1537,6 +1537,10 @@ namespace Wizard
 							return;
 						}
 						TreeNode draggedNode = (TreeNode)e.Data.GetData("System.Windows.Forms.TreeNode");
+						if (draggedNode.Parent != destinationNode.Parent)
+						{
+							return;
+						}
 						bool isExpanded = draggedNode.IsExpanded;
 						Console.WriteLine("DestinationNode.Index {0}", destinationNode.Index);
 						Console.WriteLine("NewNode.Index {0}", draggedNode.Index);
@@ -1622,6 +1626,10 @@ namespace Wizard
 			if (e.Data.GetDataPresent("System.Windows.Forms.TreeNode", false))
 			{
 				TreeNode treeNode = (TreeNode)e.Data.GetData("System.Windows.Forms.TreeNode");
+				if (treeNode.Parent != tvOperations.Nodes[0])
+				{
+					return;
+				}
 				m_MeasOperations.RemoveAt(treeNode.Index);
 				treeNode.Remove();
 				RefreshMeasSequence();
@@ -2013,6 +2021,7 @@ namespace Wizard
 		{
 			checked
 			{
+				m_bIsNodeCheckClicked = false;
 				tvMeasSequence.Nodes[0].Nodes.Clear();
 				List<NodeContent> nodeContents = (List<NodeContent>)tvMeasSequence.Tag;
 				for (int i = 0; i < nodeContents.Count; i++)
@@ -2064,6 +2073,7 @@ namespace Wizard
 						}
 					}
 				}
+				m_bIsNodeCheckClicked = true;
 			}
 		}
 
@@ -2185,7 +2195,7 @@ namespace Wizard
 					}
 					break;
 				case "Dispense":
-					if (IsDispenseAllowed)
+					if (IsAddDispenseAllowed)
 					{
 						ParaLayer.DispenseObj dispenseObj = new ParaLayer.DispenseObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_DISPENSE, mainPara);
 						dispenseObj.MeasOperations = m_MeasOperations;
@@ -2806,7 +2816,7 @@ namespace Wizard
 						{
 						case "Endpoint":
 						case "Label":
-							if (IsAddLabelAllowed && HasFluorescencePolarisation)
+							if (IsAddFluoroPolAllowed && HasFluorescencePolarisation)
 							{
 								ParaLayer.FpLabelObj fpLabelObj = new ParaLayer.FpLabelObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_POL, mainPara);
 								fpLabelObj.MeasOperations = m_MeasOperations;
@@ -2821,7 +2831,7 @@ namespace Wizard
 							}
 							break;
 						case "Kinetic":
-							if (IsAddKineticsAllowed && HasFluorescencePolarisation)
+							if (IsAddFluoroPolAllowed && IsAddKineticsAllowed && HasFluorescencePolarisation)
 							{
 								ParaLayer.FpKineticsExObj fpKineticsExObj = new ParaLayer.FpKineticsExObj(e.Node.Tag.ToString(), ParaLayer.OperationTypes.MOT_FLUORO_POL_KINETIC, mainPara);
 								fpKineticsExObj.MeasOperations = m_MeasOperations;
