@@ -560,10 +560,11 @@ namespace Wizard
             txtBoxInjectorCycle1.Enabled = checkBoxUseInjector1.Checked;
             numericUpDown_Vol_Inj1.Enabled = checkBoxUseInjector1.Checked;
             comboBoxSpeed1.Enabled = checkBoxUseInjector1.Checked;
+            bool bChanged = (Obj.UseInjector1 != checkBoxUseInjector1.Checked);
             Obj.UseInjector1 = checkBoxUseInjector1.Checked;
-            // Only a real click recomputes repeats. Calls made from UpdateControl pass a plain
-            // object, so they just sync the enabled state.
-            if (sender.GetType() == typeof(CheckBox))
+            // Only a click that changes the object recomputes repeats. UpdateControl sets the boxes
+            // to the object's values, and its calls pass a plain object, so they just sync the enabled state.
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -572,8 +573,9 @@ namespace Wizard
             txtBoxInjectorCycle2.Enabled = checkBoxUseInjector2.Checked;
             numericUpDown_Vol_Inj2.Enabled = checkBoxUseInjector2.Checked;
             comboBoxSpeed2.Enabled = checkBoxUseInjector2.Checked;
+            bool bChanged = (Obj.UseInjector2 != checkBoxUseInjector2.Checked);
             Obj.UseInjector2 = checkBoxUseInjector2.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -582,8 +584,9 @@ namespace Wizard
             txtBoxInjectorCycle3.Enabled = checkBoxUseInjector3.Checked;
             numericUpDown_Vol_Inj3.Enabled = checkBoxUseInjector3.Checked;
             comboBoxSpeed3.Enabled = checkBoxUseInjector3.Checked;
+            bool bChanged = (Obj.UseInjector3 != checkBoxUseInjector3.Checked);
             Obj.UseInjector3 = checkBoxUseInjector3.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
@@ -592,8 +595,9 @@ namespace Wizard
             txtBoxInjectorCycle4.Enabled = checkBoxUseInjector4.Checked;
             numericUpDown_Vol_Inj4.Enabled = checkBoxUseInjector4.Checked;
             comboBoxSpeed4.Enabled = checkBoxUseInjector4.Checked;
+            bool bChanged = (Obj.UseInjector4 != checkBoxUseInjector4.Checked);
             Obj.UseInjector4 = checkBoxUseInjector4.Checked;
-            if (sender.GetType() == typeof(CheckBox))
+            if (bChanged)
                 CalculateRepeats();
         }
 
