@@ -155,7 +155,13 @@ namespace Wizard
 
 		protected virtual void btnOk_Click(object sender, EventArgs e)
 		{
-			obj.Duration = Convert.ToDouble(txtBoxDuration.Text, Constants.OSCultureInfo);
+			double duration, diameter;
+			if (!double.TryParse(txtBoxDuration.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out duration) || !double.TryParse(txtBoxDiameter.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out diameter))
+			{
+				base.DialogResult = DialogResult.None;
+				return;
+			}
+			obj.Duration = duration;
 			if (radioButtonSlow.Checked)
 			{
 				obj.Speed = 1;
@@ -168,7 +174,7 @@ namespace Wizard
 			{
 				obj.Speed = 3;
 			}
-			obj.Diameter = Convert.ToDouble(txtBoxDiameter.Text, Constants.OSCultureInfo);
+			obj.Diameter = diameter;
 			if (radioButtonLinear.Checked)
 			{
 				obj.Type = 0;
