@@ -335,12 +335,12 @@ namespace Wizard
           }
         }
 
-        // This runs after the fallbacks above, so on a monochromator device the saved wavelengths
-        // and slit widths overwrite the defaults just set. The defaults remain only where that
-        // side has no monochromator.
+        // This runs after the fallbacks above; on a monochromator device the saved wavelengths
+        // and slit widths are taken only when the saved wavelength is not below the Xenon minimum.
+        // Otherwise the defaults just set remain.
         if (Obj.Use == 1)
         {
-          if (this.HasExcMono)
+          if (this.HasExcMono && Obj.ExcWavelength >= ExcWavelengthXenonMin)
           {
             this.ExcWavelength = Obj.ExcWavelength;
             this.ExcSlitWidth = Obj.ExcSlitWidth;
@@ -348,7 +348,7 @@ namespace Wizard
             this.ExcSlitWidth2 = Obj.ExcSlitWidth2;
           }
 
-          if (this.HasEmsMono)
+          if (this.HasEmsMono && Obj.EmsWavelength >= ExcWavelengthXenonMin)
           {
             this.EmsWavelength = Obj.EmsWavelength;
             this.EmsSlitWidth = Obj.EmsSlitWidth;
