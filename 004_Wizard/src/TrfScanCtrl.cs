@@ -218,12 +218,12 @@ namespace Wizard
                 // monochromator for. The filter side keeps its slide and filter.
                 if (Obj.Use == 1)
                 {
-                    if (HasExcMono)
+                    if (HasExcMono && this.Obj.ExcWavelength >= ExcWavelengthXenonMin)
                     {
                         ExcWavelength = this.Obj.ExcWavelength;
                         ExcSlitWidth = this.Obj.ExcSlitWidth;
                     }
-                    if (HasEmsMono)
+                    if (HasEmsMono && this.Obj.EmsWavelength >= ExcWavelengthXenonMin)
                     {
                         EmsWavelength = this.Obj.EmsWavelength;
                         EmsSlitWidth = this.Obj.EmsSlitWidth;
