@@ -1068,6 +1068,11 @@ namespace Wizard
             0,
             0,
             0});
+            this.numUpDownEmsIncrement.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.numUpDownEmsIncrement.Name = "numUpDownEmsIncrement";
             this.numUpDownEmsIncrement.Size = new System.Drawing.Size(117, 20);
             this.numUpDownEmsIncrement.TabIndex = 9;
@@ -1291,6 +1296,11 @@ namespace Wizard
             this.numUpDownExcIncrement.Location = new System.Drawing.Point(145, 103);
             this.numUpDownExcIncrement.Maximum = new decimal(new int[] {
             999,
+            0,
+            0,
+            0});
+            this.numUpDownExcIncrement.Minimum = new decimal(new int[] {
+            1,
             0,
             0,
             0});
