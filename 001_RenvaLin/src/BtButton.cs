@@ -140,6 +140,7 @@ namespace RenvaLin
             // Disabled wins over hover, so a disabled button is always filled with DisabledColor.
             var brush = Enabled ? new SolidBrush(Hover ? FlatAppearance.MouseOverBackColor : BackColor) : new SolidBrush(DisabledColor);
             graphics.FillRectangle(brush, ClientRectangle);
+            brush.Dispose();
         }
 
         /// <summary>
@@ -277,6 +278,7 @@ namespace RenvaLin
                 // covers pixels 1..98 by 1..28, leaving one pixel free on every side.
                 var rectangle = new Rectangle(1, 1, Size.Width - 2 - FocusedBorderWidth, Size.Height - 2 - FocusedBorderWidth);
                 graphics.DrawRectangle(pen, rectangle);
+                pen.Dispose();
             }
         }
 
