@@ -59,7 +59,8 @@ namespace RenvaLin
         private void DefaultCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             // Clear cell
-            e.Graphics.FillRectangle(new SolidBrush(BackgroundColor), e.CellBounds);
+            using (var backBrush = new SolidBrush(BackgroundColor))
+                e.Graphics.FillRectangle(backBrush, e.CellBounds);
 
             // Cell area without margin
             var innerArea = e.CellBounds;
@@ -81,6 +82,7 @@ namespace RenvaLin
             }
 
             e.Graphics.FillRectangle(cellColor, innerArea);
+            cellColor.Dispose();
 
             // Print text for header row and header column
             if (e.ColumnIndex < 0 || e.RowIndex < 0)
@@ -90,12 +92,14 @@ namespace RenvaLin
                     var strFormat = new StringFormat();
                     strFormat.Alignment = StringAlignment.Center;
                     strFormat.LineAlignment = StringAlignment.Center;
+                    var foreBrush = new SolidBrush(e.CellStyle.ForeColor);
 
                     e.Graphics.DrawString((string)e.FormattedValue,
                         e.CellStyle.Font,
-                        new SolidBrush(e.CellStyle.ForeColor),
+                        foreBrush,
                         innerArea,
                         strFormat);
+                    foreBrush.Dispose();
                 }
             }
             else
