@@ -72,10 +72,12 @@ namespace RenvaLin
                 ? new SolidBrush(BackColor)
                 : new SolidBrush(DisabledColor);
             e.Graphics.FillRectangle(backColor, ClientRectangle);
+            backColor.Dispose();
 
             // Draw group box caption
-            e.Graphics.DrawString(grpBox.Text, grpBox.Font, new SolidBrush(ForeColor),
-                _captionOffset.Width, _captionOffset.Height);
+            using (var foreBrush = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(grpBox.Text, grpBox.Font, foreBrush,
+                    _captionOffset.Width, _captionOffset.Height);
         }
 
 
