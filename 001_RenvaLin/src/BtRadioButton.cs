@@ -63,15 +63,18 @@ namespace RenvaLin
             );
 
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
-            e.Graphics.FillEllipse(new SolidBrush(Enabled ? _boxColor : _disabledBoxColor), box);
-            e.Graphics.DrawEllipse(new Pen(_over ? _boxMouseOverColor : _boxFrameColor, 1f), box);
+            using (var brush = new SolidBrush(Enabled ? _boxColor : _disabledBoxColor))
+                e.Graphics.FillEllipse(brush, box);
+            using (var pen = new Pen(_over ? _boxMouseOverColor : _boxFrameColor, 1f))
+                e.Graphics.DrawEllipse(pen, box);
 
             if (Checked)
             {
                 // The dot is inset 5 pixels on each side, like the check image of BtCheckBox.
                 var offset = 5;
                 Rectangle dot = new Rectangle(box.X + offset, box.Y + offset, box.Width - 2 * offset, box.Height - 2 * offset);
-                e.Graphics.FillEllipse(new SolidBrush(Enabled ? _dotColor : _disabledTextColor), dot);
+                using (var brush = new SolidBrush(Enabled ? _dotColor : _disabledTextColor))
+                    e.Graphics.FillEllipse(brush, dot);
             }
 
             Point textLocation = new Point(box.Width + Padding.Left, (ClientRectangle.Height - textSize.Height) / 2);
