@@ -126,7 +126,8 @@ namespace RenvaLin
         protected override void OnPaint(PaintEventArgs e)
         {
             var gfx = e.Graphics;
-            gfx.FillRectangle(new SolidBrush(BackgroundColor), e.ClipRectangle);
+            using (var brush = new SolidBrush(BackgroundColor))
+                gfx.FillRectangle(brush, e.ClipRectangle);
 
             for (var i = 0; i < TabCount; i++)
             {
@@ -184,6 +185,8 @@ namespace RenvaLin
             if (id == 0)
                 inflated.X -= TabLeftOffset;
             g.DrawString(TabPages[id].Text, Font, txtBrush, inflated, sf);
+            colBrush.Dispose();
+            txtBrush.Dispose();
         }
 
         protected override void OnMouseHover(EventArgs e)
