@@ -117,6 +117,8 @@ namespace RenvaLin
 			Brush brush = (e.State & TreeNodeStates.Focused) != 0 ? SystemBrushes.HotTrack : new SolidBrush(ForeColor);
 			if (!e.Node.Checked && _useCheckedStateForDisabled)
 			{
+				if (brush != SystemBrushes.HotTrack)
+					brush.Dispose();
 				brush = new SolidBrush(_disabledColor);
 			}
 			Font font = e.Node.NodeFont ?? Font;
@@ -124,6 +126,8 @@ namespace RenvaLin
 			// measured with the control font.
 			var fRec = new Rectangle(e.Node.Bounds.X, e.Node.Bounds.Y, e.Node.Bounds.Width + 50, e.Node.Bounds.Height);
 			e.Graphics.DrawString(e.Node.Text, font, brush, fRec);
+			if (brush != SystemBrushes.HotTrack)
+				brush.Dispose();
 		   
 		}
 
@@ -184,6 +188,7 @@ namespace RenvaLin
 
 				DrawSubtreeLines(g, subnode);
 			}
+			pen.Dispose();
 		}
 
 		private void DrawIcon(Graphics g, TreeNode node, IconInfo info)
