@@ -69,6 +69,48 @@ namespace Wizard.Tests
             }
         }
 
+        // A repaint of part of a control (another window uncovering it) paints that part as a
+        // repaint of the whole control does: the lower half of a check box, the left half of a
+        // combo box.
+        [Fact]
+        public void PartialRepaintPaintsLikeWholeRepaint()
+        {
+            using (var form = new Form { ClientSize = new Size(300, 100) })
+            {
+                var check = new BtCheckBox { Text = "Check", Location = new Point(5, 5), Size = new Size(120, 30), Checked = true };
+                var combo = new BtComboBox { Location = new Point(150, 5), Size = new Size(120, 24), DropDownStyle = ComboBoxStyle.DropDownList };
+                combo.Items.Add("Costar 96 clear");
+                combo.SelectedIndex = 0;
+                form.Controls.AddRange(new Control[] { check, combo });
+                form.Show();
+                Application.DoEvents();
+
+                var lower = new Rectangle(0, 15, 120, 15);
+                Assert.Equal(Painted(check, check.ClientRectangle, lower), Painted(check, lower, lower));
+                var left = new Rectangle(0, 0, 60, combo.ClientSize.Height);
+                Assert.Equal(Painted(combo, combo.ClientRectangle, left), Painted(combo, left, left));
+            }
+        }
+
+        // The pixels of area after the control's OnPaint over the clip rectangle.
+        private static string Painted(Control control, Rectangle clip, Rectangle area)
+        {
+            using (var bmp = new Bitmap(control.ClientSize.Width, control.ClientSize.Height))
+            {
+                using (var g = Graphics.FromImage(bmp))
+                {
+                    g.SetClip(clip);
+                    typeof(Control).GetMethod("OnPaint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(control, new object[] { new PaintEventArgs(g, clip) });
+                }
+                var sb = new System.Text.StringBuilder();
+                for (int x = area.Left; x < area.Right; x++)
+                    for (int y = area.Top; y < area.Bottom; y++)
+                        sb.Append(bmp.GetPixel(x, y).ToArgb()).Append(',');
+                return sb.ToString();
+            }
+        }
+
         private static string Pixels(Control control)
         {
             using (var bmp = new Bitmap(control.Width, control.Height))

@@ -84,6 +84,25 @@ namespace Wizard.Tests
             }
         }
 
+        // A plate record without the Apollo field (15 fields, as UpdateIni writes them) is not for
+        // Apollo, also when it follows one that is.
+        [Fact]
+        public void PlateWithoutApolloFieldIsNotForApollo()
+        {
+            string ini = WriteIni("[Plates]\r\nType0=0,Selrelix 96,14.38,11.24,9,9,13.5,12,8,1,1,1,1,14.4,1,1\r\n" +
+                                  "Type1=1,Costar 24 3524,17.55,13.75,19.3,19.3,19.3,6,4,0,1,1,1,19.7,1\r\n");
+            try
+            {
+                var plates = new Plates();
+                Assert.True(plates.IsUsedWithApollo(0));
+                Assert.False(plates.IsUsedWithApollo(1));
+            }
+            finally
+            {
+                Clean(ini);
+            }
+        }
+
         [Fact]
         public void EmptyCataloguesGiveNoFilterAndNoSlide()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Utilities;
 using Xunit;
@@ -29,6 +30,39 @@ namespace Wizard.Tests
                 Assert.Equal("", AppConfiguration.Read("applicationSettings", "NoSuchSetting"));
                 Assert.Equal(ApplicationLevel.Immunoassay, AppConfiguration.GetApplicationLevel());
             });
+        }
+
+        // A device whose options allow well scanning (IsWellScanAllowed 1) is offered it.
+        [Fact]
+        public void DeviceOptionsAllowWellScanningWhereTheDeviceDoes()
+        {
+            using (PagesDriver.DeviceOptions(new[] { "Device32Nrm" + Constants.ActiveDevice }, "IsWellScanAllowed"))
+            {
+                DeviceOptions.Init(Constants.ActiveDevice, Constants.DeviceNames[Constants.ActiveDevice]);
+                Assert.False(DeviceOptions.IsWellScanNotAllowed);
+            }
+        }
+
+        // A protocol that cannot be written (its folder is gone) is not taken as saved: the user is
+        // told, and the caller goes on.
+        [Fact]
+        public void FailedProtocolSaveIsReported()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "my.prot");
+            Form shown = null;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    shown = shown ?? Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                    if (shown != null)
+                        shown.Close();
+                };
+                timer.Start();
+                SerializationHelper.FileSerializeAlways("protocol", file);
+            }
+            Assert.NotNull(shown);
+            Assert.False(File.Exists(file));
         }
 
         // The start dialog takes a lot number and a comment; OK and Cancel close it with their result.
