@@ -349,16 +349,14 @@ namespace ParaLayer
         {
             get
             {
-                // The level ranges are ≤300 low, 501–750 medium and 751–1000 high. Values from 301
-                // to 500 and above 1000 match no level.
-                return (this.protocol.dwVal[20] <= 300);
+                // The level ranges are ≤500 low, 501–750 medium and 751–1000 high. Values above
+                // 1000 match no level.
+                return (this.protocol.dwVal[20] <= 500);
             }
             set
             {
                 // Setting true writes the preset for that level, and false leaves the value
-                // unchanged. The preset 500 falls outside the Low getter's range, so Low reads
-                // false right after being set to true. Medium's 700 and High's 850 do fall in
-                // their ranges.
+                // unchanged. Each preset (500, 700, 850) falls in its own level's range.
                 this.protocol.dwVal[20] = Convert.ToUInt32(value ? 500 : this.protocol.dwVal[20]);
             }
         }
