@@ -530,9 +530,9 @@ namespace ParaLayer
 			}
 			set
 			{
-				// True rewrites the word from the current Use and FlashLamp, so it does not by
-				// itself make Use non-zero.
-				protocol.dwVal[nUse] = value ? (uint)BitHelper.MakeDword((short)Use, (short)FlashLamp) : protocol.dwVal[nUse];
+				// True writes 1 to Use when it is 0 (filters) and keeps any non-zero Use and the
+				// FlashLamp.
+				protocol.dwVal[nUse] = value ? (uint)BitHelper.MakeDword((short)(Use > 0 ? Use : 1), (short)FlashLamp) : protocol.dwVal[nUse];
 			}
 		}
 
