@@ -261,9 +261,9 @@ namespace ParaLayer
 		public bool Mono
 		{
 			get { return(0 < BitHelper.LoWord((int)protocol.dwVal[nUse])); }
-			// Setting true rewrites the slot from its own low word and the current FlashLamp, so
-			// only the high word can change.
-			set{ protocol.dwVal[nUse] = (value) ? (UInt32) BitHelper.MakeDword((Int16)Use, (Int16)FlashLamp) : protocol.dwVal[nUse]; }
+			// Setting true writes 1 to the low word when it is 0 (filters) and keeps any nonzero
+			// low word and the current FlashLamp.
+			set{ protocol.dwVal[nUse] = (value) ? (UInt32) BitHelper.MakeDword((Int16)(Use > 0 ? Use : 1), (Int16)FlashLamp) : protocol.dwVal[nUse]; }
 		}
 
 		public int EmiOpt
