@@ -116,7 +116,7 @@ namespace ParaLayer
             get {
                 return BitHelper.HiWord((int)protocol.dwVal[nUse]) != 0; // Not Use parameters
             }
-            set { protocol.dwVal[nUse] = (value) ? (uint)BitHelper.MakeDword((short)Flashes, (short)Use) : protocol.dwVal[nUse]; }
+            set { protocol.dwVal[nUse] = (value) ? (uint)BitHelper.MakeDword((short)Flashes, (short)(Use > 0 ? Use : 1)) : protocol.dwVal[nUse]; }
         }
 
         //
