@@ -103,7 +103,7 @@ namespace ParaLayer
         public bool Mono
         {
             get { return (Use != 0); }
-            set { protocol.dwVal[nUse] = (value) ? (uint)BitHelper.MakeDword((short)Flashes, (short)Use) : protocol.dwVal[nUse]; }
+            set { protocol.dwVal[nUse] = (value) ? (uint)BitHelper.MakeDword((short)Flashes, (short)(Use > 0 ? Use : 1)) : protocol.dwVal[nUse]; }
         }
         /// <summary>
         /// Slot 18 packs the shake type in the low word and the excitation aperture in the high
