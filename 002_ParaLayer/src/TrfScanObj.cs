@@ -128,9 +128,9 @@ namespace ParaLayer
         {
             // Mono is true for any nonzero Use code, such as 1, 3 or 4.
             get { return BitHelper.HiWord((int)protocol.dwVal[nUse]) != 0; }
-            // Assigning true rewrites the slot with its current Flashes and Use, so it changes
-            // nothing; the Use code is chosen through Use.
-            set { protocol.dwVal[nUse] = value ? (uint)BitHelper.MakeDword((short)Flashes, (short)Use) : protocol.dwVal[nUse]; }
+            // Assigning true writes Use code 1 when the code is 0 (filters) and keeps Flashes and
+            // any nonzero code; the mixed codes are chosen through Use.
+            set { protocol.dwVal[nUse] = value ? (uint)BitHelper.MakeDword((short)Flashes, (short)(Use > 0 ? Use : 1)) : protocol.dwVal[nUse]; }
         }
 
         /// <summary>
