@@ -152,6 +152,95 @@ namespace Wizard.Tests
             }
         }
 
+        // An alphascreen spectral scan counts as a spectral scan, as the other spectral scans do.
+        [Fact]
+        public void CopyProtocolsCountsAnAlphascreenSpectralScan()
+        {
+            var mainPara = new MainPara();
+            mainPara.Para.Protocol[0] = Step(1, OperationTypes.MOT_ALPHASCREEN_SPECTRAL_SCAN, "Alpha 1");
+
+            var ops = new MeasOperations();
+            using (var tv = new TreeView())
+            {
+                tv.Nodes.Add("Method");
+                ops.CopyProtocols(null, tv, mainPara);
+            }
+
+            Assert.IsType<AlphascreenSpectralScanObj>(ops[0]);
+            Assert.Equal(new[] { 1, 1, 1 }, new[] { ops.SpectralScans, ops.Scans, ops.Labels });
+        }
+
+        // The dialogs' Low radio button writes Low = true, which stores the 500 V the dialogs name as low.
+        [Theory]
+        [InlineData("LabelObj", OperationTypes.MOT_LABEL)]
+        [InlineData("LumiScanObj", OperationTypes.MOT_SCANNING)]
+        [InlineData("RepeatedObj", OperationTypes.MOT_REPEATED)]
+        [InlineData("ExtKineticsObj", OperationTypes.MOT_KINETIC)]
+        [InlineData("AlphascreenObj", OperationTypes.MOT_ALPHASCREEN)]
+        [InlineData("AlphascreenKineticsObj", OperationTypes.MOT_ALPHASCREEN_KINETIC)]
+        public void LowSensitivityReadsBackAsLow(string objType, OperationTypes type)
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, new MainPara());
+            Set(obj, "HV", 700);
+            Set(obj, "Low", true);
+
+            Assert.Equal(500, Get(obj, "HV"));
+            Assert.Equal(new object[] { true, false, false }, new[] { Get(obj, "Low"), Get(obj, "Medium"), Get(obj, "High") });
+        }
+
+        // The Mono radio button writes Mono = true: from filters (Use 0) it selects the
+        // monochromator; a mixed path (here 4, excitation mono with emission filter) stays.
+        [Theory]
+        [InlineData("FluoroLabelObj", OperationTypes.MOT_FLUORO_LABEL)]
+        [InlineData("FluoroRepeatedObj", OperationTypes.MOT_FLUORO_REPEATED)]
+        [InlineData("FluoroScanObj", OperationTypes.MOT_FLUORO_SCANNING)]
+        [InlineData("ExtFluoroKineticsObj", OperationTypes.MOT_FLUORO_KINETIC)]
+        [InlineData("FluoroSpectralScanObj", OperationTypes.MOT_FLUORO_SPECTRAL_SCAN)]
+        [InlineData("TrfLabelObj", OperationTypes.MOT_TRFLUORO_LABEL)]
+        [InlineData("TrfKineticsObj", OperationTypes.MOT_TRFLUORO_KINETIC)]
+        [InlineData("TrfScanObj", OperationTypes.MOT_TRFLUORO_SCANNING)]
+        public void MonoSelectsTheMonochromatorAndKeepsAMixedPath(string objType, OperationTypes type)
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, new MainPara());
+            Set(obj, "Mono", true);
+            Assert.Equal(1, Convert.ToInt32(Get(obj, "Use")));
+            Assert.Equal(true, Get(obj, "Mono"));
+
+            Set(obj, "Use", Convert.ChangeType(4, Get(obj, "Use").GetType()));
+            Set(obj, "Mono", true);
+            Assert.Equal(4, Convert.ToInt32(Get(obj, "Use")));
+        }
+
+        // ApolloDelayDlg and the By plate / By well radio buttons assign the mode they want, also
+        // when the step already has it.
+        [Fact]
+        public void ByPlateAndByWellSetTheModeAssigned()
+        {
+            var obj = new LabelObj("Lumi 1", OperationTypes.MOT_LABEL, new MainPara());
+            obj.ByWell = true;
+            Assert.True(obj.ByWell);
+
+            obj.ByPlate = true;
+            obj.ByPlate = true;
+            Assert.True(obj.ByPlate);
+            Assert.Equal((uint)Constants.MeasUnit.PLATE, obj.MeasMode);
+        }
+
+        /// <summary>The property of the step's own class (the TRF classes hide the base class's one).</summary>
+        static System.Reflection.PropertyInfo Property(ProtocolObj obj, string name)
+        {
+            for (Type t = obj.GetType(); ; t = t.BaseType)
+            {
+                var p = t.GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly);
+                if (p != null)
+                    return p;
+            }
+        }
+
+        static object Get(ProtocolObj obj, string name) => Property(obj, name).GetValue(obj);
+
+        static void Set(ProtocolObj obj, string name, object value) => Property(obj, name).SetValue(obj, value);
+
         // Protocol files are written whole and read back through SeBinder.
         [Fact]
         public void MainParaSurvivesFileSaveAndLoad()
