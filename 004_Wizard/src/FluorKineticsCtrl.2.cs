@@ -313,6 +313,9 @@ namespace Wizard
 				MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, Text);
 				ActiveControl = comboBoxExcFilter;
 				Cancel = true;
+				// The panel keeps editing percent after a cancelled save.
+				if (!HasPercentHv)
+					Obj.LampEnergy = (int)Math.Round((double)Obj.LampEnergy * 100 / 65535);
 			}
 		}
 
@@ -385,8 +388,9 @@ namespace Wizard
 		{
 			if (radioBtnFlash.Checked)
 			{
+				if (Obj.FlashLamp != 1)
+					l_nLampEnergy = Obj.LampEnergy;
 				Obj.FlashLamp = 1;
-				l_nLampEnergy = Obj.LampEnergy;
 				// Flash forces energy to 100 and keeps the previous value in l_nLampEnergy, so
 				// switching back to halogen restores it. The value must be saved before it is
 				// overwritten.
