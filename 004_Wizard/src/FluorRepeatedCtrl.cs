@@ -358,12 +358,12 @@ namespace Wizard
                 // exist on this device, so a stored value for a missing mono is never applied.
                 if (Obj.Use == (int)OperationModeType.Monos)
                     {
-                    if (HasExcMono)
+                    if (HasExcMono && Obj.ExcWavelength >= ExcWavelengthXenonMin)
                         {
                         ExcWavelength = Obj.ExcWavelength;
                         ExcSlitWidth = Obj.ExcSlitWidth;
                         }
-                    if (HasEmsMono)
+                    if (HasEmsMono && Obj.EmsWavelength >= ExcWavelengthXenonMin)
                         {
                         EmsWavelength = Obj.EmsWavelength;
                         EmsSlitWidth = Obj.EmsSlitWidth;
