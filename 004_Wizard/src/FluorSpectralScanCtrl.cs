@@ -533,8 +533,9 @@ namespace Wizard {
             // All wavelength minimums follow the lamp's lower limit.
             if (radioBtnFlash.Checked) // Flash
             {
+                if (Obj.FlashLamp != (int) ParaLayer.FluoroSpectralScanObj.LampType.FlashLamp)
+                    l_nLampEnergy = Obj.LampEnergy;
                 Obj.FlashLamp = (int) ParaLayer.FluoroSpectralScanObj.LampType.FlashLamp;
-                l_nLampEnergy = Obj.LampEnergy;
                 Obj.LampEnergy = 100;
                 lblExcStartWavelengthUnit.Text = string.Format("nm ({0} - {1} nm)", ExcWavelengthXenonMin,
                     ExcEndWavelength);
