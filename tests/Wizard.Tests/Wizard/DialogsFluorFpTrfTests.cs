@@ -108,6 +108,211 @@ namespace Wizard.Tests
             Assert.Equal(1, checks);
         }
 
+        // With a current-mode detector, ExpertHv 1 offers the sensitivity choice and 0 or 2 the
+        // voltage entry; the panel shown sits on the form, not inside the hidden one.
+        [Theory]
+        [InlineData("KineticsDlgEx", "ExtKineticsObj", OperationTypes.MOT_KINETIC, 1, "panelSensitivity")]
+        [InlineData("LabelDlgEx", "LabelObj", OperationTypes.MOT_LABEL, 0, "panelHv")]
+        public void HvModeShowsItsPanel(string dialog, string objType, OperationTypes type, int expertHv, string panel)
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, new MainPara());
+            bool shown = false;
+            WithOptions(() =>
+            {
+                DeviceOptions.HasCurrentFilterPMT = true;
+                DeviceOptions.ExpertHv = expertHv;
+                Show(dialog, obj, dlg => shown = dlg.Controls.Find(panel, true).Single().Visible, "btnCancel");
+            });
+            Assert.True(shown, panel + " is hidden");
+        }
+
+        // A voltage out of range typed into the polarisation step's HV box and left with Tab gets
+        // the range check: the focus stays and OK is refused.
+        [Fact]
+        public void FpLabelVoltageOutOfRangeIsChecked()
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", "FpLabelObj", "Step", OperationTypes.MOT_FLUORO_POL, new MainPara());
+            WithOptions(() =>
+            {
+                DeviceOptions.HasCurrentFilterPMT = DeviceOptions.HasFlashLamp = true;
+                DeviceOptions.HasHalogenLamp = false;
+                DeviceOptions.ExpertHv = 2;
+                Show("FpLabelDlgEx", obj, dlg =>
+                {
+                    Control hv = dlg.Controls.Find("txtBoxHv", true).Single();
+                    hv.Focus();
+                    hv.Text = "100";
+                    typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(hv, new object[] { Keys.Tab });
+                    Assert.True(hv.Focused, "the focus left the box");
+                    Assert.True(dlg.Controls.OfType<DialogCtrl>().Single().Cancel, "no range check");
+                }, "btnCancel");
+            });
+        }
+
+        // A stored monochromator step whose wavelengths lie below the xenon lamp's 200 nm (a
+        // filter path keeps its filter number there) opens at the 450 nm fallback on a reader
+        // with both monochromators.
+        [Theory]
+        [InlineData("FluorLabelDlgEx", "FluoroLabelObj", OperationTypes.MOT_FLUORO_LABEL)]
+        [InlineData("FluorKineticsDlgEx", "ExtFluoroKineticsObj", OperationTypes.MOT_FLUORO_KINETIC)]
+        [InlineData("FluorScanDlgEx", "FluoroScanObj", OperationTypes.MOT_FLUORO_SCANNING)]
+        [InlineData("FluorRepeatedDlgEx", "FluoroRepeatedObj", OperationTypes.MOT_FLUORO_REPEATED)]
+        public void StoredWavelengthBelowTheMinimumOpensAtTheFallback(string dialog, string objType, OperationTypes type)
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, new MainPara());
+            Set(obj, "CountingTime", 1.0);
+            Set(obj, "Use", 1);
+            Set(obj, "ExcWavelength", 3);
+            Set(obj, "EmsWavelength", 4);
+            if (obj is RepeatedObj repeated)
+            {
+                repeated.TotalTime = 300;
+                repeated.CycleTime = 1;
+            }
+            decimal exc = 0, ems = 0;
+            Show(dialog, obj, dlg =>
+            {
+                exc = ((NumericUpDown)dlg.Controls.Find("numUpDownExcWavelength", true).Single()).Value;
+                ems = ((NumericUpDown)dlg.Controls.Find("numUpDownEmsWavelength", true).Single()).Value;
+            }, "btnCancel");
+            Assert.Equal(450m, exc);
+            Assert.Equal(450m, ems);
+        }
+
+        // The energy typed for the halogen lamp comes back when halogen follows the flash lamp, also
+        // after the optic path changed in between (which runs the flash handler again).
+        [Theory]
+        [InlineData("FluorLabelDlgEx", "FluoroLabelObj", OperationTypes.MOT_FLUORO_LABEL)]
+        [InlineData("FluorKineticsDlgEx", "ExtFluoroKineticsObj", OperationTypes.MOT_FLUORO_KINETIC)]
+        [InlineData("FluorRepeatedDlgEx", "FluoroRepeatedObj", OperationTypes.MOT_FLUORO_REPEATED)]
+        [InlineData("FluorScanDlgEx", "FluoroScanObj", OperationTypes.MOT_FLUORO_SCANNING)]
+        [InlineData("FluorSpectralScanDlgEx", "FluoroSpectralScanObj", OperationTypes.MOT_FLUORO_SPECTRAL_SCAN)]
+        public void HalogenEnergyComesBackAfterFlashAndAnOpticPathChange(string dialog, string objType, OperationTypes type)
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, new MainPara());
+            string shown = null;
+            WithOptions(() =>
+            {
+                DeviceOptions.HasHalogenLamp = DeviceOptions.HasFlashLamp = true;
+                Show(dialog, obj, dlg =>
+                {
+                    RadioButton halogen = (RadioButton)dlg.Controls.Find("radioBtnHalogen", true).Single();
+                    halogen.Checked = true;
+                    dlg.Controls.Find("txtBoxLampEnergy", true).Single().Text = "40";
+                    ((RadioButton)dlg.Controls.Find("radioBtnFlash", true).Single()).Checked = true;
+                    Combo(dlg).SelectedIndex = 1;
+                    halogen.Checked = true;
+                    shown = dlg.Controls.Find("txtBoxLampEnergy", true).Single().Text;
+                }, "btnCancel");
+            });
+            Assert.Equal("40", shown);
+        }
+
+        // On a reader that stores the lamp energy raw (0..65535) the panel edits percent and OK
+        // scales it. OK refused for too many repeats (seven days at the cycle time of one well)
+        // leaves the percent, so the next OK scales it once.
+        [Theory]
+        [InlineData("FluorRepeatedDlgEx", "FluoroRepeatedObj", OperationTypes.MOT_FLUORO_REPEATED)]
+        [InlineData("FpRepeatedDlgEx", "FpRepeatedExObj", OperationTypes.MOT_FLUORO_POL_REPEATED)]
+        public void RefusedOkLeavesTheLampEnergyInPercent(string dialog, string objType, OperationTypes type)
+        {
+            var mainPara = new MainPara();
+            mainPara.Para.KaviStat[0] = 1;
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, mainPara);
+            PropertyInfo energy = obj.GetType().GetProperty("LampEnergy");
+            int shown = -1;
+            WithOptions(() =>
+            {
+                DeviceOptions.HasHalogenLamp = true;
+                DeviceOptions.HasPercentHv = false;
+                Show(dialog, obj, dlg =>
+                {
+                    shown = (int)energy.GetValue(obj);
+                    Control total = dlg.Controls.Find("txtBoxTotalTime", true).Single();
+                    total.Focus();
+                    total.Text = "604800";
+                    PressAnsweringMessages(dlg, "btnOk");
+                    Assert.True(((DialogCtrl)total.Parent).Cancel, "OK was not refused");
+                }, "btnCancel");
+            });
+            Assert.Equal(shown, (int)energy.GetValue(obj));
+        }
+
+        // An injector ticked adds its injection pass to the cycle, so the shortest cycle grows and
+        // the cycle time follows it.
+        [Theory]
+        [InlineData("FluorRepeatedDlgEx", "FluoroRepeatedObj", OperationTypes.MOT_FLUORO_REPEATED)]
+        [InlineData("FpRepeatedDlgEx", "FpRepeatedExObj", OperationTypes.MOT_FLUORO_POL_REPEATED)]
+        public void TickedInjectorRaisesTheCycleTime(string dialog, string objType, OperationTypes type)
+        {
+            var mainPara = new MainPara();
+            // Injector 1 on every well in use (KaviStat 0x10 with the in-use bit 0x01).
+            for (int i = 0; i < 96; i++)
+                mainPara.Para.KaviStat[i] = 0x11;
+            var obj = (RepeatedObj)ProtocolObjFactory.GetProtocolObj("", objType, "Step", type, mainPara);
+            double before = 0;
+            Show(dialog, obj, dlg =>
+            {
+                before = obj.CycleTime;
+                // The injector tabs show where the device's registry entries name them (Disp1..Disp4).
+                DialogCtrl ctrl = dlg.Controls.OfType<DialogCtrl>().Single();
+                var box = (CheckBox)ctrl.GetType().GetField("checkBoxUseInjector1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl);
+                box.Checked = true;
+            }, "btnCancel");
+            Assert.True(obj.CycleTime > before, "cycle time " + obj.CycleTime + " not above " + before);
+        }
+
+        /// <summary>Presses the button (focus first, as a click goes) while a timer answers the message boxes it shows.</summary>
+        private static void PressAnsweringMessages(Form dlg, string button)
+        {
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form other in Application.OpenForms.Cast<Form>().Where(f => f != dlg && f.Visible && f.Modal).ToArray())
+                        other.DialogResult = DialogResult.OK;
+                };
+                timer.Start();
+                var pressed = (Button)dlg.Controls.Find(button, true).Single();
+                pressed.Focus();
+                pressed.PerformClick();
+            }
+        }
+
+        /// <summary>Runs the action and puts back the lamp, detector and HV options it may change.</summary>
+        private static void WithOptions(Action action)
+        {
+            bool halogen = DeviceOptions.HasHalogenLamp, flash = DeviceOptions.HasFlashLamp, percent = DeviceOptions.HasPercentHv;
+            bool filterPmt = DeviceOptions.HasCurrentFilterPMT;
+            int expertHv = DeviceOptions.ExpertHv;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                DeviceOptions.HasHalogenLamp = halogen;
+                DeviceOptions.HasFlashLamp = flash;
+                DeviceOptions.HasPercentHv = percent;
+                DeviceOptions.HasCurrentFilterPMT = filterPmt;
+                DeviceOptions.ExpertHv = expertHv;
+            }
+        }
+
+        /// <summary>Sets the property of the step's own class (the first class up that declares it).</summary>
+        private static void Set(ProtocolObj obj, string name, object value)
+        {
+            for (Type t = obj.GetType(); ; t = t.BaseType)
+            {
+                PropertyInfo p = t.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (p != null)
+                {
+                    p.SetValue(obj, value);
+                    return;
+                }
+            }
+        }
+
         /// <summary>The Use of the step's own class (the TRF classes hide the base class's one).</summary>
         private static object Use(ProtocolObj obj)
         {
