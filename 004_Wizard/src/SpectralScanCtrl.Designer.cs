@@ -274,6 +274,11 @@ namespace Wizard
             0,
             0,
             0});
+            this.numUpDownEmsIncrement.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.numUpDownEmsIncrement.Name = "numUpDownEmsIncrement";
             this.numUpDownEmsIncrement.Size = new System.Drawing.Size(117, 29);
             this.numUpDownEmsIncrement.SpinButtonColor = System.Drawing.Color.FromArgb(((int)(((byte)(4)))), ((int)(((byte)(81)))), ((int)(((byte)(160)))));
