@@ -92,7 +92,7 @@ namespace Wizard
                 int nRepeats = 0;
                 // Integer division drops any remainder, so the last partial step is not counted.
                 // Example: 300 to 850 nm with a 10 nm step gives 550 / 10 = 55 repeats, and with a
-                // 1 nm step gives 550. An increment of zero throws a divide-by-zero here.
+                // 1 nm step gives 550.
                 nRepeats = (Obj.EmsEndWavelength - Obj.EmsStartWavelength) / Obj.EmsIncrement;
 
                 // RPARA is copied into a local and written back afterward, because if Para is a
