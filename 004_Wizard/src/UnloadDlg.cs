@@ -99,11 +99,18 @@ namespace Wizard
         // ok button - user input processing
         private void btnOk_Click(object sender, EventArgs e)
         {
+            double duration;
+            if (!double.TryParse(txtBoxDuration.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Constants.OSCultureInfo, out duration))
+            {
+                DialogResult = DialogResult.None;
+                return;
+            }
+
             // delay time
             obj.UseDelay = checkBoxUseDelay.Checked;
 
             // duration (s)
-            obj.Duration = Convert.ToDouble(txtBoxDuration.Text, Constants.OSCultureInfo);
+            obj.Duration = duration;
 
             // repeated oper
             obj.RepeatedOper = checkBoxRepeatedOper.Checked;
