@@ -101,14 +101,23 @@ namespace Wizard
                 return;
             }
 
+            double countingTime, displacement;
+            int steps;
+            if (!double.TryParse(txtBoxCountingTime.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out countingTime) ||
+                !int.TryParse(txtBoxSteps.Text, out steps) ||
+                !double.TryParse(txtBoxPointDisplacement.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out displacement))
+            {
+                DialogResult = DialogResult.None;
+                return;
+            }
+
             obj.Name = txtBoxName.Text;
-            obj.CountingTime = Convert.ToDouble(txtBoxCountingTime.Text, Constants.OSCultureInfo);
+            obj.CountingTime = countingTime;
 
             // One step count is written to both axes, so the scan grid always has as many rows as
             // columns.
-            obj.ScanX = obj.ScanY = Convert.ToInt32(txtBoxSteps.Text);
-            obj.Displacement = Convert.ToDouble(txtBoxPointDisplacement.Text, 
-                Constants.OSCultureInfo);
+            obj.ScanX = obj.ScanY = steps;
+            obj.Displacement = displacement;
             obj.ScanMode = (radioBtnRound.Checked) ? 1 : 0;
 
             // OnFilterSave must run first, because m_nEmsSlide and m_nEmsFilter are read straight
