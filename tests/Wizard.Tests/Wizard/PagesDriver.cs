@@ -22,6 +22,8 @@ namespace Wizard.Tests
         public readonly WizardSheet Sheet;
         /// <summary>Type and text of every modal form the timer closed.</summary>
         public readonly List<string> Closed = new List<string>();
+        /// <summary>Works a modal form's controls before the timer first presses its OK.</summary>
+        public Action<Form> BeforeOk;
         private readonly Timer closer = new Timer { Interval = 100 };
         private readonly HashSet<Form> pressed = new HashSet<Form>();
 
@@ -54,7 +56,10 @@ namespace Wizard.Tests
                 if (!pressed.Add(form))
                     form.DialogResult = DialogResult.Abort;
                 else if (ok != null)
+                {
+                    BeforeOk?.Invoke(form);
                     ok.PerformClick();
+                }
                 else
                     form.DialogResult = DialogResult.OK;
             };

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ParaLayer;
 using Xunit;
@@ -189,6 +191,116 @@ namespace Wizard.Tests
 
                 Assert.Equal(new[] { "Label 2", "Label 1" }, page.measOperations.Select(o => o.Name));
                 Assert.Equal("DLATypePage", w.Current);
+            }
+        }
+
+        // A step already in the sequence closes the entries the page's rules refuse, and a
+        // double-click on such an entry adds nothing: Fluorescence Polarisation stands alone (no
+        // label beside it), and no Dispense goes with a repeated step.
+        [Theory]
+        [InlineData(OperationTypes.MOT_LABEL, "Fluorescence Polarisation/Endpoint")]
+        [InlineData(OperationTypes.MOT_LABEL, "Fluorescence Polarisation/Kinetic")]
+        [InlineData(OperationTypes.MOT_REPEATED, "Dispense")]
+        public void MeasurementPageAddsNoEntryItsRulesClose(OperationTypes present, string path)
+        {
+            // Injector 1 on every well (KaviStat 0x10) lets the page offer Dispense.
+            using (var w = new PagesDriver("Raw Data", mp =>
+            {
+                for (int i = 0; i < 96; i++) mp.Para.KaviStat[i] = 0x11;
+                mp.Para.Protocol[0] = Step(mp, present, 1);
+            }))
+            using (PagesDriver.DeviceOptions(new[] { "Device32Nrm0", "Device32Nrm1" }, "HasLuminometry", "HasFluorescencePolarisation"))
+            {
+                w.GoTo("MeasurementPage");
+                var page = w.Page<MeasurementPage>();
+                var template = w.Find<TreeView>(page, "tvMeasSequence");
+                TreeNode entry = All(template.Nodes[0].Nodes).First(n => path == (n.Parent == template.Nodes[0] ? "" : n.Parent.Tag + "/") + n.Tag);
+                Assert.False(entry.Checked);
+                w.Raise(template, "OnNodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(entry, MouseButtons.Left, 2, 0, 0));
+
+                Assert.Empty(w.Closed);
+                Assert.Single(page.measOperations);
+            }
+        }
+
+        // Only a whole step moves or goes back to the left tree: a step's detail line dragged onto
+        // another step or onto the left tree changes nothing, the step itself dropped on the left
+        // tree leaves the sequence.
+        [Fact]
+        public void MeasurementPageMovesAndDeletesOnlyWholeSteps()
+        {
+            using (var w = new PagesDriver("Raw Data", mp =>
+            {
+                mp.Para.Protocol[0] = Step(mp, OperationTypes.MOT_LABEL, 1);
+                mp.Para.Protocol[1] = Step(mp, OperationTypes.MOT_LABEL, 2);
+            }))
+            {
+                w.GoTo("MeasurementPage");
+                var page = w.Page<MeasurementPage>();
+                var template = w.Find<TreeView>(page, "tvMeasSequence");
+                var steps = w.Find<TreeView>(page, "tvOperations");
+                TreeNode detail1 = steps.Nodes[0].Nodes[0].Nodes[0], detail2 = steps.Nodes[0].Nodes[1].Nodes[0];
+                w.Drag(steps, detail2, steps.Nodes[0].Nodes[0]);
+                w.Drag(template, detail1, template.Nodes[0]);
+
+                Assert.Equal(new[] { "Label 1", "Label 2" }, page.measOperations.Select(o => o.Name));
+                Assert.Equal(2, steps.Nodes[0].Nodes.Count);
+
+                w.Drag(template, steps.Nodes[0].Nodes[0], template.Nodes[0]);
+                Assert.Equal(new[] { "Label 2" }, page.measOperations.Select(o => o.Name));
+                Assert.Equal(1, steps.Nodes[0].Nodes.Count);
+            }
+        }
+
+        // On device 15 (the ActiveDevice setting) a repeated step pins plate repeats to 1, and the
+        // protocol's repeats stay its cycle count: 60 s over a 10 s cycle, 7 reads.
+        [Fact]
+        public void MeasurementPageOnDevice15KeepsOnePlateRepeatBesideARepeatedStep()
+        {
+            using (var w = new PagesDriver("Raw Data", mp =>
+            {
+                PROTOCOL p = new RepeatedObj("Repeated 1", OperationTypes.MOT_REPEATED, mp) { TotalTime = 60, CycleTime = 10 }.Protocol;
+                p.nID = 1;
+                mp.Para.Protocol[0] = p;
+            }))
+            {
+                w.GoTo("SamplePage");
+                // The measurement page reads the setting when it is first shown.
+                string config = Path.Combine(Application.StartupPath, "Wizard.exe.config");
+                string settings = File.ReadAllText(config);
+                File.WriteAllText(config, Regex.Replace(settings, "(\"ActiveDevice\"[^<]*<value>)1<", "${1}15<"));
+                try
+                {
+                    w.Next();
+                }
+                finally
+                {
+                    File.WriteAllText(config, settings);
+                }
+                w.Next();
+
+                Assert.Equal("ExportPage", w.Current);
+                Assert.Equal(1, w.MainPara.Para.PlateRepeats);
+                Assert.Equal(7, w.MainPara.Para.Repeats);
+            }
+        }
+
+        // A Shake duration that is no number, confirmed with OK, is refused without an error: the
+        // dialog does not end with OK, and no step is added.
+        [Fact]
+        public void MeasurementPageShakeDialogRefusesADurationThatIsNoNumber()
+        {
+            using (var w = new PagesDriver("Raw Data"))
+            {
+                w.GoTo("MeasurementPage");
+                var page = w.Page<MeasurementPage>();
+                var template = w.Find<TreeView>(page, "tvMeasSequence");
+                w.BeforeOk = form => form.Controls.Find("txtBoxDuration", true).Single().Text = "one";
+                w.Raise(template, "OnNodeMouseDoubleClick", new TreeNodeMouseClickEventArgs(
+                    template.Nodes[0].Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "Shake"), MouseButtons.Left, 2, 0, 0));
+
+                Assert.Equal(new[] { "ShakeDlg" }, w.Closed.Select(c => c.Substring(0, c.IndexOf(':'))).Distinct());
+                Assert.Empty(page.measOperations);
             }
         }
 
