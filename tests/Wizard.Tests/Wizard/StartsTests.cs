@@ -123,6 +123,31 @@ namespace Wizard.Tests
             Assert.Equal(10000u, back.dwVal[3]);   // the cycle time, in 1/100 s
         }
 
+        // Job 11: in customized quality an increment typed as 0 becomes the spinner's least step,
+        // 1 nm, so OK counts the scan's steps instead of dividing by zero.
+        [Theory]
+        [InlineData("ShowSpectralScanDlg", OperationTypes.MOT_LUMI_SPECTRAL_SCAN)]
+        [InlineData("ShowTRFSpectralScanDlg", OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN)]
+        [InlineData("ShowAbsorbanceSpectralScanDlg", OperationTypes.MOT_ABSORBANCE_SPECTRAL_SCAN)]
+        [InlineData("ShowFluorSpectralScanDlg", OperationTypes.MOT_FLUORO_SPECTRAL_SCAN)]
+        public void HostSpectralScanDialogTakesNoZeroIncrement(string method, OperationTypes type)
+        {
+            PROTOCOL back;
+            decimal taken = -1;
+            int ret = CallHost(method, type, form =>
+            {
+                ((ComboBox)form.Controls.Find("comboBoxScanningQuality", true).Single()).SelectedIndex = 1;
+                NumericUpDown increment = All(form).OfType<NumericUpDown>().Single(n => n.Name.EndsWith("Increment") && n.Enabled);
+                increment.Focus();
+                increment.Text = "0";
+                Press(form, "btnOk");
+                taken = increment.Value;
+            }, out back);
+
+            Assert.Equal((int)DialogResult.OK, ret);
+            Assert.Equal(1, taken);
+        }
+
         // Job 12: the kinds without a dialog open nothing and return 120.
         [Fact]
         public void HostCallsWithoutADialogReturn120()
