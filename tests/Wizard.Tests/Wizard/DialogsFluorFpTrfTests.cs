@@ -377,5 +377,27 @@ namespace Wizard.Tests
                 }
             }
         }
+
+        // A saved TRF step (label, scan, kinetics) on both monochromators (Use 1) whose wavelengths lie below the xenon
+        // minimum, as old protocols hold them, opens with the repair wavelengths, 320 nm excitation
+        // and 615 nm emission, and OK saves those.
+        [Fact]
+        public void TrfStepsBelowTheXenonMinimumOpenWithTheRepairWavelengths()
+        {
+            var label = (TrfLabelObj)ProtocolObjFactory.GetProtocolObj("", "TrfLabelObj", "Step", OperationTypes.MOT_TRFLUORO_LABEL, new MainPara());
+            var scan = (TrfScanObj)ProtocolObjFactory.GetProtocolObj("", "TrfScanObj", "Step", OperationTypes.MOT_TRFLUORO_SCANNING, new MainPara());
+            var kinetics = (TrfKineticsObj)ProtocolObjFactory.GetProtocolObj("", "TrfKineticsObj", "Step", OperationTypes.MOT_TRFLUORO_KINETIC, new MainPara());
+            // OK on a new step saves its defaults.
+            Show("TrfLabelDlgEx", label, dlg => { }, "btnOk");
+            Show("TrfScanDlgEx", scan, dlg => { }, "btnOk");
+            Show("TrfKineticsDlgEx", kinetics, dlg => { }, "btnOk");
+            label.Use = scan.Use = kinetics.Use = 1;
+            label.ExcWavelength = label.EmsWavelength = scan.ExcWavelength = scan.EmsWavelength = kinetics.ExcWavelength = kinetics.EmsWavelength = 100;
+
+            Assert.Equal(DialogResult.OK, Show("TrfLabelDlgEx", label, dlg => { }, "btnOk"));
+            Assert.Equal(DialogResult.OK, Show("TrfScanDlgEx", scan, dlg => { }, "btnOk"));
+            Assert.Equal(DialogResult.OK, Show("TrfKineticsDlgEx", kinetics, dlg => { }, "btnOk"));
+            Assert.Equal(new[] { 320, 615, 320, 615, 320, 615 }, new[] { label.ExcWavelength, label.EmsWavelength, scan.ExcWavelength, scan.EmsWavelength, kinetics.ExcWavelength, kinetics.EmsWavelength });
+        }
     }
 }
