@@ -331,18 +331,18 @@ namespace Wizard
                     }
                 }
 
-                // Saved wavelengths are copied only for sides that have a monochromator. Sides
-                // without one keep the values set above.
+                // Saved wavelengths are copied only for sides that have a monochromator, in FilterMono
+                // use only where they are not below the xenon minimum. Other sides keep the values set above.
                 if (Obj.Use == (uint)ParaLayer.UseTypes.FilterMono)
                 {
-                    if (HasExcMono)
+                    if (HasExcMono && Obj.ExcWavelength >= ExcWavelengthXenonMin)
                     {
                         ExcWavelength = Obj.ExcWavelength;
                         ExcSlitWidth = Obj.ExcSlitWidth;
                         ExcWavelength2 = Obj.ExcWavelength2;
                         ExcSlitWidth2 = Obj.ExcSlitWidth2;
                     }
-                    if (HasEmsMono)
+                    if (HasEmsMono && Obj.EmsWavelength >= ExcWavelengthXenonMin)
                     {
                         EmsWavelength = Obj.EmsWavelength;
                         EmsSlitWidth = Obj.EmsSlitWidth;
