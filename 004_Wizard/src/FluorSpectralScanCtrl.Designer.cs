@@ -532,6 +532,11 @@ namespace Wizard {
                 0,
                 0,
                 0});
+            this.numUpDownExcIncrement.Minimum = new decimal(new int[] {
+                1,
+                0,
+                0,
+                0});
             this.numUpDownExcIncrement.Name = "numUpDownExcIncrement";
             this.numUpDownExcIncrement.Size = new System.Drawing.Size(117, 29);
             this.numUpDownExcIncrement.SpinButtonColor = System.Drawing.Color.FromArgb(((int) (((byte) (4)))),
@@ -874,6 +879,11 @@ namespace Wizard {
             this.numUpDownEmsIncrement.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
             this.numUpDownEmsIncrement.Maximum = new decimal(new int[] {
                 999,
+                0,
+                0,
+                0});
+            this.numUpDownEmsIncrement.Minimum = new decimal(new int[] {
+                1,
                 0,
                 0,
                 0});

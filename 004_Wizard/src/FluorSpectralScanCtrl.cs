@@ -378,8 +378,7 @@ namespace Wizard {
                 var nWellSteps = 0;
                 if (radioBtnEmsNo.Checked) {
                     // The step count comes from the scanned side. Integer division truncates, so
-                    // 200 to 850 nm with 10 nm steps gives 650/10 = 65 steps. The increment must
-                    // not be 0.
+                    // 200 to 850 nm with 10 nm steps gives 650/10 = 65 steps.
                     nWellSteps = (Obj.EmsEndWavelength - Obj.EmsStartWavelength)/Obj.EmsIncrement;
                 }
                 else {
