@@ -304,6 +304,12 @@ namespace Wizard
                     MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, this.Text);
                     this.ActiveControl = this.comboBoxMeasFilter;
                     m_bCancel = true;
+
+                    // The save did not happen, so the energy goes back to its percent form.
+                    if (!this.chkBoxAuto.Checked && !HasPercentHv)
+                    {
+                        Obj.LampEnergy = (int)Math.Round(Obj.LampEnergy * 100.0 / 65535.0);
+                    }
                 }
             }
         }
