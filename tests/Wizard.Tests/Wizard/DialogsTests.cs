@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using ParaLayer;
@@ -84,6 +85,138 @@ namespace Wizard.Tests
             Assert.Equal(expected, Convert.ToString(value, CultureInfo.InvariantCulture));
         }
 
+        // A filter table with no photometric filter leaves the filter lists empty; OK still closes.
+        [Theory]
+        [InlineData("AbsorbanceObj", "AbsorbanceDlg", OperationTypes.MOT_ABSORBANCE)]
+        [InlineData("ExtAbsorbanceKineticsObj", "AbsorbanceKineticsDlg", OperationTypes.MOT_ABSORBANCE_KINETIC)]
+        [InlineData("AbsorbanceScanObj", "AbsorbanceScanDlg", OperationTypes.MOT_ABSORBANCE_SCANNING)]
+        [InlineData("AbsorbanceRepeatedObj", "AbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED)]
+        public void AbsorbanceDialogClosesWithOkWithoutPhotometricFilter(string objBase, string dialogBase, OperationTypes type)
+        {
+            File.WriteAllText(Constants.MprIniPath, File.ReadAllText(Constants.MprIniPath).Replace("FilterID4=4,Abs 405,A405,1,2,5,66\r\n", ""));
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objBase, "Step", type, new MainPara());
+
+            using (var dlg = (Dialog)Activator.CreateInstance(typeof(Dialog).Assembly.GetType("Wizard." + dialogBase), obj))
+            {
+                Assert.Equal(DialogResult.OK, ShowAndPressOk(dlg, "txtBoxName", "Edited"));
+            }
+        }
+
+        // Ident 56550 keeps the lamp energy in percent, so a new step starts at the percent of the
+        // raw default 5000 (8), not at 5000 cut to 100.
+        [Theory]
+        [InlineData("AbsorbanceObj", "AbsorbanceDlg", OperationTypes.MOT_ABSORBANCE)]
+        [InlineData("ExtAbsorbanceKineticsObj", "AbsorbanceKineticsDlg", OperationTypes.MOT_ABSORBANCE_KINETIC)]
+        [InlineData("AbsorbanceScanObj", "AbsorbanceScanDlg", OperationTypes.MOT_ABSORBANCE_SCANNING)]
+        [InlineData("AbsorbanceRepeatedObj", "AbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED)]
+        public void NewAbsorbanceStepOnThePercentIdentKeepsThePercentEnergy(string objBase, string dialogBase, OperationTypes type)
+        {
+            // The ident reads its filters and slides from sections of its own.
+            File.WriteAllText(Constants.MprIniPath, File.ReadAllText(Constants.MprIniPath).Replace("[Filter", "[T2_Filter"));
+            Constants.Ident = 56550;
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objBase, "Step", type, new MainPara());
+
+            using (var dlg = (Dialog)Activator.CreateInstance(typeof(Dialog).Assembly.GetType("Wizard." + dialogBase), obj))
+            {
+                Assert.Equal(DialogResult.OK, ShowAndPressOk(dlg, "txtBoxName", "Edited"));
+            }
+            Assert.Equal(8, obj.GetType().GetProperty("LampEnergy").GetValue(obj));
+        }
+
+        // A time box cleared to text that is no number and left with Tab gets the range error; once
+        // the user types a time again, OK closes.
+        [Theory]
+        [InlineData("ExtAbsorbanceKineticsObj", "AbsorbanceKineticsDlg", OperationTypes.MOT_ABSORBANCE_KINETIC)]
+        [InlineData("AbsorbanceRepeatedObj", "AbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED)]
+        public void TimeThatIsNoNumberLeftWithTabIsRefusedUntilTypedAgain(string objBase, string dialogBase, OperationTypes type)
+        {
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objBase, "Step", type, new MainPara());
+
+            using (var dlg = (Dialog)Activator.CreateInstance(typeof(Dialog).Assembly.GetType("Wizard." + dialogBase), obj))
+            {
+                Assert.Equal(DialogResult.OK, ShowAndPressOk(dlg, "txtBoxTotalTime", "30", form =>
+                {
+                    Control box = form.Controls.Find("txtBoxTotalTime", true).Single();
+                    box.Focus();
+                    box.Text = "";
+                    typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { Keys.Tab });
+                    Assert.True(box.Focused, "the empty time was not refused");
+                }));
+            }
+            Assert.Equal(30.0, obj.GetType().GetProperty("TotalTime").GetValue(obj));
+        }
+
+        // OK refused for too many repeats (its message answered): the step goes on holding the lamp
+        // energy as the percent the box shows, so that the next OK scales it to 0..65535 once only.
+        [Fact]
+        public void OkRefusedForTooManyRepeatsKeepsThePercentEnergy()
+        {
+            var obj = new ExtAbsorbanceKineticsObj("Step", OperationTypes.MOT_ABSORBANCE_KINETIC, new MainPara());
+
+            using (var dlg = new AbsorbanceKineticsDlgEx(obj, default(FilterSlides)))
+            {
+                Assert.Equal(DialogResult.OK, ShowAndPressOk(dlg, "txtBoxTotalTime", "30", form =>
+                {
+                    Control box = form.Controls.Find("txtBoxTotalTime", true).Single();
+                    box.Focus();
+                    box.Text = "604800";
+                    var ok = (Button)form.Controls.Find("btnOk", true).Single();
+                    ok.Focus();
+                    // The message comes up inside the click; a timer of its own answers it.
+                    using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+                    {
+                        answer.Tick += delegate
+                        {
+                            foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Modal).ToArray())
+                                message.DialogResult = DialogResult.OK;
+                        };
+                        answer.Start();
+                        ok.PerformClick();
+                    }
+                    Assert.True(form.Visible, "OK was not refused");
+                    Assert.Equal(int.Parse(form.Controls.Find("txtBoxLampEnergy", true).Single().Text), obj.LampEnergy);
+                }));
+            }
+        }
+
+        // Every well measured and given injector 1: ticking the injector lengthens a cycle, so the
+        // cycle time rises to the new minimum at once, not only after the next time edit.
+        [Theory]
+        [InlineData("AbsorbanceRepeatedObj", "AbsorbanceRepeatedDlgEx", OperationTypes.MOT_ABSORBANCE_REPEATED)]
+        [InlineData("AlphascreenRepeatedObj", "AlphaScreenRepeatedDlgEx", OperationTypes.MOT_ALPHASCREEN_REPEATED)]
+        public void TickingAnInjectorRaisesTheCycleTime(string objBase, string dialogBase, OperationTypes type)
+        {
+            var mainPara = new MainPara();
+            for (int i = 0; i < 96; i++)
+                mainPara.Para.KaviStat[i] = 1 | 16;
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objBase, "Step", type, mainPara);
+            PropertyInfo cycleTime = obj.GetType().GetProperty("CycleTime");
+
+            using (var dlg = (Form)Activator.CreateInstance(typeof(Dialog).Assembly.GetType("Wizard." + dialogBase), obj, default(FilterSlides)))
+            {
+                Assert.Equal(DialogResult.OK, ShowAndPressOk(dlg, "txtBoxName", "Edited", form =>
+                {
+                    double before = (double)cycleTime.GetValue(obj);
+                    // Here the injector tabs are removed (no Disp keys in the registry); the box is still there.
+                    DialogCtrl ctrl = form.Controls.OfType<DialogCtrl>().Single();
+                    ((CheckBox)ctrl.GetType().GetField("checkBoxUseInjector1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl)).Checked = true;
+                    Assert.True((double)cycleTime.GetValue(obj) > before, "the cycle time stayed");
+                }));
+            }
+        }
+
+        // With no injector used by the plate the injector list is empty; the dialog still opens.
+        [Fact]
+        public void DispenseDialogOpensWithNoInjectorListed()
+        {
+            var obj = new DispenseObj("Step", OperationTypes.MOT_DISPENSE, new MainPara());
+
+            using (var dlg = new DispenseDlg(obj, false, false, false, false))
+            {
+                Assert.Equal(DialogResult.OK, ShowAndPressOk(dlg, "numericUpDownVolume", "120"));
+            }
+        }
+
         // The short overloads the controls call stand for the long form with the missing lists null.
         [Fact]
         public void SlitOverloadsSetTheGivenEmissionPairOnly()
@@ -121,10 +254,11 @@ namespace Wizard.Tests
         }
 
         /// <summary>
-        /// Shows the dialog modally; a timer inside its message loop types the text into the named
-        /// control and presses btnOk. A dialog still open (a message box, a failed check) is aborted.
+        /// Shows the dialog modally; a timer inside its message loop runs the first step, if any,
+        /// types the text into the named control and presses btnOk. A dialog still open (a message
+        /// box, a failed check) is aborted.
         /// </summary>
-        private static DialogResult ShowAndPressOk(Form dlg, string box, string text)
+        private static DialogResult ShowAndPressOk(Form dlg, string box, string text, Action<Form> first = null)
         {
             Exception failure = null;
             ThreadExceptionEventHandler onError = (s, e) => failure = failure ?? e.Exception;
@@ -146,6 +280,7 @@ namespace Wizard.Tests
                     pressed = true;
                     try
                     {
+                        first?.Invoke(dlg);
                         Control c = dlg.Controls.Find(box, true).Single();
                         if (c is NumericUpDown n)
                             n.Value = decimal.Parse(text, CultureInfo.InvariantCulture);
