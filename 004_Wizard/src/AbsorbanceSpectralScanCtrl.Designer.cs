@@ -378,6 +378,11 @@ namespace Wizard
             0,
             0,
             0});
+            this.numUpDownMeasIncrement.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.numUpDownMeasIncrement.Name = "numUpDownMeasIncrement";
             this.numUpDownMeasIncrement.Size = new System.Drawing.Size(117, 29);
             this.numUpDownMeasIncrement.SpinButtonColor = System.Drawing.Color.FromArgb(4, 81, 160);
