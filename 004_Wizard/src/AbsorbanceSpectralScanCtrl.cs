@@ -158,8 +158,7 @@ namespace Wizard
 
                 int nSpectralSteps = 0;
                 // Integer division truncates any partial step. For example, with start 210, end
-                // 999 and increment 10, the result is 789 / 10 = 78 steps. An increment of 0
-                // throws DivideByZeroException.
+                // 999 and increment 10, the result is 789 / 10 = 78 steps.
                 nSpectralSteps = (Obj.ExcEndWavelength - Obj.ExcStartWavelength) / Obj.ExcIncrement;
 
                 if (HasAdjustableAperture && HasAperture)
