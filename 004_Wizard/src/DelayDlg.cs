@@ -74,7 +74,13 @@ namespace Wizard
         protected virtual void btnOk_Click(object sender, EventArgs e)
         {
             // Parsed with the OS culture, as on load, so decimal separators round-trip.
-            obj.Duration = Convert.ToDouble(txtBoxDuration.Text, Constants.OSCultureInfo);
+            double duration;
+            if (!double.TryParse(txtBoxDuration.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Constants.OSCultureInfo, out duration))
+            {
+                base.DialogResult = DialogResult.None;
+                return;
+            }
+            obj.Duration = duration;
 
             obj.MeasMode = (uint)((radioBtnByWell.Checked) ? 1 : 0);
 
