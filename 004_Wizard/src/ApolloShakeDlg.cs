@@ -32,12 +32,17 @@ namespace Wizard
 
         /// <summary>
         /// Duration is fixed at 1.0; the real time goes into ShakeDuration, in whole seconds.
-        /// Non-numeric or negative text makes the conversion throw.
         /// </summary>
         protected override void btnOk_Click(object sender, EventArgs e)
         {
+            uint duration;
+            if (!uint.TryParse(txtBoxDuration.Text, out duration))
+            {
+                base.DialogResult = DialogResult.None;
+                return;
+            }
             ((ShakeObj)(ApolloShakeObj)Obj).Duration = 1.0;
-            ((ApolloShakeObj)Obj).ShakeDuration = Convert.ToUInt32(txtBoxDuration.Text);
+            ((ApolloShakeObj)Obj).ShakeDuration = duration;
             // If no speed or width button is checked, the previous value is kept.
             if (radioButtonSlow.Checked == true)
             {
