@@ -190,8 +190,8 @@ namespace Wizard
       this.m_dCycleTime = this.obj.CycleTime;
       this.m_nRepeats = this.obj.Repeats;
       // A counting time of zero marks an object that was never set up. It gets 300 s total, 0.1 s
-      // counting, the minimum cycle, by-well mode and a raw lamp energy of 5000, and its repeats
-      // are derived from those values.
+      // counting, the minimum cycle, by-well mode and a raw lamp energy of 5000 (kept as its percent
+      // for ident 56550), and its repeats are derived from those values.
       if (this.obj.CountingTime == 0.0)
       {
         this.obj.TotalTime = this.m_dTotalTime = 300.0;
@@ -199,7 +199,7 @@ namespace Wizard
         this.obj.CycleTime = this.m_dCycleTime = this.obj.GetRealCycleTime(ref this.m_dCycleTime1, ref this.m_dCycleTime2);
         this.m_dCycleTimeMin = this.m_dCycleTime;
         this.obj.MeasMode = 1U;
-        this.obj.LampEnergy = 5000;
+        this.obj.LampEnergy = this.Ident == 56550 ? (int) Math.Round(5000.0 * 100.0 / (double) ushort.MaxValue) : 5000;
         this.obj.CounterPosition = 0;
         this.obj.ExcAperture = 0;
         int repeats;
