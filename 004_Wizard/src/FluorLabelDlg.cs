@@ -47,12 +47,13 @@ namespace Wizard
             bWL = false;
             txtBoxName.Text = obj.Name;
             // A counting time of 0 marks a step that was never set up, so defaults are written
-            // into the object before the controls read it.
+            // into the object before the controls read it (the raw lamp energy 5000 as its percent
+            // for ident 56550).
             if (obj.CountingTime == 0)
             {
                 obj.CountingTime = 0.1;
                 obj.MeasMode = 0;
-                obj.LampEnergy = 5000;
+                obj.LampEnergy = (Ident == 56550) ? (int)Math.Round(5000 * 100 / 65535.0) : 5000;
                 obj.CounterPosition = 0;
                 obj.ExcAperture = 0;
                 obj.SecondMeasurement = false;
