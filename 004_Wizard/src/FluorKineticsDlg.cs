@@ -362,9 +362,12 @@ namespace Wizard
 
         private void CalculateRepeats()
         {
-            m_dTotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Constants.OSCultureInfo);
-            m_dTime = Convert.ToDouble(txtBoxCountingTime.Text, Constants.OSCultureInfo);
-            m_dDelay = Convert.ToDouble(txtBoxDelay.Text, Constants.OSCultureInfo);
+            if (!double.TryParse(txtBoxTotalTime.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out m_dTotalTime)
+                || !double.TryParse(txtBoxCountingTime.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out m_dTime)
+                || !double.TryParse(txtBoxDelay.Text, NumberStyles.Float | NumberStyles.AllowThousands, Constants.OSCultureInfo, out m_dDelay))
+            {
+                return;
+            }
             Times times = new Times(4);
 
             if (checkBoxSecondMeasurement.Checked)
