@@ -243,16 +243,19 @@ namespace Wizard
         }
 
         /// <summary>
-        /// Recomputes the repeat count and the interval between readings from the text boxes, so
-        /// the boxes must hold numbers in OSCultureInfo format. Example without a second
+        /// Recomputes the repeat count and the interval between readings from the text boxes; it
+        /// stops at text that is no number in OSCultureInfo format. Example without a second
         /// measurement: total 1.0 s, counting 0.1 s, delay 0 gives 1.0 / 0.1 + 1 = 11, plus
         /// RoundFactor, truncated to int.
         /// </summary>
         private void CalculateRepeats()
         {
-            m_dTotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Utilities.Constants.OSCultureInfo);
-            m_dTime = Convert.ToDouble(txtBoxCountingTime.Text, Utilities.Constants.OSCultureInfo);
-            m_dDelay = Convert.ToDouble(txtBoxDelay.Text, Utilities.Constants.OSCultureInfo);
+            if (!Double.TryParse(txtBoxTotalTime.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Utilities.Constants.OSCultureInfo, out m_dTotalTime)
+                || !Double.TryParse(txtBoxCountingTime.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Utilities.Constants.OSCultureInfo, out m_dTime)
+                || !Double.TryParse(txtBoxDelay.Text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Utilities.Constants.OSCultureInfo, out m_dDelay))
+            {
+                return;
+            }
             Utilities.Times times = new Utilities.Times(4);
             // With a second measurement each cycle reads twice, so the interval is doubled and
             // includes the filter change time and XOverHead taken from Times(4).
