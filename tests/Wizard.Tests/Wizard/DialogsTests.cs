@@ -109,7 +109,9 @@ namespace Wizard.Tests
         [InlineData("ExtAbsorbanceKineticsObj", "AbsorbanceKineticsDlg", OperationTypes.MOT_ABSORBANCE_KINETIC)]
         [InlineData("AbsorbanceScanObj", "AbsorbanceScanDlg", OperationTypes.MOT_ABSORBANCE_SCANNING)]
         [InlineData("AbsorbanceRepeatedObj", "AbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED)]
-        public void NewAbsorbanceStepOnThePercentIdentKeepsThePercentEnergy(string objBase, string dialogBase, OperationTypes type)
+        [InlineData("FluoroLabelObj", "FluorLabelDlg", OperationTypes.MOT_FLUORO_LABEL)]
+        [InlineData("FluoroRepeatedObj", "FluorRepeatedDlg", OperationTypes.MOT_FLUORO_REPEATED)]
+        public void NewStepOnThePercentIdentKeepsThePercentEnergy(string objBase, string dialogBase, OperationTypes type)
         {
             // The ident reads its filters and slides from sections of its own.
             File.WriteAllText(Constants.MprIniPath, File.ReadAllText(Constants.MprIniPath).Replace("[Filter", "[T2_Filter"));
@@ -128,6 +130,9 @@ namespace Wizard.Tests
         [Theory]
         [InlineData("ExtAbsorbanceKineticsObj", "AbsorbanceKineticsDlg", OperationTypes.MOT_ABSORBANCE_KINETIC)]
         [InlineData("AbsorbanceRepeatedObj", "AbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED)]
+        [InlineData("ExtKineticsObj", "KineticsDlg", OperationTypes.MOT_KINETIC)]
+        [InlineData("ExtFluoroKineticsObj", "FluorKineticsDlg", OperationTypes.MOT_FLUORO_KINETIC)]
+        [InlineData("FluoroRepeatedObj", "FluorRepeatedDlg", OperationTypes.MOT_FLUORO_REPEATED)]
         public void TimeThatIsNoNumberLeftWithTabIsRefusedUntilTypedAgain(string objBase, string dialogBase, OperationTypes type)
         {
             ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objBase, "Step", type, new MainPara());
