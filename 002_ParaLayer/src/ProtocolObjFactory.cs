@@ -6,12 +6,12 @@ namespace ParaLayer
 
     public class ProtocolObjFactory
     {
-        public static ProtocolObj GetProtocolObj(String protocolBase, String str, OperationTypes operationType, Object ojbect)
+        public static ProtocolObj GetProtocolObj(String protocolBase, String str, OperationTypes operationType, Object obj)
         {
-            return GetProtocolObj(GetActiveDevice(), protocolBase, str, operationType, ojbect);
+            return GetProtocolObj(GetActiveDevice(), protocolBase, str, operationType, obj);
         }
 
-        public static ProtocolObj GetProtocolObj(String deviceName, String protocolBase, String str, OperationTypes operationType, Object ojbect)
+        public static ProtocolObj GetProtocolObj(String deviceName, String protocolBase, String str, OperationTypes operationType, Object obj)
         {
             ProtocolObj prot = null;
             Object[] param = null;
@@ -21,19 +21,19 @@ namespace ParaLayer
             // When str is null, param stays null and the parameterless constructor is chosen.
             // Otherwise the argument count picks the (str, type) or (str, type, MainPara)
             // overload.
-            if (str != null && ojbect == null)		// str and operationType is set, but that's it (some classes will fill in some defaults)
+            if (str != null && obj == null)		// str and operationType is set, but that's it (some classes will fill in some defaults)
             {
                 param = new Object[2];
                 param[0] = str;
                 param[1] = operationType;
 
             }
-            else if (str != null && ojbect != null)		// str and operationType are set, and (this) MainPara that's it (some classes will fill in some defaults)
+            else if (str != null && obj != null)		// str and operationType are set, and (this) MainPara that's it (some classes will fill in some defaults)
             {
                 param = new Object[3];
                 param[0] = str;
                 param[1] = operationType;
-                param[2] = ojbect;
+                param[2] = obj;
             }
             try
             {

@@ -546,15 +546,15 @@ namespace Wizard
         /// </summary>
         private void txtBoxLampEnergy_TextChanged(object sender, EventArgs e)
         {
-            int engergy = -1;
+            int energy = -1;
 
-            int.TryParse(txtBoxLampEnergy.Text, out engergy);
+            int.TryParse(txtBoxLampEnergy.Text, out energy);
             // Input is clamped to 0..100, the range of the track bar. Setting TrackBar.Value
             // outside its range throws. Text that does not parse gives 0.
-            if (engergy < 0) engergy = 0;
-            else if (engergy > 100) engergy = 100;
+            if (energy < 0) energy = 0;
+            else if (energy > 100) energy = 100;
 
-            Obj.LampEnergy = engergy;
+            Obj.LampEnergy = energy;
 
             trackBarLampEnergy.Value = Obj.LampEnergy;
 
@@ -640,21 +640,21 @@ namespace Wizard
 
             string strFilter1 = comboBoxEmsFilter.Text;
             string[] words = strFilter1.Split(' ');
-            string strFilterWorlOut1 = "";
+            string strFilterPrefix = "";
             // This drops the last character of the first word. For example, "F460 (Umbelliferone)
             // - Slot A1" gives "F46". That prefix is then searched for in the perpendicular list.
             // Empty combo text leaves the prefix empty, and no match is attempted.
             if (words.Length > 0 && words[0].Length > 0)
-                strFilterWorlOut1 = words[0].Substring(0, words[0].Length - 1);
+                strFilterPrefix = words[0].Substring(0, words[0].Length - 1);
 
-            if (!string.IsNullOrEmpty(strFilterWorlOut1))
+            if (!string.IsNullOrEmpty(strFilterPrefix))
             {
 
                 // There is no break in this loop, so when several items contain the prefix, the
                 // last one ends up selected.
                 for (int i = 0; i < comboBoxEmsFilter2.Items.Count; i++)
                 {
-                    if (comboBoxEmsFilter2.Items[i].ToString().Contains(strFilterWorlOut1)) comboBoxEmsFilter2.SelectedIndex = i;
+                    if (comboBoxEmsFilter2.Items[i].ToString().Contains(strFilterPrefix)) comboBoxEmsFilter2.SelectedIndex = i;
                 }
             }
         }
