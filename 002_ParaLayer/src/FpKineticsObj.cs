@@ -144,7 +144,7 @@ namespace ParaLayer
         /// </summary>
         /// <param name="tv">the treeview control for displaying protocol tree</param>
         /// <param name="sender">The object where the event handler is attached.</param>
-        /// <param name="e">ThemouseEventArgsthat contains the event data.</param>
+        /// <param name="e">The MouseEventArgs that contains the event data.</param>
         /// <param name="bAdd">Is it add or modify a node</param>
         public override void MakeText(TreeView tv, object sender, TreeNodeMouseClickEventArgs e, bool bAdd)
         {
