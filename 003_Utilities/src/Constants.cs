@@ -196,7 +196,7 @@ namespace Utilities {
 		public const int DO_08X06 = 3;
 		public const int DO_48X32 = 4;
 		public const int DO_03X02 = 5;
-		public const int DO_04X03 = 6;  //CR #1486 001
+		public const int DO_04X03 = 6;
 		public const int DO_10X06 = 7;  
 		public const int DO_12X06 = 8;
 		public const int DO_01X01 = 9;

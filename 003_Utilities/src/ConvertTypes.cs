@@ -77,7 +77,7 @@ namespace Utilities {
 			return sOut;
 		}
 
-		// CR #687 ArrayList to String
+		// ArrayList to String
 		public static string ArrayToString(IList array) {
 			return ArrayToString(array, Environment.NewLine);
 		}
