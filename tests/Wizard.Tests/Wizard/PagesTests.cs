@@ -11,7 +11,7 @@ using Xunit;
 namespace Wizard.Tests
 {
     /// <summary>
-    /// The protocol wizard's pages (PLAN jobs 1-10), each driven through a WizardSheet built by
+    /// The protocol wizard's pages, each driven through a WizardSheet built by
     /// AddPages over a MainPara and moved by the sheet's own buttons. In the "Utilities" collection,
     /// which also puts Wizard.exe.config into the test host's folder.
     /// </summary>
@@ -25,7 +25,7 @@ namespace Wizard.Tests
             return p;
         }
 
-        // Job 1: every page by name, forward and back; the Immunoassay branch has its own pages.
+        // Every page by name, forward and back; the Immunoassay branch has its own pages.
         [Theory]
         [InlineData("Raw Data", "WelcomePage GeneralPage SamplePage MeasurementPage ExportPage PrintPage CompletePage",
                                 "CompletePage PrintPage ExportPage MeasurementPage SamplePage GeneralPage WelcomePage")]
@@ -55,7 +55,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 2: name, read direction with meander, plate speed and temperature go into the protocol.
+        // Name, read direction with meander, plate speed and temperature go into the protocol.
         [Fact]
         public void GeneralPageStoresItsSettings()
         {
@@ -82,7 +82,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 3: the counts go into the protocol, and only the changed ones raise the sheet's flags.
+        // The counts go into the protocol, and only the changed ones raise the sheet's flags.
         [Fact]
         public void SamplePageStoresCountsAndFlagsTheChangedOnes()
         {
@@ -103,7 +103,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 4: a device with luminescence, fluorescence, absorbance, AlphaScreen and FP, set where
+        // A device with luminescence, fluorescence, absorbance, AlphaScreen and FP, set where
         // DeviceOptions reads it (HKCU registry; the page reads section Device32Nrm<ActiveDevice of
         // Wizard.exe.config> on Load and Device32Nrm<Constants.ActiveDevice> on SetActive). The driver
         // sets no Constants.Ident, so the older Dialog-based dialogs open where the page has both, and
@@ -314,7 +314,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 5: two labels lead to the multilabel page, whose choice is stored; Export's Back returns to it.
+        // Two labels lead to the multilabel page, whose choice is stored; Export's Back returns to it.
         [Fact]
         public void DlaTypePageFollowsTwoLabelsAndStoresTheCalculation()
         {
@@ -336,7 +336,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 6: curve model and standards on page 1, rising concentrations on page 2 (a falling one
+        // Curve model and standards on page 1, rising concentrations on page 2 (a falling one
         // keeps page 2 with a message).
         [Fact]
         public void CurvePropertiesPagesStoreTheCurveAndTheConcentrations()
@@ -373,7 +373,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 7: the layout is filled from the counts (blanks, standards, controls, then samples)
+        // The layout is filled from the counts (blanks, standards, controls, then samples)
         // and stored on Next.
         [Fact]
         public void PlateLayoutPageFillsTheCountsAndStoresTheLayout()
@@ -398,7 +398,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 8: header, the export kind picked from the steps (one label: label export) and the
+        // Header, the export kind picked from the steps (one label: label export) and the
         // selected items are stored.
         [Fact]
         public void ExportPageStoresHeaderKindAndItems()
@@ -419,7 +419,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 9: content, orientation, margins and the selected items go into mainPara.Print.
+        // Content, orientation, margins and the selected items go into mainPara.Print.
         [Fact]
         public void PrintPageStoresThePrintSettings()
         {
@@ -443,7 +443,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 10: the last page offers Back and Finish; Finish marks the protocol for saving.
+        // The last page offers Back and Finish; Finish marks the protocol for saving.
         [Fact]
         public void CompletePageFinishesAndMarksTheProtocolForSaving()
         {

@@ -21,7 +21,7 @@ namespace Wizard.Tests
     [Collection("Utilities")]
     public class StartsTests
     {
-        // Jobs 11 and 13: each dialog lists the filters of the host's Mpr.ini, and OK gives the
+        // Each dialog lists the filters of the host's Mpr.ini, and OK gives the
         // step with the name typed into it back to the host. The Scan dialogs spread the X offset
         // of the protocol's plate (plate 0 of Mpr.ini's plate list: 9 mm) over their 10 steps.
         [Theory]
@@ -74,7 +74,7 @@ namespace Wizard.Tests
                 Assert.Equal((0.9).ToString("f2"), displacement);
         }
 
-        // Job 11 at a model ident: ident 61456 reads the filters of Mpr.ini's T2S sections, listed
+        // At a model ident: ident 61456 reads the filters of Mpr.ini's T2S sections, listed
         // with their measurement slide's letter, and OK saves the chosen one (slide 1, slot 2).
         [Fact]
         public void HostDialogAtAModelIdentListsThatModelsFilters()
@@ -90,7 +90,7 @@ namespace Wizard.Tests
             Assert.Equal((1u << 16) | 2u, back.dwVal[4]);
         }
 
-        // Job 11: Cancel leaves the host's PROTOCOL as it was.
+        // Cancel leaves the host's PROTOCOL as it was.
         [Fact]
         public void HostCancelLeavesTheStepAsItWas()
         {
@@ -106,7 +106,7 @@ namespace Wizard.Tests
             Assert.All(back.dwVal, v => Assert.Equal(0u, v));
         }
 
-        // Job 11: a Repeated dialog counts its cycle over the host's wells in use, so a cycle time
+        // A Repeated dialog counts its cycle over the host's wells in use, so a cycle time
         // above that minimum stays as entered (100 s of 300, not total time / 2).
         [Fact]
         public void HostRepeatedDialogKeepsACycleTimeAboveItsMinimum()
@@ -123,7 +123,7 @@ namespace Wizard.Tests
             Assert.Equal(10000u, back.dwVal[3]);   // the cycle time, in 1/100 s
         }
 
-        // Job 11: in customized quality an increment typed as 0 becomes the spinner's least step,
+        // In customized quality an increment typed as 0 becomes the spinner's least step,
         // 1 nm, so OK counts the scan's steps instead of dividing by zero.
         [Theory]
         [InlineData("ShowSpectralScanDlg", OperationTypes.MOT_LUMI_SPECTRAL_SCAN)]
@@ -148,7 +148,7 @@ namespace Wizard.Tests
             Assert.Equal(1, taken);
         }
 
-        // Job 12: the kinds without a dialog open nothing and return 120.
+        // The kinds without a dialog open nothing and return 120.
         [Fact]
         public void HostCallsWithoutADialogReturn120()
         {
@@ -157,7 +157,7 @@ namespace Wizard.Tests
                 Assert.Equal(120, CallHost(method, OperationTypes.MOT_LABEL, null, out back));
         }
 
-        // Job 13: SetData(1) shows the prime editor modeless.
+        // SetData(1) shows the prime editor modeless.
         [Fact]
         public void SetData1ShowsThePrimeEditor()
         {
@@ -180,7 +180,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Job 1 from Wizard.exe's start: Finish writes the protocol file, the next start reads it
+        // From Wizard.exe's start: Finish writes the protocol file, the next start reads it
         // back, and Cancel writes nothing; the device ident given after the file is the one the
         // pages are built with.
         [Fact]
@@ -210,7 +210,7 @@ namespace Wizard.Tests
             }
         }
 
-        // Jobs 1 and 6 from the host's start: a protocol the host makes as Immunoassay (its plate's
+        // From the host's start: a protocol the host makes as Immunoassay (its plate's
         // wells in use) opens in Wizard.exe on the Immunoassay pages.
         [Fact]
         public void HostsImmunoassayProtocolOpensInWizardExeOnItsCurvePages()
