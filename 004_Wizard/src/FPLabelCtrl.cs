@@ -634,7 +634,7 @@ namespace Wizard
         private void comboBoxEmsFilter_SelectedIndexChanged(object sender, EventArgs e)
         {
             // During Load (bInit true) an existing step keeps its stored perpendicular filter. For
-            // a new step, bNew is already true by the time the call at line 344 runs, so the
+            // a new step, bNew is already true by the time the call in Load runs, so the
             // auto-match below does run.
             if (bInit && !bNew) return;
 

@@ -208,7 +208,7 @@ namespace Wizard
                 lblExcOpt.Enabled = HasExiOptic;
                 comboBoxExcOptic.Enabled = HasExiOptic;
 
-                // These units force the flash lamp regardless of line 189. If an excitation
+                // These units force the flash lamp regardless of the lamp choice above. If an excitation
                 // monochromator exists, they also force mono mode and block filter mode.
                 if (HasOnlyIntegrator || HasOnlyPulse)
                 {
@@ -241,7 +241,7 @@ namespace Wizard
             radioBtnHigh.Text = string.Format("High ({0} V)", HvHigh.ToString());
             radioBtnManual.Text = string.Format("Manual ({0} V ... {1} V)", HvLowLimit.ToString(), HvHighLimit.ToString());
 
-            // The xenon minimum must be assigned before lines 233 and 248 compare the stored
+            // The xenon minimum must be assigned before the checks below compare the stored
             // wavelengths against it.
             ExcWavelengthXenonMin = 200;
             ExcWavelengthMax = 850;
