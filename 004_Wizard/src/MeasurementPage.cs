@@ -1728,45 +1728,45 @@ namespace Wizard
 					nMaxVolume += ((ParaLayer.DispenseObj)o).Volume;
 				}
 				string sMessage = "";
-				if (mainPara.Para.PlateOrientation == 0 && nMaxVolume > 300)
+				if (mainPara.Para.PlateOrientation == 0 && nMaxVolume > Utilities.Constants.MaxVolume96)
 				{
-					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, 300);
+					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume96);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (1 == mainPara.Para.PlateOrientation && nMaxVolume > 3000)
+				if (1 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume24)
 				{
-					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, 3000);
+					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume24);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (2 == mainPara.Para.PlateOrientation && nMaxVolume > 100)
+				if (2 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume384)
 				{
-					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, 100);
+					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume384);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (3 == mainPara.Para.PlateOrientation && nMaxVolume > 1500)
+				if (3 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume48)
 				{
-					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, 1500);
+					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume48);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (4 == mainPara.Para.PlateOrientation && nMaxVolume > 10)
+				if (4 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume1536)
 				{
-					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, 10);
+					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume1536);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (5 == mainPara.Para.PlateOrientation && nMaxVolume > 17000)
+				if (5 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume6)
 				{
-					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, 17000);
+					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume6);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (6 == mainPara.Para.PlateOrientation && nMaxVolume > 5000)
+				if (6 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume12)
 				{
-					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, 5000);
+					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume12);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
