@@ -1728,43 +1728,43 @@ namespace Wizard
 					nMaxVolume += ((ParaLayer.DispenseObj)o).Volume;
 				}
 				string sMessage = "";
-				if (mainPara.Para.PlateOrientation == 0 && nMaxVolume > Utilities.Constants.MaxVolume96)
+				if (mainPara.Para.PlateOrientation == Utilities.Constants.DO_12X08 && nMaxVolume > Utilities.Constants.MaxVolume96)
 				{
 					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume96);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (1 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume24)
+				if (Utilities.Constants.DO_06X04 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume24)
 				{
 					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume24);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (2 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume384)
+				if (Utilities.Constants.DO_24X16 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume384)
 				{
 					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume384);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (3 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume48)
+				if (Utilities.Constants.DO_08X06 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume48)
 				{
 					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume48);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (4 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume1536)
+				if (Utilities.Constants.DO_48X32 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume1536)
 				{
 					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume1536);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (5 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume6)
+				if (Utilities.Constants.DO_03X02 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume6)
 				{
 					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume6);
 					MessageBox.Show(this, sMessage, Application.ProductName);
 					return 0;
 				}
-				if (6 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume12)
+				if (Utilities.Constants.DO_04X03 == mainPara.Para.PlateOrientation && nMaxVolume > Utilities.Constants.MaxVolume12)
 				{
 					sMessage = string.Format(Utilities.Properties.Resources.strVolumeToHigh, Utilities.Constants.MaxVolume12);
 					MessageBox.Show(this, sMessage, Application.ProductName);
