@@ -309,7 +309,6 @@ namespace Wizard
 				Obj.SecondMeasurement &&
 				Obj.Use == FluoroKineticsObj.USE.BOTH_MONOS && Obj.ExcSlide != Obj.ExcSlide2)
 			{
-				string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
 				MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, Text);
 				ActiveControl = comboBoxExcFilter;
 				Cancel = true;

@@ -634,9 +634,6 @@ namespace Wizard
                 if (Obj.SecondMeasurement && Obj.Use == 0 && Obj.EmsSlide != Obj.EmsSlide2 || 
                     Obj.SecondMeasurement && Obj.Use == 0 && Obj.ExcSlide != Obj.ExcSlide2)
                 {
-                    // The formatted string is discarded, so only the mixing-slides message is
-                    // shown.
-                    string.Format(Resources.strRepeatsLimitation, 50000);
                     MessageBox.Show(this, Resources.strMixingFilterSlides, this.Text);
                     ActiveControl = comboBoxExcFilter;
                     Cancel = true;
