@@ -154,7 +154,7 @@ namespace RenvaLin
             switch (m.Msg)
             {
                 // Resizing, please adapt vertical alignment
-                case 0x0083:
+                case BtWin32Api.WM_NCCALCSIZE:
                     // Multiline boxes keep the default client area. Only single-line text is
                     // centred.
                     if (!Multiline && m.WParam != IntPtr.Zero)
