@@ -25,22 +25,22 @@ namespace Wizard
 				// A counting time of 0 marks a protocol that has never been set up, so defaults
 				// are filled in only then. bNew is passed on to OnFilterLoad so it can treat the
 				// filters as new.
-				if(((FluoroLabelObj)Obj).CountingTime == 0)
+				if(Obj.CountingTime == 0)
 				{
 					bNew = true;
-					((FluoroLabelObj)Obj).CountingTime = 1;
-					((ProtocolObj)Obj).MeasMode = 0;
-					((ProtocolObj)Obj).DelayBefore = 0;
-					((FluoroLabelObj)Obj).LampEnergy = 100;
+					Obj.CountingTime = 1;
+					Obj.MeasMode = 0;
+					Obj.DelayBefore = 0;
+					Obj.LampEnergy = 100;
 
-					((FluoroLabelObj)Obj).CounterPosition = 0;
+					Obj.CounterPosition = 0;
 					Obj.HV = HvMedium;
 					if(Ident == Constants.MITHRAS)
 					{
 						if(!DesignMode)
-							((FluoroLabelObj)Obj).ExcAperture = (byte)((((ProtocolObj)Obj).PlateOrientation == 4)?1:2);
+							Obj.ExcAperture = (byte)((Obj.PlateOrientation == 4)?1:2);
 						else
-							((FluoroLabelObj)Obj).ExcAperture = 2;
+							Obj.ExcAperture = 2;
 					}
 					
 					// New protocols store 255 for aperture and optics. The load methods later set
@@ -52,7 +52,7 @@ namespace Wizard
 					if(HasEmiOpt)
 						Obj.EmiOpt = 255;
 
-					((FluoroLabelObj)Obj).SecondMeasurement = false;
+					Obj.SecondMeasurement = false;
 
 					// Both measurements start with the same wavelengths and slit widths.
 					ExcWavelength2 = ExcWavelength = 320;
@@ -78,7 +78,7 @@ namespace Wizard
 					}
 				}
 
-				l_nLampEnergy = ((FluoroLabelObj)Obj).LampEnergy;
+				l_nLampEnergy = Obj.LampEnergy;
 
 				// Each timing window may use only what the cycle leaves after the overhead and the
 				// other window. For example, with the defaults (cycle 2000, reading 400, delay
@@ -89,11 +89,11 @@ namespace Wizard
 				// CountingTime is a double, so this divides in floating point before the int cast
 				// truncates. Any change to counting or cycle time must redo this, as the Validated
 				// handlers below do.
-				Obj.FlashesPerWell = (int)(((FluoroLabelObj)Obj).CountingTime / Obj.CycleTime * FlashFactor);
+				Obj.FlashesPerWell = (int)(Obj.CountingTime / Obj.CycleTime * FlashFactor);
 
-				OnFilterLoad(bNew, Obj, ((FluoroLabelObj)Obj).EmsSlide, ((FluoroLabelObj)Obj).EmsSlide2, 
-					((FluoroLabelObj)Obj).ExcSlide, ((FluoroLabelObj)Obj).ExcSlide2, ((FluoroLabelObj)Obj).EmsFilter, 
-					((FluoroLabelObj)Obj).EmsFilter2, ((FluoroLabelObj)Obj).ExcFilter, ((FluoroLabelObj)Obj).ExcFilter2,
+				OnFilterLoad(bNew, Obj, Obj.EmsSlide, Obj.EmsSlide2, 
+					Obj.ExcSlide, Obj.ExcSlide2, Obj.EmsFilter, 
+					Obj.EmsFilter2, Obj.ExcFilter, Obj.ExcFilter2,
 					comboBoxEmsFilter, comboBoxEmsFilter2, comboBoxExcFilter, comboBoxExcFilter2);
 
 				txtBoxHv2.Enabled = Obj.Manual;
@@ -166,15 +166,15 @@ namespace Wizard
 					// we get no item in the Get..SlideNameComboBoxes. So we have to ask ...
 					if(comboBoxEmsFilter.Items.Count>0)  OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2, comboBoxExcFilter, comboBoxExcFilter2);
 
-					((FluoroLabelObj)Obj).EmsSlide  = EmsSlide;
-					((FluoroLabelObj)Obj).EmsFilter = EmsFilter;
-					((FluoroLabelObj)Obj).EmsSlide2  = EmsSlide2;
-					((FluoroLabelObj)Obj).EmsFilter2 = EmsFilter2;
+					Obj.EmsSlide  = EmsSlide;
+					Obj.EmsFilter = EmsFilter;
+					Obj.EmsSlide2  = EmsSlide2;
+					Obj.EmsFilter2 = EmsFilter2;
 	
-					((FluoroLabelObj)Obj).ExcSlide  = ExcSlide;
-					((FluoroLabelObj)Obj).ExcFilter = ExcFilter;
-					((FluoroLabelObj)Obj).ExcSlide2  = ExcSlide2;
-					((FluoroLabelObj)Obj).ExcFilter2 = ExcFilter2;
+					Obj.ExcSlide  = ExcSlide;
+					Obj.ExcFilter = ExcFilter;
+					Obj.ExcSlide2  = ExcSlide2;
+					Obj.ExcFilter2 = ExcFilter2;
 
 					if(HasExiOpt)
 						Obj.ExiOpt = OnExiOptSave(comboBoxExcOptic, Obj);
@@ -192,10 +192,10 @@ namespace Wizard
 					// monochromator but has a filter PMT.
 					if(!HasEmsMono && HasFilterPMT)
 					{
-						((FluoroLabelObj)Obj).EmsSlide  = EmsSlide;
-						((FluoroLabelObj)Obj).EmsFilter = EmsFilter;
-						((FluoroLabelObj)Obj).EmsSlide2  = EmsSlide2;
-						((FluoroLabelObj)Obj).EmsFilter2 = EmsFilter2;
+						Obj.EmsSlide  = EmsSlide;
+						Obj.EmsFilter = EmsFilter;
+						Obj.EmsSlide2  = EmsSlide2;
+						Obj.EmsFilter2 = EmsFilter2;
 	
 						if(HasEmiOpt)
 							Obj.EmiOpt = OnEmiOptSave(comboBoxEmsOptic, Obj);
@@ -208,10 +208,10 @@ namespace Wizard
 					if(comboBoxExcFilter.Items.Count>0)   
 						OnFilterSave(null, null, comboBoxExcFilter, comboBoxExcFilter2);
 
-					((FluoroLabelObj)Obj).ExcSlide  = ExcSlide;
-					((FluoroLabelObj)Obj).ExcFilter = ExcFilter;
-					((FluoroLabelObj)Obj).ExcSlide2  = ExcSlide2;
-					((FluoroLabelObj)Obj).ExcFilter2 = ExcFilter2;
+					Obj.ExcSlide  = ExcSlide;
+					Obj.ExcFilter = ExcFilter;
+					Obj.ExcSlide2  = ExcSlide2;
+					Obj.ExcFilter2 = ExcFilter2;
 	
 					if(HasExiOpt)
 						Obj.ExiOpt = OnExiOptSave(comboBoxExcOptic, Obj);
@@ -223,10 +223,10 @@ namespace Wizard
 					if(comboBoxEmsFilter.Items.Count>0)   
 						OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2);
 
-					((FluoroLabelObj)Obj).EmsSlide  = EmsSlide;
-					((FluoroLabelObj)Obj).EmsFilter = EmsFilter;
-					((FluoroLabelObj)Obj).EmsSlide2  = EmsSlide2;
-					((FluoroLabelObj)Obj).EmsFilter2 = EmsFilter2;
+					Obj.EmsSlide  = EmsSlide;
+					Obj.EmsFilter = EmsFilter;
+					Obj.EmsSlide2  = EmsSlide2;
+					Obj.EmsFilter2 = EmsFilter2;
 
 					if(HasEmiOpt)
 						Obj.EmiOpt = OnEmiOptSave(comboBoxEmsOptic, Obj);
@@ -237,14 +237,14 @@ namespace Wizard
 
 				// When the delay before is not used, it is stored as 0 so an old value is not
 				// carried along.
-				if(!((ProtocolObj)Obj).UseDelayBefore)
-					((ProtocolObj)Obj).DelayBefore = 0;
+				if(!Obj.UseDelayBefore)
+					Obj.DelayBefore = 0;
 
 				// A second measurement with filters on both sides must use the same slide as the
 				// first. Otherwise the user is warned and Cancel is set so the save is reported as
 				// failed.
-				if (((FluoroLabelObj)Obj).SecondMeasurement && (Obj.Use == (uint)Protocol.Use.ExcFilterEmsFilter) 
-					&& (((FluoroLabelObj)Obj).EmsSlide != ((FluoroLabelObj)Obj).EmsSlide2))
+				if (Obj.SecondMeasurement && (Obj.Use == (uint)Protocol.Use.ExcFilterEmsFilter) 
+					&& (Obj.EmsSlide != Obj.EmsSlide2))
 				{
 					MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, Text);
 							
@@ -252,8 +252,8 @@ namespace Wizard
 					Cancel = true;
 				}					
 				else
-					if (((FluoroLabelObj)Obj).SecondMeasurement && (Obj.Use == (uint)Protocol.Use.ExcFilterEmsFilter) 
-						&& (((FluoroLabelObj)Obj).ExcSlide != ((FluoroLabelObj)Obj).ExcSlide2))
+					if (Obj.SecondMeasurement && (Obj.Use == (uint)Protocol.Use.ExcFilterEmsFilter) 
+						&& (Obj.ExcSlide != Obj.ExcSlide2))
 				{
 					MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, Text);
 							
@@ -360,17 +360,17 @@ namespace Wizard
 				nValue = 0;
 			else if(nValue > 100)
 				nValue = 100;
-			((FluoroLabelObj)Obj).LampEnergy = (byte)nValue;
+			Obj.LampEnergy = (byte)nValue;
 			// Setting the trackbar value does not raise Scroll, so this does not loop back into
 			// trackBarLampEnergy_Scroll.
-			trackBarLampEnergy.Value = ((FluoroLabelObj)Obj).LampEnergy;	
+			trackBarLampEnergy.Value = Obj.LampEnergy;	
 			bs.ResetBindings(false);
 		}
 
 		//-----------------------------------------------------------------------------
 		private void trackBarLampEnergy_Scroll(object sender, EventArgs e)
 		{
-			((FluoroLabelObj)Obj).LampEnergy = (byte)trackBarLampEnergy.Value;	
+			Obj.LampEnergy = (byte)trackBarLampEnergy.Value;	
 			bs.ResetBindings(false);
 		}
 
@@ -416,10 +416,10 @@ namespace Wizard
 						panelExcWavelength.Visible = true;
 						panelExcWavelength2.Visible = true;
 
-						((FluoroLabelObj)Obj).ExcWavelength = ExcWavelength;
-						((FluoroLabelObj)Obj).ExcSlitWidth  = ExcSlitWidth;	
-						((FluoroLabelObj)Obj).ExcWavelength2 = ExcWavelength2;
-						((FluoroLabelObj)Obj).ExcSlitWidth2  = ExcSlitWidth2;	
+						Obj.ExcWavelength = ExcWavelength;
+						Obj.ExcSlitWidth  = ExcSlitWidth;	
+						Obj.ExcWavelength2 = ExcWavelength2;
+						Obj.ExcSlitWidth2  = ExcSlitWidth2;	
 						panelBeamSize.Visible = HasAdjustableBeamSize && HasBeamSize;
 					}
 
@@ -430,10 +430,10 @@ namespace Wizard
 						panelEmsFilter.Visible = false;
 						panelEmsFilter2.Visible = false;
 
-						((FluoroLabelObj)Obj).EmsWavelength = EmsWavelength;
-						((FluoroLabelObj)Obj).EmsSlitWidth  = EmsSlitWidth;	
-						((FluoroLabelObj)Obj).EmsWavelength2 = EmsWavelength2;
-						((FluoroLabelObj)Obj).EmsSlitWidth2  = EmsSlitWidth2;
+						Obj.EmsWavelength = EmsWavelength;
+						Obj.EmsSlitWidth  = EmsSlitWidth;	
+						Obj.EmsWavelength2 = EmsWavelength2;
+						Obj.EmsSlitWidth2  = EmsSlitWidth2;
 					}
 
 					// The detector choice is offered only when more than one mode exists and an
@@ -480,29 +480,29 @@ namespace Wizard
 					// Values are copied back to the cached mono settings only if the stored
 					// excitation wavelength is within mono range. This way a filter protocol does
 					// not overwrite them.
-					if(((FluoroLabelObj)Obj).ExcWavelength>=ExcWavelengthXenonMin)
+					if(Obj.ExcWavelength>=ExcWavelengthXenonMin)
 					{
-						ExcWavelength  = ((FluoroLabelObj)Obj).ExcWavelength;
-						ExcSlitWidth = ((FluoroLabelObj)Obj).ExcSlitWidth;
+						ExcWavelength  = Obj.ExcWavelength;
+						ExcSlitWidth = Obj.ExcSlitWidth;
 
-						EmsWavelength  = ((FluoroLabelObj)Obj).EmsWavelength;
-						EmsSlitWidth = ((FluoroLabelObj)Obj).EmsSlitWidth;
+						EmsWavelength  = Obj.EmsWavelength;
+						EmsSlitWidth = Obj.EmsSlitWidth;
 	
-						ExcWavelength2  = ((FluoroLabelObj)Obj).ExcWavelength2;
-						ExcSlitWidth2 = ((FluoroLabelObj)Obj).ExcSlitWidth2;
+						ExcWavelength2  = Obj.ExcWavelength2;
+						ExcSlitWidth2 = Obj.ExcSlitWidth2;
 
-						EmsWavelength2  = ((FluoroLabelObj)Obj).EmsWavelength2;
-						EmsSlitWidth2 = ((FluoroLabelObj)Obj).EmsSlitWidth2;
+						EmsWavelength2  = Obj.EmsWavelength2;
+						EmsSlitWidth2 = Obj.EmsSlitWidth2;
 					}
 
-					((FluoroLabelObj)Obj).ExcSlide  = ExcSlide;
-					((FluoroLabelObj)Obj).ExcFilter = ExcFilter;
-					((FluoroLabelObj)Obj).EmsSlide  = EmsSlide;
-					((FluoroLabelObj)Obj).EmsFilter = EmsFilter;
-					((FluoroLabelObj)Obj).ExcSlide2  = ExcSlide2;
-					((FluoroLabelObj)Obj).ExcFilter2 = ExcFilter2;
-					((FluoroLabelObj)Obj).EmsSlide2  = EmsSlide2;
-					((FluoroLabelObj)Obj).EmsFilter2 = EmsFilter2;
+					Obj.ExcSlide  = ExcSlide;
+					Obj.ExcFilter = ExcFilter;
+					Obj.EmsSlide  = EmsSlide;
+					Obj.EmsFilter = EmsFilter;
+					Obj.ExcSlide2  = ExcSlide2;
+					Obj.ExcFilter2 = ExcFilter2;
+					Obj.EmsSlide2  = EmsSlide2;
+					Obj.EmsFilter2 = EmsFilter2;
 
 					if(radioBtnFilters.Checked)
 					{
@@ -538,9 +538,9 @@ namespace Wizard
 			if(Ident == Constants.MITHRAS)
 				panelExcAperture.Enabled = radioBtnTop.Checked;
 
-			((FluoroLabelObj)Obj).CounterPosition = (byte)((radioBtnTop.Checked)?0:1);
-			((FluoroLabelObj)Obj).ExcAperture = (byte)((((FluoroLabelObj)Obj).CounterPosition == 1)?
-				2:((FluoroLabelObj)Obj).ExcAperture);
+			Obj.CounterPosition = (byte)((radioBtnTop.Checked)?0:1);
+			Obj.ExcAperture = (byte)((Obj.CounterPosition == 1)?
+				2:Obj.ExcAperture);
 			bs.ResetBindings(false);
 		}
 
@@ -589,7 +589,7 @@ namespace Wizard
 				bs.ResetBindings(false);
 				TrfDelayTimeMax = Obj.CycleTime - OverHead - Obj.ReadingTime;
 			}
-			Obj.FlashesPerWell = (int)(((FluoroLabelObj)Obj).CountingTime / Obj.CycleTime * FlashFactor);
+			Obj.FlashesPerWell = (int)(Obj.CountingTime / Obj.CycleTime * FlashFactor);
 
 			SetTimeLimits();
 			bs.ResetBindings(false);
@@ -603,7 +603,7 @@ namespace Wizard
 
 			TrfReadingTimeMax = Obj.CycleTime - OverHead - Obj.DelayTime;
 
-			Obj.FlashesPerWell = (int)(((FluoroLabelObj)Obj).CountingTime / Obj.CycleTime * FlashFactor);
+			Obj.FlashesPerWell = (int)(Obj.CountingTime / Obj.CycleTime * FlashFactor);
 
 			SetTimeLimits();
 			bs.ResetBindings(false);
@@ -617,7 +617,7 @@ namespace Wizard
 
 			TrfDelayTimeMax = Obj.CycleTime - OverHead - Obj.ReadingTime;
 
-			Obj.FlashesPerWell = (int)(((FluoroLabelObj)Obj).CountingTime / Obj.CycleTime * FlashFactor);
+			Obj.FlashesPerWell = (int)(Obj.CountingTime / Obj.CycleTime * FlashFactor);
 			
 			SetTimeLimits();
 			bs.ResetBindings(false);
