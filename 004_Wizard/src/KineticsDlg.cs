@@ -48,7 +48,7 @@ namespace Wizard
             : this()
         {
             obj = (ExtKineticsObj)o;
-            mainPara = ((ProtocolObj)obj).MainPara;
+            mainPara = obj.MainPara;
         }
 
         private void KineticsDlg_Load(object sender, EventArgs e)
@@ -85,41 +85,41 @@ namespace Wizard
 
             // A counting time of zero marks a new protocol, which gets defaults here. Any stored
             // protocol skips this block.
-            if (((KineticsObj)obj).CountingTime == 0)  // New protocol
+            if (obj.CountingTime == 0)  // New protocol
             {
                 bPass = true;
-                ((KineticsObj)obj).TotalTime = 1.0;
-                ((KineticsObj)obj).CountingTime = 0.1;
+                obj.TotalTime = 1.0;
+                obj.CountingTime = 0.1;
                 obj.MeasMode = 1;
-                ((KineticsObj)obj).SecondMeasurement = false;
-                ((KineticsObj)obj).Repeats = (int)((((KineticsObj)obj).TotalTime / ((KineticsObj)obj).CountingTime) + 1 + ((ProtocolObj)obj).RoundFactor);
+                obj.SecondMeasurement = false;
+                obj.Repeats = (int)((obj.TotalTime / obj.CountingTime) + 1 + obj.RoundFactor);
 
-                ((ExtKineticsObj)obj).ShakeSpeed = 3;
-                ((ExtKineticsObj)obj).Diameter = 0.5;
-                ((ExtKineticsObj)obj).Type = 1;
+                obj.ShakeSpeed = 3;
+                obj.Diameter = 0.5;
+                obj.Type = 1;
             }
-            txtBoxTotalTime.Text = ((KineticsObj)obj).TotalTime.ToString("f" + 2, Utilities.Constants.OSCultureInfo);
+            txtBoxTotalTime.Text = obj.TotalTime.ToString("f" + 2, Utilities.Constants.OSCultureInfo);
             lblTotalTimeRange.Text = String.Format("({0} - {1} s)", TotalTimeMin.ToString(), TotalTimeMax.ToString());
-            txtBoxCountingTime.Text = ((KineticsObj)obj).CountingTime.ToString("f" + 2, Utilities.Constants.OSCultureInfo);
+            txtBoxCountingTime.Text = obj.CountingTime.ToString("f" + 2, Utilities.Constants.OSCultureInfo);
             lblCountingTimeRange.Text = String.Format("({0} - {1} s)", TimeMin.ToString("f2", Utilities.Constants.OSCultureInfo), TimeMax.ToString());
-            txtBoxRepeats.Text = ((KineticsObj)obj).Repeats.ToString();
+            txtBoxRepeats.Text = obj.Repeats.ToString();
             lblRepeatsRange.Text = String.Format("({0} - {1})", RepeatsMin.ToString(), RepeatsMax.ToString());
-            txtBoxDelay.Text = ((KineticsObj)obj).Delay.ToString("f" + 2, Utilities.Constants.OSCultureInfo);
+            txtBoxDelay.Text = obj.Delay.ToString("f" + 2, Utilities.Constants.OSCultureInfo);
             lblDelayRange.Text = String.Format("({0} - {1} s)", DelayMin.ToString(), DelayMax.ToString());
-            m_dIntervalTime = ((KineticsObj)obj).IntervalTime;
+            m_dIntervalTime = obj.IntervalTime;
 
-            checkBoxSecondMeasurement.Checked = ((KineticsObj)obj).SecondMeasurement;
-            checkBoxUseShake.Checked = ((ExtKineticsObj)obj).UseShake;
+            checkBoxSecondMeasurement.Checked = obj.SecondMeasurement;
+            checkBoxUseShake.Checked = obj.UseShake;
             // A zero delay would open the shake dialog with zero duration, so 0.5 s is used as the
             // starting shake duration instead.
-            m_dDuration = (((KineticsObj)obj).Delay == 0.0 ? 0.5 : ((KineticsObj)obj).Delay);
-            m_nSpeed = ((ExtKineticsObj)obj).ShakeSpeed;
-            m_dDiameter = ((ExtKineticsObj)obj).Diameter;
-            m_nType = ((ExtKineticsObj)obj).Type;
+            m_dDuration = (obj.Delay == 0.0 ? 0.5 : obj.Delay);
+            m_nSpeed = obj.ShakeSpeed;
+            m_dDiameter = obj.Diameter;
+            m_nType = obj.Type;
 
-            OnFilterLoad(bPass, (ProtocolObj)obj,
-                ((KineticsObj)obj).EmsSlide, ((KineticsObj)obj).EmsSlide2,
-                ((KineticsObj)obj).EmsFilter, ((KineticsObj)obj).EmsFilter2,
+            OnFilterLoad(bPass, obj,
+                obj.EmsSlide, obj.EmsSlide2,
+                obj.EmsFilter, obj.EmsFilter2,
                 comboBoxEmsFilter, comboBoxEmsFilter2);
 
             // Setting Checked to its current value raises no CheckedChanged, so it is called here
@@ -136,41 +136,41 @@ namespace Wizard
                 return;
             }
             obj.Name = txtBoxName.Text;
-            ((KineticsObj)obj).TotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Utilities.Constants.OSCultureInfo);
-            ((KineticsObj)obj).CountingTime = Convert.ToDouble(txtBoxCountingTime.Text, Utilities.Constants.OSCultureInfo);
-            ((KineticsObj)obj).Repeats = Convert.ToInt32(txtBoxRepeats.Text);
-            ((KineticsObj)obj).Delay = Convert.ToDouble(txtBoxDelay.Text, Utilities.Constants.OSCultureInfo);
+            obj.TotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Utilities.Constants.OSCultureInfo);
+            obj.CountingTime = Convert.ToDouble(txtBoxCountingTime.Text, Utilities.Constants.OSCultureInfo);
+            obj.Repeats = Convert.ToInt32(txtBoxRepeats.Text);
+            obj.Delay = Convert.ToDouble(txtBoxDelay.Text, Utilities.Constants.OSCultureInfo);
             // Run after the text is stored so that m_dIntervalTime, used just below, matches the
             // saved times.
             CalculateRepeats();
 
-            ((ExtKineticsObj)obj).IntervalTime = m_dIntervalTime;
-            RPARA para = ((ProtocolObj)obj).Para;
+            obj.IntervalTime = m_dIntervalTime;
+            RPARA para = obj.Para;
             // The cast to uint drops fractions, so an interval of 2.7 s is sent as 2 and anything
             // under 1 s as 0.
             para.KinInteTime = (uint)m_dIntervalTime;
-            para.KinMeasTime = (uint)((ExtKineticsObj)obj).TotalTime;
-            para.Repeats = ((ExtKineticsObj)obj).Repeats;
-            ((ProtocolObj)obj).Para = para;
+            para.KinMeasTime = (uint)obj.TotalTime;
+            para.Repeats = obj.Repeats;
+            obj.Para = para;
 
-            ((ExtKineticsObj)obj).SecondMeasurement = checkBoxSecondMeasurement.Checked;
+            obj.SecondMeasurement = checkBoxSecondMeasurement.Checked;
 
-            ((ExtKineticsObj)obj).UseShake = checkBoxUseShake.Checked;
-            ((ExtKineticsObj)obj).ShakeSpeed = m_nSpeed;
-            ((ExtKineticsObj)obj).Diameter = m_dDiameter;
-            ((ExtKineticsObj)obj).Type = m_nType;
+            obj.UseShake = checkBoxUseShake.Checked;
+            obj.ShakeSpeed = m_nSpeed;
+            obj.Diameter = m_dDiameter;
+            obj.Type = m_nType;
 
             // Fills m_nEmsSlide and the other filter fields read below, so it must run before they
             // are copied.
             OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2);
 
-            ((KineticsObj)obj).EmsSlide = m_nEmsSlide;
-            ((KineticsObj)obj).EmsFilter = m_nEmsFilter;
-            ((KineticsObj)obj).EmsSlide2 = m_nEmsSlide2;
-            ((KineticsObj)obj).EmsFilter2 = m_nEmsFilter2;
+            obj.EmsSlide = m_nEmsSlide;
+            obj.EmsFilter = m_nEmsFilter;
+            obj.EmsSlide2 = m_nEmsSlide2;
+            obj.EmsFilter2 = m_nEmsFilter2;
 
             // Both measurements must use filters on the same slide.
-            if (((KineticsObj)obj).SecondMeasurement && ((KineticsObj)obj).EmsSlide != ((KineticsObj)obj).EmsSlide2)
+            if (obj.SecondMeasurement && obj.EmsSlide != obj.EmsSlide2)
             {
                 MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, this.Text);
                 ActiveControl = comboBoxEmsFilter;
@@ -178,7 +178,7 @@ namespace Wizard
             }
 
             // Repeats are limited to 1 through 50000, matching the designer's range label.
-            if (((KineticsObj)obj).Repeats < 1 || ((KineticsObj)obj).Repeats > 50000)
+            if (obj.Repeats < 1 || obj.Repeats > 50000)
             {
                 string str = String.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
                 MessageBox.Show(this, str, this.Text);
@@ -209,7 +209,7 @@ namespace Wizard
                 objShkObj.Diameter = m_dDiameter;
                 objShkObj.Type = m_nType;
                 objShkObj.RepeatedOper = false;
-                ((ProtocolObj)objShkObj).MeasMode = ((ProtocolObj)obj).MeasMode;
+                objShkObj.MeasMode = obj.MeasMode;
                 using (ShakeDlg dlg = new ShakeDlg(objShkObj))
                 {
                     if (dlg.ShowDialog() == DialogResult.OK)
@@ -264,14 +264,14 @@ namespace Wizard
                 double dOverHead = (m_dTime < 0.5) ? 0 : 0;
                 double dTotalAver = times.FilterChangeTime + times.XOverHead;
                 m_dIntervalTime = (m_dTime + m_dDelay + dTotalAver + dOverHead) * 2;
-                m_nRepeats = (int)((m_dTotalTime / m_dIntervalTime) + 1 + ((ProtocolObj)obj).RoundFactor);
+                m_nRepeats = (int)((m_dTotalTime / m_dIntervalTime) + 1 + obj.RoundFactor);
             }
             else
             {
                 double dOverHead = (m_dTime < 0.5) ? 0 : 0;
                 m_dIntervalTime = m_dTime + m_dDelay + dOverHead;
                 // The +1 counts the reading at time zero as well as one per elapsed interval.
-                m_nRepeats = (int)((m_dTotalTime / (m_dTime + m_dDelay)) + 1 + ((ProtocolObj)obj).RoundFactor);
+                m_nRepeats = (int)((m_dTotalTime / (m_dTime + m_dDelay)) + 1 + obj.RoundFactor);
             }
             // The repeats box is disabled in the designer, so this is the only place it gets its
             // value.
