@@ -23,37 +23,37 @@ namespace Wizard
                 // A zero counting time or zero G factor marks a protocol that was never set up, so
                 // every field is filled with defaults. Otherwise the stored values are kept and
                 // only the minimum cycle time is worked out again.
-                if (((ParaLayer.RepeatedObj)Obj).CountingTime == 0 || ((ParaLayer.FpRepeatedObj)Obj).GFactor == 0)
+                if (Obj.CountingTime == 0 || Obj.GFactor == 0)
                 {
                     this.bNew = true;
 
-                    ((ParaLayer.RepeatedObj)this.Obj).TotalTime = 300;
-                    ((ParaLayer.RepeatedObj)this.Obj).CountingTime = 0.1;
+                    this.Obj.TotalTime = 300;
+                    this.Obj.CountingTime = 0.1;
                     // GetRealCycleTime is not called in the designer, so a fixed one-second cycle
                     // is used there instead.
                     if (this.DesignMode)
                     {
-                        ((ParaLayer.RepeatedObj)this.Obj).CycleTime = 1;
+                        this.Obj.CycleTime = 1;
                     }
                     else
                     {
-                        ((ParaLayer.RepeatedObj)this.Obj).CycleTime = ((ParaLayer.RepeatedObj)Obj).GetRealCycleTime(ref this.m_dCycleTime1, ref this.m_dCycleTime2);
+                        this.Obj.CycleTime = Obj.GetRealCycleTime(ref this.m_dCycleTime1, ref this.m_dCycleTime2);
                     }
-                    this.m_dCycleTime = ((ParaLayer.RepeatedObj)this.Obj).CycleTime;
+                    this.m_dCycleTime = this.Obj.CycleTime;
                     // For a new protocol the computed real cycle time is both the current value
                     // and the lower limit, so the check below cannot raise it again.
                     this.m_dCycleTimeMin = this.m_dCycleTime;
 
-                    ((ParaLayer.FpRepeatedObj)this.Obj).GFactor = 1;
+                    this.Obj.GFactor = 1;
                     if (this.Ident == 56600)
                     {
                         this.Obj.LValue = 27;
                     }
 
 
-                    ((ParaLayer.ProtocolObj)this.Obj).MeasMode = 1;
+                    this.Obj.MeasMode = 1;
 
-                    ((ParaLayer.ProtocolObj)this.Obj).DelayBefore = 0;
+                    this.Obj.DelayBefore = 0;
                     this.Obj.HV = this.HvMedium;
                     radioBtnFlash.Checked = !this.HasHalogenLamp;
 
@@ -61,21 +61,21 @@ namespace Wizard
                     // devices use the percent scale.
                     if (this.Ident != 38099)
                     {
-                        ((ParaLayer.FpRepeatedObj)this.Obj).LampEnergy = 100;
+                        this.Obj.LampEnergy = 100;
                     }
                     else
                     {
-                        ((ParaLayer.FpRepeatedObj)this.Obj).LampEnergy = 65000;
+                        this.Obj.LampEnergy = 65000;
                     }
                     if (this.Ident == 38099)
                     {
                         if (!this.DesignMode)
                         {
-                            ((ParaLayer.FpRepeatedObj)this.Obj).ExcAperture = (((ParaLayer.ProtocolObj)this.Obj).PlateOrientation == 4 ? 1 : 2);
+                            this.Obj.ExcAperture = (this.Obj.PlateOrientation == 4 ? 1 : 2);
                         }
                         else
                         {
-                            ((ParaLayer.FpRepeatedObj)this.Obj).ExcAperture = 2;
+                            this.Obj.ExcAperture = 2;
                         }
                     }
 
@@ -97,32 +97,32 @@ namespace Wizard
                 }
                 else
                 {
-                    this.m_dCycleTime = ((ParaLayer.RepeatedObj)Obj).CycleTime;
-                    this.m_dCycleTimeMin = ((ParaLayer.RepeatedObj)Obj).GetRealCycleTime(ref this.m_dCycleTime1, ref this.m_dCycleTime2);
+                    this.m_dCycleTime = Obj.CycleTime;
+                    this.m_dCycleTimeMin = Obj.GetRealCycleTime(ref this.m_dCycleTime1, ref this.m_dCycleTime2);
                 }
 
-                ((ParaLayer.RepeatedObj)Obj).Repeats = (int)Decimal.Floor(Convert.ToDecimal(((ParaLayer.RepeatedObj)Obj).TotalTime / ((ParaLayer.RepeatedObj)Obj).CycleTime)) + 1;
+                Obj.Repeats = (int)Decimal.Floor(Convert.ToDecimal(Obj.TotalTime / Obj.CycleTime)) + 1;
 
                 // A stored cycle time shorter than what the device needs per cycle is raised to
                 // that minimum, and Repeats is recomputed with it so the two stay consistent.
                 if (this.m_dCycleTime < this.m_dCycleTimeMin)
                 {
-                    ((ParaLayer.RepeatedObj)this.Obj).CycleTime = this.m_dCycleTimeMin;
-                    this.m_dCycleTime = ((ParaLayer.RepeatedObj)this.Obj).CycleTime;
-                    ((ParaLayer.RepeatedObj)this.Obj).Repeats = (int)Math.Floor(((ParaLayer.RepeatedObj)this.Obj).TotalTime / ((ParaLayer.RepeatedObj)this.Obj).CycleTime) + 1;
+                    this.Obj.CycleTime = this.m_dCycleTimeMin;
+                    this.m_dCycleTime = this.Obj.CycleTime;
+                    this.Obj.Repeats = (int)Math.Floor(this.Obj.TotalTime / this.Obj.CycleTime) + 1;
 
                 }
                 // The lamp energy is kept here so it can be restored when the flash lamp is
                 // switched off again.
-                this.l_nLampEnergy = ((ParaLayer.FpRepeatedObj)Obj).LampEnergy;
+                this.l_nLampEnergy = Obj.LampEnergy;
 
                 if (this.Ident != 38099)
                 {
-                    this.OnFilterLoad(this.bNew, ((ParaLayer.ProtocolObj)this.Obj), ((ParaLayer.RepeatedObj)this.Obj).EmsSlide, this.Obj.EmsSlide2, ((ParaLayer.FpRepeatedObj)this.Obj).ExcSlide, 0, ((ParaLayer.RepeatedObj)this.Obj).EmsFilter, this.Obj.EmsFilter2, ((ParaLayer.FpRepeatedObj)this.Obj).ExcFilter, 0, this.comboBoxEmsFilter, this.comboBoxEmsFilter2, this.comboBoxExcFilter, null);
+                    this.OnFilterLoad(this.bNew, this.Obj, this.Obj.EmsSlide, this.Obj.EmsSlide2, this.Obj.ExcSlide, 0, this.Obj.EmsFilter, this.Obj.EmsFilter2, this.Obj.ExcFilter, 0, this.comboBoxEmsFilter, this.comboBoxEmsFilter2, this.comboBoxExcFilter, null);
                 }
                 else
                 {
-                    this.OnFilterLoad(this.bNew, ((ParaLayer.ProtocolObj)this.Obj), ((ParaLayer.RepeatedObj)this.Obj).EmsSlide, 0, ((ParaLayer.FpRepeatedObj)this.Obj).ExcSlide, 0, ((ParaLayer.RepeatedObj)this.Obj).EmsFilter, 0, ((ParaLayer.FpRepeatedObj)this.Obj).ExcFilter, 0, this.comboBoxEmsFilter, null, this.comboBoxExcFilter, null);
+                    this.OnFilterLoad(this.bNew, this.Obj, this.Obj.EmsSlide, 0, this.Obj.ExcSlide, 0, this.Obj.EmsFilter, 0, this.Obj.ExcFilter, 0, this.comboBoxEmsFilter, null, this.comboBoxExcFilter, null);
                 }
 
                 this.txtBoxHv2.Enabled = this.Obj.Manual;
@@ -197,10 +197,10 @@ namespace Wizard
                 // Speed values start at 1 while combo indices start at 0, so they are shifted by
                 // one in each direction. A stored speed of 0 would give index -1, which leaves the
                 // combo with no selection.
-                this.comboBoxSpeed1.SelectedIndex = ((ParaLayer.RepeatedObj)this.Obj).Speed1 - 1;
-                this.comboBoxSpeed2.SelectedIndex = ((ParaLayer.RepeatedObj)this.Obj).Speed2 - 1;
-                this.comboBoxSpeed3.SelectedIndex = ((ParaLayer.RepeatedObj)this.Obj).Speed3 - 1;
-                this.comboBoxSpeed4.SelectedIndex = ((ParaLayer.RepeatedObj)this.Obj).Speed4 - 1;
+                this.comboBoxSpeed1.SelectedIndex = this.Obj.Speed1 - 1;
+                this.comboBoxSpeed2.SelectedIndex = this.Obj.Speed2 - 1;
+                this.comboBoxSpeed3.SelectedIndex = this.Obj.Speed3 - 1;
+                this.comboBoxSpeed4.SelectedIndex = this.Obj.Speed4 - 1;
 
                 // Calling the handlers with a plain object as sender lets them enable their
                 // controls and copy the flag without running CalculateRepeats, which runs only
@@ -212,13 +212,13 @@ namespace Wizard
             }
             else
             {
-                int nLampEnergyPercent = ((ParaLayer.FpRepeatedObj)Obj).LampEnergy;
+                int nLampEnergyPercent = Obj.LampEnergy;
                 if (!HasPercentHv)
                 {
                     // The lamp energy is entered in percent but saved on a 0 to 65535 scale unless
                     // the device takes percent directly: 100 % gives 65535 and 50 % gives
                     // round(32767.5) = 32768.
-                    Obj.LampEnergy = (int)Math.Round((((ParaLayer.FpRepeatedObj)Obj).LampEnergy) * 65535d / 100);
+                    Obj.LampEnergy = (int)Math.Round((Obj.LampEnergy) * 65535d / 100);
                 }
                 if (Ident == 56600 || Ident == 99991 || Ident == 61456 || Ident == 69173 || Ident == 69185)
                 {
@@ -235,10 +235,10 @@ namespace Wizard
                     Obj.UseInjector4 = this.checkBoxUseInjector4.Checked;
                 }
 
-                ((ParaLayer.RepeatedObj)Obj).Speed1 = this.comboBoxSpeed1.SelectedIndex + 1;
-                ((ParaLayer.RepeatedObj)Obj).Speed2 = this.comboBoxSpeed2.SelectedIndex + 1;
-                ((ParaLayer.RepeatedObj)Obj).Speed3 = this.comboBoxSpeed3.SelectedIndex + 1;
-                ((ParaLayer.RepeatedObj)Obj).Speed4 = this.comboBoxSpeed4.SelectedIndex + 1;
+                Obj.Speed1 = this.comboBoxSpeed1.SelectedIndex + 1;
+                Obj.Speed2 = this.comboBoxSpeed2.SelectedIndex + 1;
+                Obj.Speed3 = this.comboBoxSpeed3.SelectedIndex + 1;
+                Obj.Speed4 = this.comboBoxSpeed4.SelectedIndex + 1;
 
                 // Filters are saved only when the list was filled. Otherwise the slide and filter
                 // values already held by the control are written back unchanged.
@@ -253,8 +253,8 @@ namespace Wizard
                         this.OnFilterSave(this.comboBoxEmsFilter, null, this.comboBoxExcFilter, null);
                     }
                 }
-                ((ParaLayer.RepeatedObj)Obj).EmsSlide = this.EmsSlide;
-                ((ParaLayer.RepeatedObj)Obj).EmsFilter = this.EmsFilter;
+                Obj.EmsSlide = this.EmsSlide;
+                Obj.EmsFilter = this.EmsFilter;
 
                 // Device 38099 has no second emission filter, no optics and no aperture combo, so
                 // those values are not saved or loaded for it.
@@ -263,8 +263,8 @@ namespace Wizard
                     this.Obj.EmsSlide2 = this.EmsSlide2;
                     this.Obj.EmsFilter2 = this.EmsFilter2;
                 }
-                ((ParaLayer.FpRepeatedObj)Obj).ExcSlide = this.ExcSlide;
-                ((ParaLayer.FpRepeatedObj)Obj).ExcFilter = this.ExcFilter;
+                Obj.ExcSlide = this.ExcSlide;
+                Obj.ExcFilter = this.ExcFilter;
                 if (this.Ident != 38099)
                 {
                     this.Obj.ExiOpt = this.OnExiOptSave(this.comboBoxExcOptic, this.Obj);
@@ -283,7 +283,7 @@ namespace Wizard
                     string str = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
                     MessageBox.Show(this, str, Text);
                     ActiveControl = this.txtBoxTotalTime;
-                    ((ParaLayer.FpRepeatedObj)Obj).LampEnergy = nLampEnergyPercent;
+                    Obj.LampEnergy = nLampEnergyPercent;
                     Cancel = true;
                     return;
                 }
@@ -375,18 +375,18 @@ namespace Wizard
         {
             if (radioBtnFlash.Checked)
             {
-                ((ParaLayer.FpRepeatedExObj)Obj).FlashLamp = 1;
+                Obj.FlashLamp = 1;
                 // The flash lamp always runs at 100, so the previous energy is stored before it is
                 // overwritten, and the energy controls are locked.
-                this.l_nLampEnergy = ((ParaLayer.FpRepeatedObj)Obj).LampEnergy;
-                ((ParaLayer.FpRepeatedObj)Obj).LampEnergy = 100;
+                this.l_nLampEnergy = Obj.LampEnergy;
+                Obj.LampEnergy = 100;
                 this.txtBoxLampEnergy.Enabled = !radioBtnFlash.Checked;
                 this.trackBarLampEnergy.Enabled = !radioBtnFlash.Checked;
             }
             else
             {
-                ((ParaLayer.FpRepeatedExObj)Obj).FlashLamp = 0;
-                ((ParaLayer.FpRepeatedObj)Obj).LampEnergy = this.l_nLampEnergy;
+                Obj.FlashLamp = 0;
+                Obj.LampEnergy = this.l_nLampEnergy;
                 this.txtBoxLampEnergy.Enabled = !radioBtnFlash.Checked;
                 this.trackBarLampEnergy.Enabled = !radioBtnFlash.Checked;
             }
@@ -411,14 +411,14 @@ namespace Wizard
             int.TryParse(txtBoxLampEnergy.Text, out hv);
             if (hv < 0) hv = 0;
             if (hv > 100) hv = 100;
-            ((ParaLayer.FpRepeatedObj)Obj).LampEnergy = hv;
-            this.trackBarLampEnergy.Value = ((ParaLayer.FpRepeatedObj)Obj).LampEnergy;
+            Obj.LampEnergy = hv;
+            this.trackBarLampEnergy.Value = Obj.LampEnergy;
             this.bs.ResetBindings(false);
         }
 
         private void trackBarLampEnergy_Scroll(object sender, EventArgs e)
         {
-            ((ParaLayer.FpRepeatedObj)Obj).LampEnergy = this.trackBarLampEnergy.Value;
+            Obj.LampEnergy = this.trackBarLampEnergy.Value;
             this.bs.ResetBindings(false);
         }
 
@@ -479,13 +479,13 @@ namespace Wizard
             // the upper end.
             this.lblCycleTimeRange.Text = string.Format(@"({0} - 6000 s)", m_dCycleTimeMin.ToString("f2", Constants.OSCultureInfo));
 
-            ((ParaLayer.RepeatedObj)this.Obj).Repeats = (int)Math.Floor(((ParaLayer.RepeatedObj)this.Obj).TotalTime / ((ParaLayer.RepeatedObj)this.Obj).CycleTime) + 1;
+            this.Obj.Repeats = (int)Math.Floor(this.Obj.TotalTime / this.Obj.CycleTime) + 1;
             this.lblRepeatsRange.Text = string.Format("(1 - {0})", 50000);
 
-            ((System.Windows.Forms.Control)lblInjectorCycleRange1).Text = string.Format("(0 - {0})", ((ParaLayer.RepeatedObj)this.Obj).Repeats);
-            ((System.Windows.Forms.Control)lblInjectorCycleRange2).Text = string.Format("(0 - {0})", ((ParaLayer.RepeatedObj)this.Obj).Repeats);
-            ((System.Windows.Forms.Control)lblInjectorCycleRange3).Text = string.Format("(0 - {0})", ((ParaLayer.RepeatedObj)this.Obj).Repeats);
-            ((System.Windows.Forms.Control)lblInjectorCycleRange4).Text = string.Format("(0 - {0})", ((ParaLayer.RepeatedObj)this.Obj).Repeats);
+            lblInjectorCycleRange1.Text = string.Format("(0 - {0})", this.Obj.Repeats);
+            lblInjectorCycleRange2.Text = string.Format("(0 - {0})", this.Obj.Repeats);
+            lblInjectorCycleRange3.Text = string.Format("(0 - {0})", this.Obj.Repeats);
+            lblInjectorCycleRange4.Text = string.Format("(0 - {0})", this.Obj.Repeats);
 
             this.bs.ResetBindings(false);
             sw.Stop();
@@ -498,13 +498,13 @@ namespace Wizard
         {
             if (radioBtnLValue.Checked)
             {
-                ((ParaLayer.ProtocolObj)Obj).ModeL = true;
+                Obj.ModeL = true;
                 this.panelGFactor.Visible = false;
                 this.panelLValue.Visible = true;
             }
             else
             {
-                ((ParaLayer.ProtocolObj)Obj).ModeL = false;
+                Obj.ModeL = false;
                 this.panelGFactor.Visible = true;
                 this.panelLValue.Visible = false;
             }
