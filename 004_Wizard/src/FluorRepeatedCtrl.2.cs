@@ -28,7 +28,7 @@ namespace Wizard
                     if (DesignMode)
                         Obj.CycleTime = 1;
                     else
-                        Obj.CycleTime = ((RepeatedObj)Obj).GetRealCycleTime(ref m_dCycleTime1, ref m_dCycleTime2);
+                        Obj.CycleTime = Obj.GetRealCycleTime(ref m_dCycleTime1, ref m_dCycleTime2);
                     // For a new protocol the requested interval and the minimum are the same
                     // value, so the clamp below leaves it alone.
                     m_dCycleTime = Obj.CycleTime;
@@ -79,10 +79,10 @@ namespace Wizard
                     // For a stored protocol the minimum is recalculated from the current hardware
                     // settings. The saved interval may now fall below it and is raised in the next
                     // step.
-                    m_dCycleTimeMin = ((RepeatedObj)Obj).GetRealCycleTime(ref m_dCycleTime1, ref m_dCycleTime2);
+                    m_dCycleTimeMin = Obj.GetRealCycleTime(ref m_dCycleTime1, ref m_dCycleTime2);
                 }
 
-                ((RepeatedObj)Obj).Repeats = (int)decimal.Floor(Convert.ToDecimal(Obj.TotalTime / Obj.CycleTime)) + 1;
+                Obj.Repeats = (int)decimal.Floor(Convert.ToDecimal(Obj.TotalTime / Obj.CycleTime)) + 1;
 
                 // The interval can never go below the shortest cycle the reader can run. Raising
                 // it changes the repeat count, so Repeats is worked out again.
@@ -91,7 +91,7 @@ namespace Wizard
                     Obj.CycleTime = m_dCycleTimeMin;
                     m_dCycleTime = Obj.CycleTime;
 
-                    ((RepeatedObj)Obj).Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
+                    Obj.Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
                 }
 
                 // Without percent HV support the lamp energy is stored as a raw 0-65535 value. The
@@ -303,7 +303,7 @@ namespace Wizard
                 // The count is checked against 1-50000 only when saving. Cancel tells the caller
                 // to keep the dialog open, and focus moves to the duration, since that field is
                 // what drives Repeats.
-                if ((((RepeatedObj)Obj).Repeats < 1) || (((RepeatedObj)Obj).Repeats > 50000))
+                if ((Obj.Repeats < 1) || (Obj.Repeats > 50000))
                 {
                     string strInfo = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
                     MessageBox.Show(this, strInfo, Text);
@@ -392,7 +392,7 @@ namespace Wizard
             sw = new System.Diagnostics.Stopwatch();
             sw.Start();
 
-            m_dCycleTimeMin = ((RepeatedObj)Obj).GetRealCycleTime(ref m_dCycleTime1, ref m_dCycleTime2);
+            m_dCycleTimeMin = Obj.GetRealCycleTime(ref m_dCycleTime1, ref m_dCycleTime2);
 
             if (m_dCycleTime < m_dCycleTimeMin)
             {
@@ -404,13 +404,13 @@ namespace Wizard
             // The interval range is shown from the hardware minimum up to 6000 s, and the minimum
             // is formatted in the OS culture.
             lblCycleTimeRange.Text = String.Format("({0} - 6000 s)", m_dCycleTimeMin.ToString("f2", Constants.OSCultureInfo));
-            ((RepeatedObj)Obj).Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
+            Obj.Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
             lblRepeatsRange.Text = String.Format("(1 - {0})", 50000);
 
-            lblInjectorCycleRange1.Text = String.Format("(0 - {0})", ((RepeatedObj)Obj).Repeats);
-            lblInjectorCycleRange2.Text = String.Format("(0 - {0})", ((RepeatedObj)Obj).Repeats);
-            lblInjectorCycleRange3.Text = String.Format("(0 - {0})", ((RepeatedObj)Obj).Repeats);
-            lblInjectorCycleRange4.Text = String.Format("(0 - {0})", ((RepeatedObj)Obj).Repeats);
+            lblInjectorCycleRange1.Text = String.Format("(0 - {0})", Obj.Repeats);
+            lblInjectorCycleRange2.Text = String.Format("(0 - {0})", Obj.Repeats);
+            lblInjectorCycleRange3.Text = String.Format("(0 - {0})", Obj.Repeats);
+            lblInjectorCycleRange4.Text = String.Format("(0 - {0})", Obj.Repeats);
 
             bs.ResetBindings(false);
 
