@@ -149,11 +149,11 @@ namespace Wizard
       {
         this.m_dCycleTime = this.m_dCycleTimeMin;
         this.obj.CycleTime = this.m_dCycleTime;
-        this.txtBoxCycleTime.Text = this.obj.CycleTime.ToString("f2", (IFormatProvider) Constants.OSCultureInfo);
+        this.txtBoxCycleTime.Text = this.obj.CycleTime.ToString("f2", Constants.OSCultureInfo);
       }
       // This label keeps the upper bound at a fixed 6000 s. The load path builds the same label
       // from CycleTimeMax instead.
-      this.lblCycleTimeRange.Text = string.Format("({0} - 6000 s)", (object) this.m_dCycleTimeMin.ToString("f2", (IFormatProvider) Constants.OSCultureInfo));
+      this.lblCycleTimeRange.Text = string.Format("({0} - 6000 s)", this.m_dCycleTimeMin.ToString("f2", Constants.OSCultureInfo));
       int repeats;
       // Repeats count the reading at time zero plus one per whole cycle that fits in the total
       // time. For example, 300 s / 4.92 s = 60.97, which floors to 60, plus 1 gives 61. That
@@ -164,11 +164,11 @@ namespace Wizard
       this.txtBoxRepeats.Text = this.m_nRepeats.ToString();
       // Each injector cycle must fall between 0 and the current repeat count, so all four range
       // labels follow every recalculation.
-      this.lblRepeatsRange.Text = string.Format("({0} - {1})", (object) this.RepeatsMin.ToString(), (object) this.RepeatsMax.ToString());
-      this.lblInjectorCycleRange1.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
-      this.lblInjectorCycleRange2.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
-      this.lblInjectorCycleRange3.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
-      this.lblInjectorCycleRange4.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
+      this.lblRepeatsRange.Text = string.Format("({0} - {1})", this.RepeatsMin.ToString(), this.RepeatsMax.ToString());
+      this.lblInjectorCycleRange1.Text = string.Format("(0 - {0})", this.m_nRepeats);
+      this.lblInjectorCycleRange2.Text = string.Format("(0 - {0})", this.m_nRepeats);
+      this.lblInjectorCycleRange3.Text = string.Format("(0 - {0})", this.m_nRepeats);
+      this.lblInjectorCycleRange4.Text = string.Format("(0 - {0})", this.m_nRepeats);
     }
 
     private void FluorRepeatedDlg_Load(object sender, EventArgs e)
@@ -228,14 +228,14 @@ namespace Wizard
         this.obj.Repeats = repeats = (int) Math.Floor(this.m_dTotalTime / this.m_dCycleTime) + 1;
         this.m_nRepeats = repeats;
       }
-      this.txtBoxTotalTime.Text = this.obj.TotalTime.ToString("f2", (IFormatProvider) Constants.OSCultureInfo);
-      this.lblTotalTimeRange.Text = string.Format("({0} - {1} s)", (object) this.TotalTimeMin.ToString(), (object) this.TotalTimeMax.ToString());
-      this.txtBoxCountingTime.Text = this.obj.CountingTime.ToString("f2", (IFormatProvider) Constants.OSCultureInfo);
-      this.lblCountingTimeRange.Text = string.Format("({0} - {1} s)", (object) this.TimeMin.ToString("f2", (IFormatProvider) Constants.OSCultureInfo), (object) this.TimeMax.ToString());
-      this.txtBoxCycleTime.Text = this.obj.CycleTime.ToString("f2", (IFormatProvider) Constants.OSCultureInfo);
-      this.lblCycleTimeRange.Text = string.Format("({0} - {1} s)", (object) this.CycleTimeMin.ToString("f2", (IFormatProvider) Constants.OSCultureInfo), (object) this.CycleTimeMax.ToString());
+      this.txtBoxTotalTime.Text = this.obj.TotalTime.ToString("f2", Constants.OSCultureInfo);
+      this.lblTotalTimeRange.Text = string.Format("({0} - {1} s)", this.TotalTimeMin.ToString(), this.TotalTimeMax.ToString());
+      this.txtBoxCountingTime.Text = this.obj.CountingTime.ToString("f2", Constants.OSCultureInfo);
+      this.lblCountingTimeRange.Text = string.Format("({0} - {1} s)", this.TimeMin.ToString("f2", Constants.OSCultureInfo), this.TimeMax.ToString());
+      this.txtBoxCycleTime.Text = this.obj.CycleTime.ToString("f2", Constants.OSCultureInfo);
+      this.lblCycleTimeRange.Text = string.Format("({0} - {1} s)", this.CycleTimeMin.ToString("f2", Constants.OSCultureInfo), this.CycleTimeMax.ToString());
       this.txtBoxRepeats.Text = this.obj.Repeats.ToString();
-      this.lblRepeatsRange.Text = string.Format("({0} - {1})", (object) this.RepeatsMin.ToString(), (object) this.RepeatsMax.ToString());
+      this.lblRepeatsRange.Text = string.Format("({0} - {1})", this.RepeatsMin.ToString(), this.RepeatsMax.ToString());
       // Ident 56550 keeps lamp energy as a plain 0 to 100 value. Other devices store it on a 0 to
       // 65535 scale and show it as a percentage. For example, 5000 * 100 / 65535 = 7.63, which
       // shows as 8. Saving 50 gives round(32767.5) = 32768. btnOk_Click must keep the same two
@@ -254,17 +254,17 @@ namespace Wizard
       this.radioBtnBottom.Checked = this.obj.CounterPosition == 1 & hasBottomReading;
       this.radioBtnApertureWide.Checked = this.obj.ExcAperture == 2;
       this.radioBtnByWell.Checked = this.obj.MeasMode == 1U;
-      this.OnFilterLoad(processing, (ProtocolObj) this.obj, this.obj.EmsSlide, 0, this.obj.ExcSlide, 0, this.obj.EmsFilter, 0, this.obj.ExcFilter, 0, this.comboBoxEmsFilter, (ComboBox) null, this.comboBoxExcFilter, (ComboBox) null);
+      this.OnFilterLoad(processing, this.obj, this.obj.EmsSlide, 0, this.obj.ExcSlide, 0, this.obj.EmsFilter, 0, this.obj.ExcFilter, 0, this.comboBoxEmsFilter, null, this.comboBoxExcFilter, null);
       // Each injector tab stays only if its Disp key in the INI is nonzero. Removed tabs keep
       // their controls, so btnOk_Click still reads their values.
       if (Win32.GetPrivateProfileInt("Device32Nrm1", "Disp1", 0, this.IniPath) == 0)
-        this.tabControl1.Controls.Remove((Control) this.tabPage1);
+        this.tabControl1.Controls.Remove(this.tabPage1);
       if (Win32.GetPrivateProfileInt("Device32Nrm1", "Disp2", 0, this.IniPath) == 0)
-        this.tabControl1.Controls.Remove((Control) this.tabPage2);
+        this.tabControl1.Controls.Remove(this.tabPage2);
       if (Win32.GetPrivateProfileInt("Device32Nrm1", "Disp3", 0, this.IniPath) == 0)
-        this.tabControl1.Controls.Remove((Control) this.tabPage3);
+        this.tabControl1.Controls.Remove(this.tabPage3);
       if (Win32.GetPrivateProfileInt("Device32Nrm1", "Disp4", 0, this.IniPath) == 0)
-        this.tabControl1.Controls.Remove((Control) this.tabPage4);
+        this.tabControl1.Controls.Remove(this.tabPage4);
       // An injector checkbox is enabled only if at least one well on the plate has that injector's
       // bit set in KaviStat. Bit 16 is injector 1, 8 is injector 2, 4 is injector 3 and 32 is
       // injector 4.
@@ -280,10 +280,10 @@ namespace Wizard
         if (((int) this.mainPara.Para.KaviStat[index] & 16) == 16)
           this.m_bUseInjector1 = true;
       }
-      this.lblInjectorCycleRange1.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
-      this.lblInjectorCycleRange2.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
-      this.lblInjectorCycleRange3.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
-      this.lblInjectorCycleRange4.Text = string.Format("(0 - {0})", (object) this.m_nRepeats);
+      this.lblInjectorCycleRange1.Text = string.Format("(0 - {0})", this.m_nRepeats);
+      this.lblInjectorCycleRange2.Text = string.Format("(0 - {0})", this.m_nRepeats);
+      this.lblInjectorCycleRange3.Text = string.Format("(0 - {0})", this.m_nRepeats);
+      this.lblInjectorCycleRange4.Text = string.Format("(0 - {0})", this.m_nRepeats);
       this.checkBoxUseInjector1.Enabled = this.m_bUseInjector1;
       this.checkBoxUseInjector2.Enabled = this.m_bUseInjector2;
       this.checkBoxUseInjector3.Enabled = this.m_bUseInjector3;
@@ -306,10 +306,10 @@ namespace Wizard
         this.comboBoxSpeed4.Items.Clear();
         for (int index = 1; index <= 5; ++index)
         {
-          this.comboBoxSpeed1.Items.Add((object) index.ToString());
-          this.comboBoxSpeed2.Items.Add((object) index.ToString());
-          this.comboBoxSpeed3.Items.Add((object) index.ToString());
-          this.comboBoxSpeed4.Items.Add((object) index.ToString());
+          this.comboBoxSpeed1.Items.Add(index.ToString());
+          this.comboBoxSpeed2.Items.Add(index.ToString());
+          this.comboBoxSpeed3.Items.Add(index.ToString());
+          this.comboBoxSpeed4.Items.Add(index.ToString());
         }
         if (this.obj.Speed1 > 5)
           this.obj.Speed1 -= 5;
@@ -400,7 +400,7 @@ namespace Wizard
       this.obj.Speed4 = this.comboBoxSpeed4.SelectedIndex + 1;
       // OnFilterSave fills the m_n slide and filter fields that are copied into obj next, so it
       // must run first.
-      this.OnFilterSave(this.comboBoxEmsFilter, (ComboBox) null, this.comboBoxExcFilter, (ComboBox) null);
+      this.OnFilterSave(this.comboBoxEmsFilter, null, this.comboBoxExcFilter, null);
       this.obj.EmsSlide = this.m_nEmsSlide;
       this.obj.EmsFilter = this.m_nEmsFilter;
       this.obj.ExcSlide = this.m_nExcSlide;
@@ -409,9 +409,9 @@ namespace Wizard
       // obj, but m_bCancel is set and focus moves to the total time box.
       if (this.obj.Repeats >= 1 && this.obj.Repeats <= 50000)
         return;
-      string message = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, (object) 50000);
-      MessageBox.Show((IWin32Window) this, message, this.Text);
-      this.ActiveControl = (Control) this.txtBoxTotalTime;
+      string message = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+      MessageBox.Show(this, message, this.Text);
+      this.ActiveControl = this.txtBoxTotalTime;
       this.m_bCancel = true;
     }
 
@@ -560,20 +560,20 @@ namespace Wizard
     /// </summary>
     private void txtBoxTotalTime_Validated(object sender, EventArgs e)
     {
-      double.TryParse(this.txtBoxTotalTime.Text, System.Globalization.NumberStyles.Float, (IFormatProvider) Constants.OSCultureInfo, out this.m_dTotalTime);
-      this.TotalTime_Validated((Control) this.txtBoxTotalTime);
+      double.TryParse(this.txtBoxTotalTime.Text, System.Globalization.NumberStyles.Float, Constants.OSCultureInfo, out this.m_dTotalTime);
+      this.TotalTime_Validated(this.txtBoxTotalTime);
     }
 
     private void txtBoxCountingTime_Validated(object sender, EventArgs e)
     {
-      double.TryParse(this.txtBoxCountingTime.Text, System.Globalization.NumberStyles.Float, (IFormatProvider) Constants.OSCultureInfo, out this.m_dTime);
-      this.CountingTime_Validated((Control) this.txtBoxCountingTime);
+      double.TryParse(this.txtBoxCountingTime.Text, System.Globalization.NumberStyles.Float, Constants.OSCultureInfo, out this.m_dTime);
+      this.CountingTime_Validated(this.txtBoxCountingTime);
     }
 
     private void txtBoxCycleTime_Validated(object sender, EventArgs e)
     {
-      double.TryParse(this.txtBoxCycleTime.Text, System.Globalization.NumberStyles.Float, (IFormatProvider) Constants.OSCultureInfo, out this.m_dCycleTime);
-      this.CycleTime_Validated((Control) this.txtBoxCycleTime);
+      double.TryParse(this.txtBoxCycleTime.Text, System.Globalization.NumberStyles.Float, Constants.OSCultureInfo, out this.m_dCycleTime);
+      this.CycleTime_Validated(this.txtBoxCycleTime);
     }
 
     protected override void Dispose(bool disposing)
