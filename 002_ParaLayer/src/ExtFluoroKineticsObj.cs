@@ -223,7 +223,7 @@ namespace ParaLayer
             }
             if (this.HasAdjustableAperture && this.HasAperture)
             {
-                node2.Nodes.Add(Resources.strAperture + base.GetAperture((int) this.Aperture));
+                node2.Nodes.Add(Resources.strAperture + base.GetAperture(this.Aperture));
             }
             // The order of these branches follows the Use codes: 0 filter/filter, 1 monochromator,
             // 3 filter excitation with monochromator emission, 4 monochromator excitation with
@@ -237,16 +237,16 @@ namespace ParaLayer
                 }
                 if (this.HasExiOpt)
                 {
-                    node2.Nodes.Add(Resources.strExiOpt + base.GetExiOpt((int) this.ExiOpt));
+                    node2.Nodes.Add(Resources.strExiOpt + base.GetExiOpt(this.ExiOpt));
                 }
                 if (this.HasEmiOpt)
                 {
-                    node2.Nodes.Add(Resources.strEmiOpt + base.GetEmiOpt((int) this.EmiOpt));
+                    node2.Nodes.Add(Resources.strEmiOpt + base.GetEmiOpt(this.EmiOpt));
                 }
                 str2 = string.Format(Resources.strExcFilter, "");
                 if (this.HasRFID)
                 {
-                    index = (int) this.ExcFilter;
+                    index = this.ExcFilter;
                     shortName = filter.GetShortNameFromID(index);
                     // When the RFID short name comes back as the literal "No", the full name is
                     // shown instead.
@@ -260,7 +260,7 @@ namespace ParaLayer
                     // Without RFID, the text is "<short name> - Slot <letter><position>".
                     // Convert.ToChar turns the numeric slide index into a character code, so the
                     // index must fall in the char range.
-                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.ExcSlide, (int) this.ExcFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.ExcSlide)), this.ExcFilter);
+                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.ExcSlide, this.ExcFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.ExcSlide)), this.ExcFilter);
                 }
                 node2.Nodes.Add(str2 + shortName);
                 if (this.HasExcAperture)
@@ -271,7 +271,7 @@ namespace ParaLayer
                 str2 = string.Format(Resources.strEmsFilter, "");
                 if (this.HasRFID)
                 {
-                    index = (int) this.EmsFilter;
+                    index = this.EmsFilter;
                     shortName = filter.GetShortNameFromID(index);
                     if (shortName == "No")
                     {
@@ -280,7 +280,7 @@ namespace ParaLayer
                 }
                 else
                 {
-                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.EmsSlide, (int) this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
+                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.EmsSlide, this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
                 }
                 node2.Nodes.Add(str2 + shortName);
             }
@@ -327,7 +327,7 @@ namespace ParaLayer
                     str2 = string.Format(Resources.strEmsFilter, "");
                     if (this.HasRFID)
                     {
-                        num2 = (int) this.EmsFilter;
+                        num2 = this.EmsFilter;
                         shortName = filter.GetShortNameFromID(num2);
                         if (shortName == "No")
                         {
@@ -336,7 +336,7 @@ namespace ParaLayer
                     }
                     else
                     {
-                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.EmsSlide, (int) this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
+                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.EmsSlide, this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
                     }
                     node2.Nodes.Add(str2 + shortName);
                 }
@@ -352,12 +352,12 @@ namespace ParaLayer
                 }
                 if (this.HasExiOpt)
                 {
-                    node2.Nodes.Add(Resources.strExiOpt + base.GetExiOpt((int) this.ExiOpt));
+                    node2.Nodes.Add(Resources.strExiOpt + base.GetExiOpt(this.ExiOpt));
                 }
                 str2 = string.Format(Resources.strExcFilter, "");
                 if (this.HasRFID)
                 {
-                    num3 = (int) this.ExcFilter;
+                    num3 = this.ExcFilter;
                     shortName = filter.GetShortNameFromID(num3);
                     if (shortName == "No")
                     {
@@ -366,7 +366,7 @@ namespace ParaLayer
                 }
                 else
                 {
-                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.ExcSlide, (int) this.ExcFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.ExcSlide)), this.ExcFilter);
+                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.ExcSlide, this.ExcFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.ExcSlide)), this.ExcFilter);
                 }
                 node2.Nodes.Add(str2 + shortName);
                 if (this.HasExcAperture)
@@ -390,7 +390,7 @@ namespace ParaLayer
                 }
                 if (this.HasEmiOpt)
                 {
-                    node2.Nodes.Add(Resources.strEmiOpt + base.GetEmiOpt((int) this.EmiOpt));
+                    node2.Nodes.Add(Resources.strEmiOpt + base.GetEmiOpt(this.EmiOpt));
                 }
                 if (this.HasExcMono)
                 {
@@ -417,7 +417,7 @@ namespace ParaLayer
                 str2 = string.Format(Resources.strEmsFilter, "");
                 if (this.HasRFID)
                 {
-                    num4 = (int) this.EmsFilter;
+                    num4 = this.EmsFilter;
                     shortName = filter.GetShortNameFromID(num4);
                     if (shortName == "No")
                     {
@@ -426,7 +426,7 @@ namespace ParaLayer
                 }
                 else
                 {
-                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.EmsSlide, (int) this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
+                    shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.EmsSlide, this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
                 }
                 node2.Nodes.Add(str2 + shortName);
             }
@@ -464,7 +464,7 @@ namespace ParaLayer
                         str2 = string.Format(Resources.strEmsFilter, 2);
                         if (this.HasRFID)
                         {
-                            num5 = (int) this.EmsFilter2;
+                            num5 = this.EmsFilter2;
                             shortName = filter.GetShortNameFromID(num5);
                             if (shortName == "No")
                             {
@@ -473,7 +473,7 @@ namespace ParaLayer
                         }
                         else
                         {
-                            shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.EmsSlide2, (int) this.EmsFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide2)), this.EmsFilter2);
+                            shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.EmsSlide2, this.EmsFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide2)), this.EmsFilter2);
                         }
                         node2.Nodes.Add(str2 + shortName);
                     }
@@ -484,7 +484,7 @@ namespace ParaLayer
                     str2 = string.Format(Resources.strExcFilter, 2);
                     if (this.HasRFID)
                     {
-                        num6 = (int) this.ExcFilter2;
+                        num6 = this.ExcFilter2;
                         shortName = filter.GetShortNameFromID(num6);
                         if (shortName == "No")
                         {
@@ -493,13 +493,13 @@ namespace ParaLayer
                     }
                     else
                     {
-                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.ExcSlide2, (int) this.ExcFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.ExcSlide2)), this.ExcFilter2);
+                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.ExcSlide2, this.ExcFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.ExcSlide2)), this.ExcFilter2);
                     }
                     node2.Nodes.Add(str2 + shortName);
                     str2 = string.Format(Resources.strEmsFilter, 2);
                     if (this.HasRFID)
                     {
-                        num6 = (int) this.EmsFilter2;
+                        num6 = this.EmsFilter2;
                         shortName = filter.GetShortNameFromID(num6);
                         if (shortName == "No")
                         {
@@ -508,7 +508,7 @@ namespace ParaLayer
                     }
                     else
                     {
-                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.EmsSlide2, (int) this.EmsFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide2)), this.EmsFilter2);
+                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.EmsSlide2, this.EmsFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide2)), this.EmsFilter2);
                     }
                     node2.Nodes.Add(str2 + shortName);
                 }

@@ -189,7 +189,7 @@ namespace ParaLayer
             }
             if (this.HasAdjustableAperture && this.HasAperture)
             {
-                node2.Nodes.Add(Resources.strAperture + base.GetAperture((int) this.Aperture));
+                node2.Nodes.Add(Resources.strAperture + base.GetAperture(this.Aperture));
             }
             if (this.Use == 1)
             {
@@ -208,7 +208,7 @@ namespace ParaLayer
                 }
                 if (this.HasEmiOpt)
                 {
-                    node2.Nodes.Add(Resources.strEmiOpt + base.GetEmiOpt((int) this.EmiOpt));
+                    node2.Nodes.Add(Resources.strEmiOpt + base.GetEmiOpt(this.EmiOpt));
                 }
                 if (this.HasFilter)
                 {
@@ -216,7 +216,7 @@ namespace ParaLayer
                     str2 = string.Format(Resources.strEmsFilter, "");
                     if (this.HasRFID)
                     {
-                        index = (int) this.EmsFilter;
+                        index = this.EmsFilter;
                         shortName = filter.GetShortNameFromID(index);
                         if (shortName == "No")
                         {
@@ -225,7 +225,7 @@ namespace ParaLayer
                     }
                     else
                     {
-                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.EmsSlide, (int) this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
+                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.EmsSlide, this.EmsFilter), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide)), this.EmsFilter);
                     }
                     node2.Nodes.Add(str2 + shortName);
                 }
@@ -252,7 +252,7 @@ namespace ParaLayer
                     str2 = string.Format(Resources.strEmsFilter, 2);
                     if (this.HasRFID)
                     {
-                        num2 = (int) this.EmsFilter2;
+                        num2 = this.EmsFilter2;
                         shortName = filter.GetShortNameFromID(num2);
                         if (shortName == "No")
                         {
@@ -261,7 +261,7 @@ namespace ParaLayer
                     }
                     else
                     {
-                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName((int) this.EmsSlide2, (int) this.EmsFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide2)), this.EmsFilter2);
+                        shortName = string.Format("{0} - Slot {1}{2}", filter.GetShortName(this.EmsSlide2, this.EmsFilter2), Convert.ToChar(slide.GetSlideIndexFromID(this.EmsSlide2)), this.EmsFilter2);
                     }
                     node2.Nodes.Add(str2 + shortName);
                 }

@@ -32,18 +32,18 @@ namespace ParaLayer
         protected bool bHvManual = false;
         public int DelayTime
         {
-            get {return (int)protocol.dwVal[(int)nDelayTime]; }
-            set { protocol.dwVal[(int)nDelayTime] = (uint)value; }
+            get {return (int)protocol.dwVal[nDelayTime]; }
+            set { protocol.dwVal[nDelayTime] = (uint)value; }
         }
         public int ReadingTime
         {
-            get { return (int)protocol.dwVal[(int)nReadingTime]; }
-            set { protocol.dwVal[(int)nReadingTime] = (uint)value; }
+            get { return (int)protocol.dwVal[nReadingTime]; }
+            set { protocol.dwVal[nReadingTime] = (uint)value; }
         }
         public int CycleTime
         {
-            get { return (int)protocol.dwVal[(int)nCycleTime]; }
-            set { protocol.dwVal[(int)nCycleTime] = (uint)value; }
+            get { return (int)protocol.dwVal[nCycleTime]; }
+            set { protocol.dwVal[nCycleTime] = (uint)value; }
         }
         public int FlashesPerWell
         {
@@ -54,35 +54,35 @@ namespace ParaLayer
         {
             // The low word of slot nUse holds the flash count, and the high word holds the Use
             // value. For example, Flashes 50 with Use 1 is stored as 0x00010032.
-            get { return BitHelper.LoWord((int)protocol.dwVal[(int)nUse]); ; }
+            get { return BitHelper.LoWord((int)protocol.dwVal[nUse]); ; }
             // The current Use is re-read and packed in, so setting the flashes leaves the high
             // word as it was. Values above 32767 wrap when cast to short.
-            set { protocol.dwVal[(int)nUse] = (uint)BitHelper.MakeDword((short)value, (short)this.Use); }
+            set { protocol.dwVal[nUse] = (uint)BitHelper.MakeDword((short)value, (short)this.Use); }
         }
         public uint Use
         {
-            get { return (uint)BitHelper.HiWord((int)protocol.dwVal[(int)nUse]); ; }
+            get { return (uint)BitHelper.HiWord((int)protocol.dwVal[nUse]); ; }
             // This also copies the value to UseMono, so the base class sees the same choice.
-            set { protocol.dwVal[(int)nUse] = (uint)BitHelper.MakeDword((short)this.Flashes, (short)value); UseMono = (int)value; }
+            set { protocol.dwVal[nUse] = (uint)BitHelper.MakeDword((short)this.Flashes, (short)value); UseMono = (int)value; }
         }
         public bool Filters
         {
             // Filters is true only when the high word is zero.
-            get { return (BitHelper.HiWord((int)protocol.dwVal[(int)nUse]) == 0) ? true : false; }
+            get { return (BitHelper.HiWord((int)protocol.dwVal[nUse]) == 0) ? true : false; }
             // Setting false leaves the slot unchanged. Only true clears the high word.
-            set { protocol.dwVal[(int)nUse] = value ? (uint)BitHelper.MakeDword((short)this.Flashes, (short)0) : protocol.dwVal[(int)nUse]; }
+            set { protocol.dwVal[nUse] = value ? (uint)BitHelper.MakeDword((short)this.Flashes, (short)0) : protocol.dwVal[nUse]; }
         }
         public bool Mono
         {
             // Mono is true for a high word above 1, so a value of exactly 1 counts as neither
             // Filters nor Mono.
-            get { return ((uint)BitHelper.HiWord((int)protocol.dwVal[(int)nUse]) > 1) ? true : false; }
-            set { protocol.dwVal[(int)nUse] = value ? (uint)BitHelper.MakeDword((short)this.Flashes, (short)this.Use) : protocol.dwVal[(int)nUse]; }
+            get { return ((uint)BitHelper.HiWord((int)protocol.dwVal[nUse]) > 1) ? true : false; }
+            set { protocol.dwVal[nUse] = value ? (uint)BitHelper.MakeDword((short)this.Flashes, (short)this.Use) : protocol.dwVal[nUse]; }
         }
         public int HV
         {
-            get { return (int)protocol.dwVal[(int)nHV]; }
-            set { protocol.dwVal[(int)nHV] = (uint)value; }
+            get { return (int)protocol.dwVal[nHV]; }
+            set { protocol.dwVal[nHV] = (uint)value; }
         }
         public bool Low
         {
@@ -92,11 +92,11 @@ namespace ParaLayer
                 // one of them.
                 if (HvManual) return false;
                 else
-                    return (protocol.dwVal[(int)nHV] == (uint)HvLow) ? true : false;
+                    return (protocol.dwVal[nHV] == (uint)HvLow) ? true : false;
             }
             // Writing true stores the preset value in nHV. Writing false changes nothing. Medium
             // and High work the same way.
-            set { protocol.dwVal[(int)nHV] = value ? (uint)HvLow : protocol.dwVal[(int)nHV]; }
+            set { protocol.dwVal[nHV] = value ? (uint)HvLow : protocol.dwVal[nHV]; }
         }
         public bool Medium
         {
@@ -104,9 +104,9 @@ namespace ParaLayer
             {
                 if (HvManual) return false;
                 else
-                    return (protocol.dwVal[(int)nHV] == (uint)HvMedium) ? true : false;
+                    return (protocol.dwVal[nHV] == (uint)HvMedium) ? true : false;
             }
-            set { protocol.dwVal[(int)nHV] = value ? (uint)HvMedium : protocol.dwVal[(int)nHV]; }
+            set { protocol.dwVal[nHV] = value ? (uint)HvMedium : protocol.dwVal[nHV]; }
         }
         public bool High
         {
@@ -114,9 +114,9 @@ namespace ParaLayer
             {
                 if (HvManual) return false;
                 else
-                    return (protocol.dwVal[(int)nHV] == (uint)HvHigh) ? true : false;
+                    return (protocol.dwVal[nHV] == (uint)HvHigh) ? true : false;
             }
-            set { protocol.dwVal[(int)nHV] = value ? (uint)HvHigh : protocol.dwVal[(int)nHV]; }
+            set { protocol.dwVal[nHV] = value ? (uint)HvHigh : protocol.dwVal[nHV]; }
         }
         public bool Manual
         {
@@ -127,11 +127,11 @@ namespace ParaLayer
                 if (HvManual) 
                     return true; 
                 else 
-                    return ((protocol.dwVal[(int)nHV] != (uint)HvLow) && (protocol.dwVal[(int)nHV] != (uint)HvMedium) &&
-                        (protocol.dwVal[(int)nHV] != (uint)HvHigh)) ? true : false;
+                    return ((protocol.dwVal[nHV] != (uint)HvLow) && (protocol.dwVal[nHV] != (uint)HvMedium) &&
+                        (protocol.dwVal[nHV] != (uint)HvHigh)) ? true : false;
             }
             // This setter writes the slot back to itself, so assigning Manual has no effect.
-            set { protocol.dwVal[(int)nHV] = protocol.dwVal[(int)nHV]; }
+            set { protocol.dwVal[nHV] = protocol.dwVal[nHV]; }
         }
         public bool HvManual
         {
@@ -140,45 +140,45 @@ namespace ParaLayer
         }
         public int Aperture
         {
-            get { return (int)protocol.dwVal[(int)nAperture]; }
-            set { protocol.dwVal[(int)nAperture] = (uint)value; }
+            get { return (int)protocol.dwVal[nAperture]; }
+            set { protocol.dwVal[nAperture] = (uint)value; }
         }
         public int Counter
         {
-            get { return (int)protocol.dwVal[(int)nCounter]; }
-            set { protocol.dwVal[(int)nCounter] = (uint)value; }
+            get { return (int)protocol.dwVal[nCounter]; }
+            set { protocol.dwVal[nCounter] = (uint)value; }
         }
         public int ExcAperture
         {
-            get { return (int)protocol.dwVal[(int)nExcitationAperture]; }
-            set { protocol.dwVal[(int)nExcitationAperture] = (uint)value; }
+            get { return (int)protocol.dwVal[nExcitationAperture]; }
+            set { protocol.dwVal[nExcitationAperture] = (uint)value; }
         }
         public bool DefaultBeam
         {
             get
             {
-                return (protocol.dwVal[(int)nExcitationAperture] == 0) ? true : false;
+                return (protocol.dwVal[nExcitationAperture] == 0) ? true : false;
             }
             // Excitation beam codes: 0 is default, 1 is narrow, 2 is wide. Setting false keeps the
             // current code.
-            set { protocol.dwVal[(int)nExcitationAperture] = value ? 0 : protocol.dwVal[(int)nExcitationAperture]; }
+            set { protocol.dwVal[nExcitationAperture] = value ? 0 : protocol.dwVal[nExcitationAperture]; }
         }
         public bool NarrowBeam
         {
             get
             {
 
-                return (protocol.dwVal[(int)nExcitationAperture] == 1) ? true : false;
+                return (protocol.dwVal[nExcitationAperture] == 1) ? true : false;
             }
-            set { protocol.dwVal[(int)nExcitationAperture] = value ? 1 : protocol.dwVal[(int)nExcitationAperture]; }
+            set { protocol.dwVal[nExcitationAperture] = value ? 1 : protocol.dwVal[nExcitationAperture]; }
         }
         public bool WideBeam
         {
             get
             {
-                return (protocol.dwVal[(int)nExcitationAperture] == 2) ? true : false;
+                return (protocol.dwVal[nExcitationAperture] == 2) ? true : false;
             }
-            set { protocol.dwVal[(int)nExcitationAperture] = value ? 2 : protocol.dwVal[(int)nExcitationAperture]; }
+            set { protocol.dwVal[nExcitationAperture] = value ? 2 : protocol.dwVal[nExcitationAperture]; }
         }
         public TrfSpectralScanObj()
             : base()
