@@ -183,7 +183,7 @@ namespace ParaLayer
    /// </summary>
    public bool Low
     {
-    get {return (uint)protocol.dwVal[nHV] <= 500; }
+    get {return protocol.dwVal[nHV] <= 500; }
 	set { protocol.dwVal[nHV] = value ? (uint)500 : protocol.dwVal[nHV] ; }
     }
 
@@ -192,7 +192,7 @@ namespace ParaLayer
    /// </summary>
    public bool Medium
     {
-    get {return (uint)protocol.dwVal[nHV] > 500 && (uint)protocol.dwVal[nHV] <= 750; }
+    get {return protocol.dwVal[nHV] > 500 && protocol.dwVal[nHV] <= 750; }
 	set { protocol.dwVal[nHV] = value ? (uint)700 : protocol.dwVal[nHV] ; }
     }
 
@@ -201,7 +201,7 @@ namespace ParaLayer
    /// </summary>
    public bool High
     {
-    get {return (uint)protocol.dwVal[nHV] > 750 && (uint)protocol.dwVal[nHV] <= 1000; }
+    get {return protocol.dwVal[nHV] > 750 && protocol.dwVal[nHV] <= 1000; }
 	set { protocol.dwVal[nHV] = value ? (uint)850 : protocol.dwVal[nHV] ; }
     }
 

@@ -136,7 +136,7 @@ namespace ParaLayer
             get {
                 // A preset can only match while HvManual is false. With HvManual set, Low, Medium
                 // and High all read false.
-                return (!HvManual) ? (uint)protocol.dwVal[nHV] == HvLow : false; 
+                return (!HvManual) ? protocol.dwVal[nHV] == HvLow : false; 
             }
             // Assigning true stores the HvLow preset in the HV slot. Assigning false leaves the
             // stored value as it is. Medium and High follow the same rule.
@@ -149,7 +149,7 @@ namespace ParaLayer
         public bool Medium
         {
             get {
-                return (!HvManual) ? ((uint)protocol.dwVal[nHV] == HvMedium) : false; 
+                return (!HvManual) ? (protocol.dwVal[nHV] == HvMedium) : false; 
             }
             set { protocol.dwVal[nHV] = (value) ? (uint)HvMedium : protocol.dwVal[nHV]; }
         }
@@ -160,7 +160,7 @@ namespace ParaLayer
         public bool High
         {
             get {
-                return (!HvManual) ? ((uint)protocol.dwVal[nHV] == HvHigh) : false; 
+                return (!HvManual) ? (protocol.dwVal[nHV] == HvHigh) : false; 
             }
             set { protocol.dwVal[nHV] = (value) ? (uint)HvHigh : protocol.dwVal[nHV]; }
         }
@@ -173,7 +173,7 @@ namespace ParaLayer
             get { 
                 // True when HvManual is set, or when the stored HV equals none of the three
                 // presets. Any custom voltage therefore reads as manual.
-                return (HvManual) ? true : ((uint)protocol.dwVal[nHV] != HvLow && (uint)protocol.dwVal[nHV] != HvMedium && (uint)protocol.dwVal[nHV] != HvHigh); 
+                return (HvManual) ? true : (protocol.dwVal[nHV] != HvLow && protocol.dwVal[nHV] != HvMedium && protocol.dwVal[nHV] != HvHigh); 
             }
             set { protocol.dwVal[nHV] = protocol.dwVal[nHV]; }
         }

@@ -152,7 +152,7 @@ namespace ParaLayer
                 // selected, even if the stored voltage equals one of them.
                 if (HvManual)
                     return false;
-                return (uint)protocol.dwVal[nHV] == HvLow;
+                return protocol.dwVal[nHV] == HvLow;
             }
             // Assigning true stores the HvLow preset as the voltage; assigning false leaves the
             // stored voltage unchanged.
@@ -167,7 +167,7 @@ namespace ParaLayer
             {
                 if (HvManual)
                     return false;
-                return (uint)protocol.dwVal[nHV] == HvMedium;
+                return protocol.dwVal[nHV] == HvMedium;
             }
             // Assigning true stores the HvMedium preset; assigning false keeps the current
             // voltage.
@@ -182,7 +182,7 @@ namespace ParaLayer
             {
                 if (HvManual)
                     return false;
-                return (uint)protocol.dwVal[nHV] == HvHigh;
+                return protocol.dwVal[nHV] == HvHigh;
             }
             // Assigning true stores the HvHigh preset; assigning false keeps the current voltage.
             set { protocol.dwVal[nHV] = value ? (uint)HvHigh : protocol.dwVal[nHV]; }
@@ -198,7 +198,7 @@ namespace ParaLayer
                 // none of the three presets.
                 if (HvManual)
                     return true;
-                return ((uint)protocol.dwVal[nHV] != HvLow) && ((uint)protocol.dwVal[nHV] != HvMedium) && ((uint)protocol.dwVal[nHV] != HvHigh);
+                return (protocol.dwVal[nHV] != HvLow) && (protocol.dwVal[nHV] != HvMedium) && (protocol.dwVal[nHV] != HvHigh);
             }
             // The setter writes the slot back to itself, so assigning Manual has no effect; manual
             // mode is switched through HvManual.
