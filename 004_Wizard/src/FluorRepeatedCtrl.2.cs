@@ -303,9 +303,9 @@ namespace Wizard
                 // The count is checked against 1-50000 only when saving. Cancel tells the caller
                 // to keep the dialog open, and focus moves to the duration, since that field is
                 // what drives Repeats.
-                if ((Obj.Repeats < 1) || (Obj.Repeats > 50000))
+                if ((Obj.Repeats < 1) || (Obj.Repeats > Constants.RepeatMax))
                 {
-                    string strInfo = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+                    string strInfo = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, Constants.RepeatMax);
                     MessageBox.Show(this, strInfo, Text);
                     ActiveControl = txtBoxTotalTime;
                     Cancel = true;
@@ -405,7 +405,7 @@ namespace Wizard
             // is formatted in the OS culture.
             lblCycleTimeRange.Text = String.Format("({0} - 6000 s)", m_dCycleTimeMin.ToString("f2", Constants.OSCultureInfo));
             Obj.Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
-            lblRepeatsRange.Text = String.Format("(1 - {0})", 50000);
+            lblRepeatsRange.Text = String.Format("(1 - {0})", Constants.RepeatMax);
 
             lblInjectorCycleRange1.Text = String.Format("(0 - {0})", Obj.Repeats);
             lblInjectorCycleRange2.Text = String.Format("(0 - {0})", Obj.Repeats);

@@ -407,9 +407,9 @@ namespace Wizard
       this.obj.ExcFilter = this.m_nExcFilter;
       // Repeats must lie between 1 and 50000. Outside that range the values are already written to
       // obj, but m_bCancel is set and focus moves to the total time box.
-      if (this.obj.Repeats >= 1 && this.obj.Repeats <= 50000)
+      if (this.obj.Repeats >= 1 && this.obj.Repeats <= Constants.RepeatMax)
         return;
-      string message = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+      string message = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, Constants.RepeatMax);
       MessageBox.Show(this, message, this.Text);
       this.ActiveControl = this.txtBoxTotalTime;
       this.m_bCancel = true;

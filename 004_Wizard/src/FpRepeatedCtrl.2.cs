@@ -278,9 +278,9 @@ namespace Wizard
                 // The repeats limit is checked last, after every other value is saved. An
                 // out-of-range count sets Cancel and puts focus on the total time field, because
                 // the repeat count is derived from that field and cannot be edited directly.
-                if (Obj.Repeats < 1 || Obj.Repeats > 50000)
+                if (Obj.Repeats < 1 || Obj.Repeats > Constants.RepeatMax)
                 {
-                    string str = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+                    string str = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, Constants.RepeatMax);
                     MessageBox.Show(this, str, Text);
                     ActiveControl = this.txtBoxTotalTime;
                     Obj.LampEnergy = nLampEnergyPercent;
@@ -480,7 +480,7 @@ namespace Wizard
             this.lblCycleTimeRange.Text = string.Format(@"({0} - 6000 s)", m_dCycleTimeMin.ToString("f2", Constants.OSCultureInfo));
 
             this.Obj.Repeats = (int)Math.Floor(this.Obj.TotalTime / this.Obj.CycleTime) + 1;
-            this.lblRepeatsRange.Text = string.Format("(1 - {0})", 50000);
+            this.lblRepeatsRange.Text = string.Format("(1 - {0})", Constants.RepeatMax);
 
             lblInjectorCycleRange1.Text = string.Format("(0 - {0})", this.Obj.Repeats);
             lblInjectorCycleRange2.Text = string.Format("(0 - {0})", this.Obj.Repeats);

@@ -333,9 +333,9 @@ namespace Wizard
             }
             // The same limit is shown to the user in the message. Focus moves to total time,
             // because repeats are derived and cannot be edited.
-            if (Obj.Repeats < 1 || Obj.Repeats > 50000)
+            if (Obj.Repeats < 1 || Obj.Repeats > Constants.RepeatMax)
             {
-                string info = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+                string info = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, Constants.RepeatMax);
                 MessageBox.Show(this, info, this.Text);
 
                 ActiveControl = txtBoxTotalTime;

@@ -178,9 +178,9 @@ namespace Wizard
             }
 
             // Repeats are limited to 1 through 50000, matching the designer's range label.
-            if (obj.Repeats < 1 || obj.Repeats > 50000)
+            if (obj.Repeats < 1 || obj.Repeats > Utilities.Constants.RepeatMax)
             {
-                string str = String.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+                string str = String.Format(Utilities.Properties.Resources.strRepeatsLimitation, Utilities.Constants.RepeatMax);
                 MessageBox.Show(this, str, this.Text);
                 ActiveControl = txtBoxTotalTime;
                 m_bCancel = true;

@@ -322,7 +322,7 @@ namespace Wizard
                 // filter box.
                 if (Obj.SecondMeasurement && Obj.Use == 0 && (Obj.EmsSlide != Obj.EmsSlide2))
                 {
-                    string strMessage = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+                    string strMessage = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, Constants.RepeatMax);
                     MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, Text);
                     ActiveControl = comboBoxEmsFilter;
                     Cancel = true;

@@ -1030,7 +1030,7 @@ namespace Wizard
 					}
 					// 50000 matches the spinner maximum and acts as the starting "no repeated yet"
 					// minimum.
-					int nMinRepeats = 50000;
+					int nMinRepeats = Utilities.Constants.RepeatMax;
 					int nRepeats = 0;
 					bool bSameSlides = true;
 					int nExcSlide = -1;
@@ -1175,7 +1175,7 @@ namespace Wizard
 							mainPara.protocol.RawDataType = 5;
 						}
 					}
-					int nMinRepeats = 50000;
+					int nMinRepeats = Utilities.Constants.RepeatMax;
 					int nRepeats = 0;
 					bool bSameSlides = true;
 					int nExcSlide = -1;

@@ -401,7 +401,7 @@ namespace Wizard
 
             Obj.Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
 
-            lblRepeatsRange.Text = string.Format("(1 - {0})", 50000);
+            lblRepeatsRange.Text = string.Format("(1 - {0})", Constants.RepeatMax);
 
             //also for injector
             lblInjectorCycleRange1.Text = string.Format("(0 - {0})", Obj.Repeats);

@@ -347,9 +347,9 @@ namespace Wizard
             obj.EmsSlide = m_nEmsSlide;
             obj.EmsFilter = m_nEmsFilter;
 
-            if (obj.Repeats < 1 || obj.Repeats > 50000)
+            if (obj.Repeats < 1 || obj.Repeats > Constants.RepeatMax)
             {
-                string s = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+                string s = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, Constants.RepeatMax);
                 MessageBox.Show(this, s, this.Text);
                 this.ActiveControl = txtBoxTotalTime;
                 m_bCancel = true;
@@ -475,7 +475,7 @@ namespace Wizard
             // boxes. That is why the Validated handlers update these caches before they call this
             // method.
             m_nRepeats = obj.Repeats = (int)Math.Floor(m_dTotalTime / m_dCycleTime) + 1;
-            lblRepeatsRange.Text = string.Format("(1 - {0})", 50000);
+            lblRepeatsRange.Text = string.Format("(1 - {0})", Constants.RepeatMax);
 
             lblInjectorCycleRange1.Text = string.Format("(0 - {0})", m_nRepeats);
             lblInjectorCycleRange2.Text = string.Format("(0 - {0})", m_nRepeats);
