@@ -177,7 +177,7 @@ namespace ParaLayer
             // Low reads true at 500 or below, which includes the 500 its setter stores.
             get { return protocol.dwVal[nHV] <= 500 ? true : false; }
             // Assigning false leaves the stored value unchanged; only true writes a preset.
-            set { protocol.dwVal[nHV] = value ? (uint)500 : protocol.dwVal[nHV]; }
+            set { protocol.dwVal[nHV] = value ? (uint)Constants.SensitivityLow : protocol.dwVal[nHV]; }
         }
 
         /// <summary>
@@ -185,8 +185,8 @@ namespace ParaLayer
         /// </summary>
         public bool Medium
         {
-            get { return protocol.dwVal[nHV] > 500 && protocol.dwVal[nHV] <= 750 ? true : false; }
-            set { protocol.dwVal[nHV] = value ? (uint)700 : protocol.dwVal[nHV]; }
+            get { return protocol.dwVal[nHV] > Constants.SensitivityMediumLowerLimit && protocol.dwVal[nHV] <= Constants.SensitivityMediumUpperLimit ? true : false; }
+            set { protocol.dwVal[nHV] = value ? (uint)Constants.SensitivityMedium : protocol.dwVal[nHV]; }
         }
 
         /// <summary>
@@ -194,8 +194,8 @@ namespace ParaLayer
         /// </summary>
         public bool High
         {
-            get { return protocol.dwVal[nHV] > 750 && protocol.dwVal[nHV] <= 1000 ? true : false; }
-            set { protocol.dwVal[nHV] = value ? (uint)850 : protocol.dwVal[nHV]; }
+            get { return protocol.dwVal[nHV] > Constants.SensitivityHighLowerLimit && protocol.dwVal[nHV] <= Constants.SensitivityHighUpperLimit ? true : false; }
+            set { protocol.dwVal[nHV] = value ? (uint)Constants.SensitivityHigh : protocol.dwVal[nHV]; }
         }
 
         /// <summary>

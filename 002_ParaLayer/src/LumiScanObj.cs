@@ -133,7 +133,7 @@ namespace ParaLayer
         public bool Low
         {
             get { return protocol.dwVal[nHV] <= 500; }
-            set { protocol.dwVal[nHV] = value ? (uint)500 : protocol.dwVal[nHV]; }
+            set { protocol.dwVal[nHV] = value ? (uint)Constants.SensitivityLow : protocol.dwVal[nHV]; }
         }
 
         /// <summary>
@@ -141,8 +141,8 @@ namespace ParaLayer
         /// </summary>
         public bool Medium
         {
-            get { return protocol.dwVal[nHV] > 500 && protocol.dwVal[nHV] <= 750; }
-            set { protocol.dwVal[nHV] = value ? (uint)700 : protocol.dwVal[nHV]; }
+            get { return protocol.dwVal[nHV] > Constants.SensitivityMediumLowerLimit && protocol.dwVal[nHV] <= Constants.SensitivityMediumUpperLimit; }
+            set { protocol.dwVal[nHV] = value ? (uint)Constants.SensitivityMedium : protocol.dwVal[nHV]; }
         }
 
         /// <summary>
@@ -150,8 +150,8 @@ namespace ParaLayer
         /// </summary>
         public bool High
         {
-            get { return protocol.dwVal[nHV] > 750 && protocol.dwVal[nHV] <= 1000; }
-            set { protocol.dwVal[nHV] = value ? (uint)850 : protocol.dwVal[nHV]; }
+            get { return protocol.dwVal[nHV] > Constants.SensitivityHighLowerLimit && protocol.dwVal[nHV] <= Constants.SensitivityHighUpperLimit; }
+            set { protocol.dwVal[nHV] = value ? (uint)Constants.SensitivityHigh : protocol.dwVal[nHV]; }
         }
 
         public int Aperture

@@ -1123,17 +1123,17 @@ namespace ParaLayer
             // Each sensitivity flag is read as an HV range but written as one fixed HV. Low writes
             // 500, which lies within its own range.
             get { return protocol.dwVal[nHV] <= 500; }
-            set { protocol.dwVal[nHV] = value ? 500 : this.protocol.dwVal[nHV]; }
+            set { protocol.dwVal[nHV] = value ? Constants.SensitivityLow : this.protocol.dwVal[nHV]; }
         }
         public bool Medium
         {
-            get { return (protocol.dwVal[nHV] > 500) && (protocol.dwVal[nHV] <= 750); }
-            set { protocol.dwVal[nHV] = value ? 700 : this.protocol.dwVal[nHV]; }
+            get { return (protocol.dwVal[nHV] > Constants.SensitivityMediumLowerLimit) && (protocol.dwVal[nHV] <= Constants.SensitivityMediumUpperLimit); }
+            set { protocol.dwVal[nHV] = value ? Constants.SensitivityMedium : this.protocol.dwVal[nHV]; }
         }
         public bool High
         {
-            get { return (protocol.dwVal[nHV] > 750) && (protocol.dwVal[nHV] <= 1000); }
-            set { protocol.dwVal[nHV] = value ? 850 : this.protocol.dwVal[nHV]; }
+            get { return (protocol.dwVal[nHV] > Constants.SensitivityHighLowerLimit) && (protocol.dwVal[nHV] <= Constants.SensitivityHighUpperLimit); }
+            set { protocol.dwVal[nHV] = value ? Constants.SensitivityHigh : this.protocol.dwVal[nHV]; }
         }
         public int Aperture
         {
