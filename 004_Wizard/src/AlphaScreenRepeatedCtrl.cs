@@ -275,7 +275,6 @@ namespace Wizard
                     Obj.Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
                 }
 
-                // QC-1318
                 OnFilterLoad(bNew, Obj, Obj.EmsSlide, 0, Obj.EmsFilter, 0, comboBoxEmsFilter, null);
 
                 // Obj was changed directly in code, so the controls are refreshed from it.
@@ -364,7 +363,6 @@ namespace Wizard
                 Obj.Speed3 = comboBoxSpeed3.SelectedIndex + 1;
                 Obj.Speed4 = comboBoxSpeed4.SelectedIndex + 1;
 
-                // QC-1254
                 if (comboBoxEmsFilter.Items.Count > 0)
                 {
                     OnFilterSave(comboBoxEmsFilter, null);
@@ -481,7 +479,7 @@ namespace Wizard
             // UpdateControl sets the checkboxes to the object's values and calls these handlers
             // with a plain object as sender, only to sync the enabled state. Only a change of the
             // object recalculates repeats, so loading does not overwrite saved values.
-            if (bChanged) // QC-1334
+            if (bChanged)
             {
                 CalculateRepeats();
             }

@@ -53,7 +53,6 @@ namespace Wizard
             Device = Constants.DeviceNames[ActiveDevice];
             Ident = Constants.Ident;
 
-            //NOTE TDK-17780
             if (Ident == 54030)
             {
                 panelOperationMode.Visible = false;
