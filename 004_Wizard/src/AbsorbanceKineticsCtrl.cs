@@ -307,9 +307,9 @@ namespace Wizard
                 // The limit of 50000 is the same one shown in the repeats range label. Setting
                 // Cancel keeps the dialog open and moves focus to total time, since repeats are
                 // derived from it.
-                if (Obj.Repeats < 1 || Obj.Repeats > 50000)
+                if (Obj.Repeats < 1 || Obj.Repeats > Constants.RepeatMax)
                 {
-                    string strTmp = string.Format(Resources.strRepeatsLimitation, 50000);
+                    string strTmp = string.Format(Resources.strRepeatsLimitation, Constants.RepeatMax);
                     MessageBox.Show(this, strTmp, Text);
                     ActiveControl = txtBoxTotalTime;
                     Cancel = true;

@@ -400,9 +400,9 @@ namespace Wizard
             #endregion
 
             // Manual Entry controls
-            if ((obj.Repeats < 1) || (obj.Repeats > 50000))
+            if ((obj.Repeats < 1) || (obj.Repeats > Constants.RepeatMax))
 			{
-                string msg = string.Format(Resources.strRepeatsLimitation, 50000);
+                string msg = string.Format(Resources.strRepeatsLimitation, Constants.RepeatMax);
                 MessageBox.Show(this, msg, this.Text) ;
 				this.ActiveControl = txtBoxTotalTime;
 				m_bCancel = true;

@@ -172,7 +172,7 @@ namespace Wizard
             // form.
             m_nRepeats = obj.Repeats = (int)Math.Floor(m_dTotalTime / m_dCycleTime) + 1;
             txtBoxRepeats.Text = m_nRepeats.ToString();
-            lblRepeatsRange.Text = String.Format("(1 - {0})", 50000);
+            lblRepeatsRange.Text = String.Format("(1 - {0})", Constants.RepeatMax);
 
             // An injector cycle may be any value from 0 up to the current repeat count, so all
             // four labels follow every recalculation.
@@ -745,9 +745,9 @@ namespace Wizard
             }
 
             /* Repeats  */
-            if (obj.Repeats < 1 || obj.Repeats > 50000)
+            if (obj.Repeats < 1 || obj.Repeats > Constants.RepeatMax)
             {
-                string strMsg = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, 50000);
+                string strMsg = string.Format(Utilities.Properties.Resources.strRepeatsLimitation, Constants.RepeatMax);
                 MessageBox.Show(this, strMsg, this.Text);
                 this.ActiveControl = txtBoxTotalTime;
                 m_bCancel = true;

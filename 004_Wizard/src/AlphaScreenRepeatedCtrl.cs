@@ -436,7 +436,7 @@ namespace Wizard
             lblCycleTimeRange.Text = string.Format("({0} - 6000 s)", m_dCycleTimeMin.ToString("f2", Constants.OSCultureInfo));
 
             Obj.Repeats = (int)Math.Floor(Obj.TotalTime / Obj.CycleTime) + 1;
-            lblRepeatsRange.Text = string.Format("(1 - {0})", 50000);
+            lblRepeatsRange.Text = string.Format("(1 - {0})", Constants.RepeatMax);
 
             lblInjectorCycleRange1.Text = string.Format("(0 - {0})", Obj.Repeats);
             lblInjectorCycleRange2.Text = string.Format("(0 - {0})", Obj.Repeats);

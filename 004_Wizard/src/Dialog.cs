@@ -83,7 +83,7 @@ namespace Wizard
         protected double m_dCycleTimeMax = 6000;
 
         protected int m_nRepeatsMin = 1;
-        protected int m_nRepeatsMax = 50000;
+        protected int m_nRepeatsMax = Constants.RepeatMax;
 
         protected double m_dDuration = 1;
 

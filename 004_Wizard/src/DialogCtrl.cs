@@ -130,7 +130,7 @@ namespace Wizard
 		protected double m_dCycleTimeMax = 6000.0;
 		protected int m_nRepeats = 0;
 		protected int m_nRepeatsMin = 1;
-		protected int m_nRepeatsMax = 50000;
+		protected int m_nRepeatsMax = Constants.RepeatMax;
 		protected int m_nType = 0;
 
 		protected double m_dDuration = 1.0;
@@ -4327,7 +4327,7 @@ namespace Wizard
 								// For bottom reading only slides 15 and 19 are offered, and only
 								// their bottom-reading filters. `continue` skips nIndex++, so list
 								// positions stay aligned with the items added.
-								if (!(nSlide == 15 || nSlide == 19) || !filter.BottomReading)
+								if (!(nSlide == Constants.T2SBottomSlide1 || nSlide == Constants.T2SBottomSlide2) || !filter.BottomReading)
 									continue;
 								comboBoxEmsFilter.Items.Add(sText);
 							}
@@ -4336,7 +4336,7 @@ namespace Wizard
 								// For top reading, slots 2 to 4 on slides 15 and 19 are hidden.
 								// This is done by skipping them before they are added, not by
 								// removing them afterwards.
-								if ((nSlide == 15 || nSlide == 19) && (nSlot == 2 || nSlot == 3 || nSlot == 4))
+								if ((nSlide == Constants.T2SBottomSlide1 || nSlide == Constants.T2SBottomSlide2) && (nSlot == 2 || nSlot == 3 || nSlot == 4))
 									continue;
 								if (obj is FpLabelObj || obj is FpKineticsObj || obj is FpRepeatedObj || obj is FpKineticsExObj || obj is FpRepeatedExObj)
 								{
@@ -4495,13 +4495,13 @@ namespace Wizard
 						{
 							if (bT2SBottom)
 							{
-								if (!(nSlide == 15 || nSlide == 19) || !filter.BottomReading)
+								if (!(nSlide == Constants.T2SBottomSlide1 || nSlide == Constants.T2SBottomSlide2) || !filter.BottomReading)
 									continue;
 								comboBoxEmsFilter2.Items.Add(sText);
 							}
 							else
 							{
-								if ((nSlide == 15 || nSlide == 19) && (nSlot == 2 || nSlot == 3 || nSlot == 4))
+								if ((nSlide == Constants.T2SBottomSlide1 || nSlide == Constants.T2SBottomSlide2) && (nSlot == 2 || nSlot == 3 || nSlot == 4))
 									continue;
 								if (obj is FpLabelObj || obj is FpKineticsObj || obj is FpRepeatedObj || obj is FpKineticsExObj || obj is FpRepeatedExObj)
 								{
