@@ -1,4 +1,4 @@
-// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in 004_Wizard:
+// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in Wizard:
 // a welcome or completion page, with a picture strip (Sidebar) down its left side.
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in 004_Wizard:
+// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in Wizard:
 // an inner page of the wizard, with a banner (title, subtitle) docked at its top.
 using System.Windows.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in 004_Wizard:
+// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in Wizard:
 // the white strip with a bold title and a subtitle at the top of an InternalWizardPage.
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in 004_Wizard:
+// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in Wizard:
 // the page base class, the button flags and the page events.
 using System;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in 004_Wizard:
+// Stand-in for the outside WinForms wizard framework (Wizard.UI), written from its callers in Wizard:
 // the wizard form that shows its Pages one at a time above Back / Next / Finish / Cancel.
 using System;
 using System.Collections.Generic;
