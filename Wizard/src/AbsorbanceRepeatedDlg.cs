@@ -130,12 +130,6 @@ namespace Wizard
             this.mainPara = ((ParaLayer.ProtocolObj)this.obj).MainPara;
         }
 
-        private static bool IsNumber(string text)
-        {
-            double dValue;
-            return double.TryParse(text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Constants.OSCultureInfo, out dValue);
-        }
-
         private void CalculateRepeats()
         {
             if (!IsNumber(txtBoxTotalTime.Text) || !IsNumber(txtBoxCountingTime.Text) || !IsNumber(txtBoxCycleTime.Text))

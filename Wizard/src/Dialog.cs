@@ -1477,6 +1477,15 @@ namespace Wizard
         }
 
         /// <summary>
+        /// Whether the text reads as a number as Convert.ToDouble reads it in the OS culture.
+        /// </summary>
+        protected static bool IsNumber(string text)
+        {
+            double dValue;
+            return double.TryParse(text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, Constants.OSCultureInfo, out dValue);
+        }
+
+        /// <summary>
         /// Re-reads every bound property into the controls. Passing false keeps the binding
         /// metadata and refreshes values only.
         /// </summary>

@@ -120,18 +120,12 @@ namespace Wizard
       this.mainPara = this.obj.MainPara;
     }
 
-    private static bool IsNumber(string text)
-    {
-      double value;
-      return double.TryParse(text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, (IFormatProvider) Constants.OSCultureInfo, out value);
-    }
-
     private void CalculateRepeats()
     {
       double value;
       // Each field is written to obj and to its m_ field at once. Text that does not parse in the
       // OS culture stops the recalculation here; the validation handlers report it.
-      if (!FluorRepeatedDlg.IsNumber(this.txtBoxTotalTime.Text) || !FluorRepeatedDlg.IsNumber(this.txtBoxCountingTime.Text) || !FluorRepeatedDlg.IsNumber(this.txtBoxCycleTime.Text))
+      if (!IsNumber(this.txtBoxTotalTime.Text) || !IsNumber(this.txtBoxCountingTime.Text) || !IsNumber(this.txtBoxCycleTime.Text))
         return;
       this.obj.TotalTime = value = Convert.ToDouble(this.txtBoxTotalTime.Text, Constants.OSCultureInfo);
       this.m_dTotalTime = value;
