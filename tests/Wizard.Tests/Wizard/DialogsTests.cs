@@ -70,7 +70,12 @@ namespace Wizard.Tests
             OperationTypes type, string box, string text, string property, string expected)
         {
             var mainPara = new MainPara();
+            // A plate that measures a well and a repeated step with a total time, as a saved
+            // protocol has them: the Apollo repeated step starts without one.
+            mainPara.Para.KaviStat[0] = 1;
             ProtocolObj obj = ProtocolObjFactory.GetProtocolObj(device, objBase, "Step", type, mainPara);
+            if (obj is RepeatedObj repeated && repeated.TotalTime == 0)
+                repeated.TotalTime = 300;
             Type dialogType = typeof(Dialog).Assembly.GetType("Wizard." + device + dialogBase);
             Assert.NotNull(dialogType);
             // MeasurementPage gives the dispense dialog the injectors the plate uses.
