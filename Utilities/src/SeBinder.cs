@@ -39,7 +39,20 @@ namespace Utilities
             {
                 typeName = typeName.Replace("ProtocolWizard", "ParaLayer");
             }                                                                                 
-            return Type.GetType(String.Format("{0}, {1}", typeName, assemblyName));
+            Type type = Type.GetType(String.Format("{0}, {1}", typeName, assemblyName));
+            if (type == null || !IsProtocolType(type))
+                throw new SerializationException("A protocol file holds no type " + typeName + ", " + assemblyName);
+            return type;
+        }
+
+        // A protocol file holds the types of ParaLayer and Utilities and the framework types their
+        // fields keep (lists of strings, print margins); any other type is refused.
+        private static bool IsProtocolType(Type type)
+        {
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(System.Collections.Generic.List<>))
+                return IsProtocolType(type.GetGenericArguments()[0]);
+            string assembly = type.Assembly.GetName().Name;
+            return type == typeof(string) || type == typeof(System.Drawing.Printing.Margins) || assembly == "ParaLayer" || assembly == "Utilities";
         }
     }
 }

@@ -65,6 +65,23 @@ namespace Wizard.Tests
             Assert.False(File.Exists(file));
         }
 
+        // A protocol file is read only as far as it holds the types a protocol is made of; a file
+        // holding other objects gives no protocol.
+        [Fact]
+        public void FileHoldingNoProtocolIsNotRead()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            try
+            {
+                SerializationHelper.FileSerialize(new System.Collections.ArrayList { "Assay" }, file);
+                Assert.Null(SerializationHelper.FileDeserialize(file));
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
         // The start dialog takes a lot number and a comment; OK and Cancel close it with their result.
         [Fact]
         public void StartDialogTakesLotNumberAndComment()
