@@ -372,14 +372,14 @@ namespace Utilities {
         int.TryParse(items[14], out nIntValue);
         m_bUseWithTristar = Convert.ToBoolean(nIntValue);
         // The record is rewritten with its list position as its ID, so plates after the removed
-        // one get new IDs. Only fields 0 to 14 are written.
+        // one get new IDs. The Apollo field 15 is kept as the record has it.
         sValue = i.ToString() + "," +
                  m_sName + "," +
                  m_dOriginX.ToString() + "," + m_dOriginY.ToString() + "," +
                  m_dOffsetX.ToString() + "," + m_dOffsetY.ToString() + "," +
                  m_dPackingHeight.ToString() + "," + m_nWellsX.ToString() + "," + m_nWellsY.ToString() + "," +
                  Convert.ToInt32(m_bUseWithCentro).ToString() + "," + Convert.ToInt32(m_bUseWithMithras).ToString() + "," + Convert.ToInt32(m_bUseWithTwinkle).ToString()  + "," + Convert.ToInt32(m_bFactoryPreset).ToString() + "," + m_dHeight.ToString() + "," +
-                 Convert.ToInt32(m_bUseWithTristar).ToString();
+                 Convert.ToInt32(m_bUseWithTristar).ToString() + (items.Length > 15 ? "," + items[15] : "");
         Win32.WritePrivateProfileString(sSection, sKeyName, sValue, sIniName);
       }
 
@@ -880,8 +880,7 @@ namespace Utilities {
     }
 
     /// <summary>
-    /// Rebuilds the record from the working fields in the same order FillStructure reads. The
-    /// Apollo field is not written.
+    /// Rebuilds the record from the working fields in the same order FillStructure reads.
     /// </summary>
     private void ChangeStructure(int nIndex) {
       // Boolean flags are stored as 0 or 1.
@@ -890,7 +889,7 @@ namespace Utilities {
                      m_dOffsetX.ToString() + "," + m_dOffsetY.ToString() + "," +
                      m_dPackingHeight.ToString() + "," + m_nWellsX.ToString() + "," + m_nWellsY.ToString() + "," +
                      Convert.ToInt32(m_bUseWithCentro).ToString() + "," + Convert.ToInt32(m_bUseWithMithras).ToString() + "," + Convert.ToInt32(m_bUseWithTwinkle).ToString()  + "," + Convert.ToInt32(m_bFactoryPreset).ToString() + "," +
-                     m_dHeight.ToString() + "," + Convert.ToInt32(m_bUseWithTristar).ToString();
+                     m_dHeight.ToString() + "," + Convert.ToInt32(m_bUseWithTristar).ToString() + "," + Convert.ToInt32(m_bUseWithApollo).ToString();
       aList[nIndex] = sData;
     }
   }

@@ -103,6 +103,28 @@ namespace Wizard.Tests
             }
         }
 
+        // A plate for Apollo stays so when one of its values is changed, and when another plate is
+        // removed and the records are written anew.
+        [Fact]
+        public void PlateKeepsItsApolloFieldWhenChangedOrAnotherIsRemoved()
+        {
+            string ini = WriteIni("[Plates]\r\nType0=0,Selrelix 96,14.38,11.24,9,9,13.5,12,8,1,1,1,1,14.4,1,1\r\n" +
+                                  "Type1=1,Costar 24 3524,17.55,13.75,19.3,19.3,19.3,6,4,0,1,1,1,19.7,1\r\n");
+            try
+            {
+                var plates = new Plates();
+                plates.SetHeight(0, 15);
+                Assert.True(plates.IsUsedWithApollo(0));
+
+                new Plates().RemovePlate(1);
+                Assert.True(new Plates().IsUsedWithApollo(0));
+            }
+            finally
+            {
+                Clean(ini);
+            }
+        }
+
         [Fact]
         public void EmptyCataloguesGiveNoFilterAndNoSlide()
         {
