@@ -336,7 +336,7 @@ namespace Utilities
             {
                 TreeNode nodeCopy = (TreeNode)sourceNode.Clone();
                 int index = treeView_Sequence.SelectedNode.Index;
-                if ((nodeCopy != null) && (index >= 0))
+                if ((nodeCopy != null) && (index > 0))
                 {
                     treeView_Sequence.Nodes.Remove(sourceNode);
                     index = index - 1;
@@ -436,12 +436,16 @@ namespace Utilities
             try
             {
                 FileStream fs = new FileStream(sPathName, FileMode.Create);
+                bool bWritten;
                 using (StreamWriter sw = new StreamWriter(fs))
                 {
-                    createCleanupList(sw);
+                    bWritten = createCleanupList(sw);
                     m_bSaveService = false;
                 }
-                label_SavePath.Text = sPathName;
+                if (bWritten)
+                    label_SavePath.Text = sPathName;
+                else
+                    File.Delete(sPathName);
 
                 fs.Close();
             }
@@ -461,9 +465,10 @@ namespace Utilities
         /// Writes the estimated duration, then one command line per sequence row, then a closing
         /// command. A normal save also writes a '#' line before each command so createSequenceList
         /// can rebuild the row; a service save omits those, so reloading such a file gives an empty
-        /// list.
+        /// list. A row that cannot be written is reported and false returned, and the caller
+        /// removes the part written.
         /// </summary>
-        private void createCleanupList(StreamWriter sw)
+        private bool createCleanupList(StreamWriter sw)
         {
             char[] separator = new char[] { ':', '\t' };
             string[] values;
@@ -522,12 +527,14 @@ namespace Utilities
                 // Always appended after the rows, so even an empty sequence produces a file with
                 // this closing command.
                 sw.WriteLine("CLEANUPLIST 2 1 0 0 10");
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, Application.ProductName,
                                 MessageBoxButtons.OK,
                                 MessageBoxIcon.Warning);
+                return false;
             }
         }
 

@@ -157,6 +157,71 @@ namespace Wizard.Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        // The prime editor over a folder holding seq.wge, loaded; the action gets the form and the folder.
+        static void WithPrimeEditor(string wge, Action<PrimeCustomizeForm, string> test)
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            File.WriteAllText(Path.Combine(dir, "seq.wge"), wge);
+            try
+            {
+                WithWizardConfig(() =>
+                {
+                    using (var form = new PrimeCustomizeForm(dir))
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        Find<Button>(form, "button_Load").PerformClick();
+                        test(form, dir);
+                        form.Close();
+                    }
+                });
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+
+        // Runs the action, closing the message it shows; tells whether there was one.
+        static bool Reported(Action action)
+        {
+            bool shown = false;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal);
+                    shown |= box != null;
+                    if (box != null)
+                        box.Close();
+                };
+                timer.Start();
+                action();
+            }
+            return shown;
+        }
+
+        // Up leaves the first row of the sequence where it is. A row that cannot be written (a shake
+        // start of 20.5, from an older file) is reported on Save, and no part of the list is left as
+        // the file or shown as saved.
+        [Fact]
+        public void PrimeEditorKeepsFirstRowAndLeavesNoPartWrittenList()
+        {
+            WithPrimeEditor("#Delay#0#0#Delay                                    Delay [s]:       0.5\n" +
+                            "#Shake#2#2#Oscillate   Starting Point [%]:  20.5    \tEnd Point [%]:    70    \tSpeed: 10    \tRepeats: 10\n", (form, dir) =>
+            {
+                TreeView sequence = Find<TreeView>(form, "treeView_Sequence");
+                sequence.SelectedNode = sequence.Nodes[0];
+                Find<Button>(form, "button_Up").PerformClick();
+                Assert.Equal(new[] { "Delay", "Shake" }, sequence.Nodes.Cast<TreeNode>().Select(n => n.Name));
+
+                Find<TextBox>(form, "textBox_FileName").Text = "copy";
+                Assert.True(Reported(() => Find<Button>(form, "button_Save").PerformClick()));
+                Assert.False(File.Exists(Path.Combine(dir, "copy.wge")));
+                Assert.DoesNotContain("copy", Find<Control>(form, "label_SavePath").Text);
+            });
+        }
     }
 
     /// <summary>
