@@ -635,18 +635,22 @@ namespace Utilities
         }
 
         /// <summary>
-        /// Accepted ranges: volume 1-100, delay 0.01-600 s, speed 1-10, repeats 1-99. Non-numeric
-        /// input throws, is reported, and the edit is cancelled.
+        /// Accepted ranges: volume 1-100, delay 0.01-600 s, speed 1-10, repeats 1-99. Volume,
+        /// repeats and the shake points are whole numbers, as sumVolumeDelay and createCleanupList
+        /// read them. Other input throws, is reported, and the edit is cancelled.
         /// </summary>
         private void treeView_Operations_AfterLabelEdit(object sender, NodeLabelEditEventArgs e)
         {
+            // The label is null when the value was left unchanged: there is nothing to check.
+            if (e.Label == null)
+                return;
 
             double ival = 0;
             try
             {
                 if (e.Node.Name == "Volume") // Volume        
                 {
-                    ival = Convert.ToDouble(e.Label);
+                    ival = Convert.ToInt32(e.Label);
                     if ((ival >= 1) && (ival <= 100))
                     {
                         e.Node.EndEdit(false);
@@ -672,7 +676,7 @@ namespace Utilities
                 }
                 else if (e.Node.Name == "StartingPoint") // StartingPoint       
                 {
-                    ival = Convert.ToDouble(e.Label);
+                    ival = Convert.ToInt32(e.Label);
                     // The start must stay below the last accepted end point. The fields start at
                     // 20 and 70 to match the tree's initial values, and are updated only when an
                     // edit is accepted.
@@ -688,7 +692,7 @@ namespace Utilities
                 }
                 else if (e.Node.Name == "EndPoint") // EndPoint       
                 {
-                    ival = Convert.ToDouble(e.Label);
+                    ival = Convert.ToInt32(e.Label);
                     // The end must stay above the last accepted start point, so the two values can
                     // never cross.
                     if ((ival >= 1) && (ival <= 100) && (ival > m_dStartingPoint))
@@ -721,7 +725,7 @@ namespace Utilities
                             (e.Node.Name == "Vent_Repeats") ||// Vent_Repeats
                             (e.Node.Name == "Prime_Repeats"))// Prime_Repeats
                 {
-                    ival = Convert.ToDouble(e.Label);
+                    ival = Convert.ToInt32(e.Label);
                     if ((ival >= 1) && (ival <= 99))
                     {
                         e.Node.EndEdit(false);

@@ -222,6 +222,36 @@ namespace Wizard.Tests
                 Assert.DoesNotContain("copy", Find<Control>(form, "label_SavePath").Text);
             });
         }
+
+        // A start point confirmed unchanged (label null) leaves the start the end point is checked
+        // against; volume, repeats and the shake points take whole numbers, as the rows are read.
+        [Fact]
+        public void PrimeEditorChecksEditedValuesAsTheRowsAreRead()
+        {
+            WithPrimeEditor("", (form, dir) =>
+            {
+                TreeView operations = Find<TreeView>(form, "treeView_Operations");
+                operations.ExpandAll();
+                operations.LabelEdit = true;
+                var afterEdit = typeof(PrimeCustomizeForm).GetMethod("treeView_Operations_AfterLabelEdit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                // The value is opened for editing, as a click does, and the edit ended with the label.
+                Func<string, string, bool> accepted = (name, label) =>
+                {
+                    TreeNode node = operations.Nodes.Find(name, true)[0];
+                    node.BeginEdit();
+                    var e = new NodeLabelEditEventArgs(node, label);
+                    afterEdit.Invoke(form, new object[] { operations, e });
+                    return !e.CancelEdit;
+                };
+                Assert.True(accepted("StartingPoint", null));
+                Assert.False(accepted("EndPoint", "10"));
+                Assert.True(accepted("EndPoint", "30"));
+
+                Assert.True(accepted("Volume", "50"));
+                foreach (string name in new[] { "Volume", "Inj_Repeats", "Shake_Repeats", "StartingPoint" })
+                    Assert.True(Reported(() => Assert.False(accepted(name, "20.5"))));
+            });
+        }
     }
 
     /// <summary>
