@@ -105,6 +105,9 @@ namespace RenvaLin
                     newButton.UseVisualStyleBackColor = originalButton.UseVisualStyleBackColor;
                     newButton.Enabled = originalButton.Enabled;
                     newButton.Visible = originalButton.Visible;
+                    // The event handlers (Click and the others) move with the button.
+                    var events = typeof(System.ComponentModel.Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance);
+                    ((System.ComponentModel.EventHandlerList)events.GetValue(newButton, null)).AddHandlers((System.ComponentModel.EventHandlerList)events.GetValue(originalButton, null));
 
                     if (parentFieldInfo != null)
                     {

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using RenvaLin;
 using Xunit;
@@ -89,6 +90,26 @@ namespace Wizard.Tests
                 Assert.Equal(Painted(check, check.ClientRectangle, lower), Painted(check, lower, lower));
                 var left = new Rectangle(0, 0, 60, combo.ClientSize.Height);
                 Assert.Equal(Painted(combo, combo.ClientRectangle, left), Painted(combo, left, left));
+            }
+        }
+
+        // A plain form button that the skin replaces keeps its Click handler.
+        [Fact]
+        public void OverriddenButtonKeepsClickHandler()
+        {
+            using (var form = new Form { ClientSize = new Size(200, 100) })
+            {
+                int clicks = 0;
+                var button = new Button { Name = "buttonOk", Text = "OK", Location = new Point(5, 5), Size = new Size(80, 30) };
+                button.Click += (s, e) => clicks++;
+                form.Controls.Add(button);
+                form.Show();
+                BtSkinManager.Instance.OverrideControls(form.Controls);
+                Application.DoEvents();
+
+                var skinned = Assert.IsType<BtButton>(Assert.Single(form.Controls.Cast<Control>()));
+                skinned.PerformClick();
+                Assert.Equal(1, clicks);
             }
         }
 
