@@ -2089,6 +2089,9 @@ namespace Wizard
                     ePlateFlag = ePlateLayout.eSample;
                     break;
                 case Protocol.eSampleType.ePosCtrl:
+                    // The caller gives the one position and its replicates.
+                    presentRepl = nNoSamples;
+                    sum = nSamplesRepl;
                     InsertColor = Color.LightCoral;
                     szInsertToolTip = "Positive Control";
                     szInsertString = "PCtrl";

@@ -118,6 +118,13 @@ namespace Wizard.Tests
             Raise(tree, "OnDragDrop", new DragEventArgs(new DataObject(node), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
         }
 
+        /// <summary>Clicks an entry of the control's context menu (at any depth) by its name.</summary>
+        public void Menu(Control control, string item) =>
+            Items(control.ContextMenuStrip.Items).Single(i => i.Name == item).PerformClick();
+
+        private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) =>
+            items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem m ? Items(m.DropDownItems) : Enumerable.Empty<ToolStripItem>()));
+
         /// <summary>
         /// Sets device options where Utilities.DeviceOptions reads them (Win32.GetPrivateProfileIntEx:
         /// the HKCU key it names, subkey &lt;section&gt;); Dispose puts the old values back, deletes

@@ -398,6 +398,25 @@ namespace Wizard.Tests
             }
         }
 
+        // In a Cut-Off protocol (switched to on the page the Immunoassay walk shows), positive
+        // controls placed in their own row take one cell per replicate from the chosen well on.
+        [Fact]
+        public void PlateLayoutPagePlacesCutOffPositiveControlsInTheirOwnRow()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                w.MainPara.protocol.ProtType = "Cut-Off";
+                w.MainPara.protocol.PosControlsRepl[0] = 2;
+                w.Menu(grid, "clearToolStripMenuItem");
+                grid.CurrentCell = grid[0, 1];
+                w.Menu(grid, "ctrlOwnRowToolStripMenuItem");
+
+                Assert.Equal(new object[] { "PCtrl 1/1", "PCtrl 1/2", "" }, new[] { grid[0, 1].Value, grid[1, 1].Value, grid[2, 1].Value });
+            }
+        }
+
         // Header, the export kind picked from the steps (one label: label export) and the
         // selected items are stored.
         [Fact]
