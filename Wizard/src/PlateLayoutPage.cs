@@ -1237,9 +1237,11 @@ namespace Wizard
             colIndexOfItemUnderMouseToDrop = dataGridView1.HitTest(clientPoint.X, clientPoint.Y).ColumnIndex;
 
             // These start at the grid size so that any selected cell lowers them. They end up at
-            // the top-left row and column of the selection.
+            // the top-left row and column of the selection; the end points at its bottom-right.
             int startPointRow = m_nMaxRows;
             int startPointCol = m_nMaxCols;
+            int endPointRow = 0;
+            int endPointCol = 0;
 
             for (int i = 0; i < dataGridView1.SelectedCells.Count; i++)
             {
@@ -1247,6 +1249,10 @@ namespace Wizard
                     startPointRow = dataGridView1.SelectedCells[i].RowIndex;
                 if (dataGridView1.SelectedCells[i].ColumnIndex < startPointCol)
                     startPointCol = dataGridView1.SelectedCells[i].ColumnIndex;
+                if (dataGridView1.SelectedCells[i].RowIndex > endPointRow)
+                    endPointRow = dataGridView1.SelectedCells[i].RowIndex;
+                if (dataGridView1.SelectedCells[i].ColumnIndex > endPointCol)
+                    endPointCol = dataGridView1.SelectedCells[i].ColumnIndex;
             }
 
             // Every selected cell moves by the same offset. For example, a selection starting at
@@ -1254,8 +1260,10 @@ namespace Wizard
             int offsetRow = rowIndexOfItemUnderMouseToDrop - startPointRow;
             int offsetCol = colIndexOfItemUnderMouseToDrop - startPointCol;
             
-            // the drop occurred
-            if (e.Effect == DragDropEffects.Move)
+            // the drop occurred; a drop on a header or past the cells, or one that would carry
+            // part of the selection off the plate, moves nothing
+            if (e.Effect == DragDropEffects.Move && rowIndexOfItemUnderMouseToDrop != -1 && colIndexOfItemUnderMouseToDrop != -1
+                && endPointRow + offsetRow < m_nMaxRows && endPointCol + offsetCol < m_nMaxCols)
             {
                 // move all selected cells
                 for (int i = 0; i < dataGridView1.SelectedCells.Count; i++)

@@ -118,6 +118,13 @@ namespace Wizard.Tests
             Raise(tree, "OnDragDrop", new DragEventArgs(new DataObject(node), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
         }
 
+        /// <summary>Drops the grid's selected cells at a point of the grid, as a mouse drag does.</summary>
+        public void Drop(DataGridView grid, System.Drawing.Point at)
+        {
+            System.Drawing.Point drop = grid.PointToScreen(at);
+            Raise(grid, "OnDragDrop", new DragEventArgs(new DataObject(grid.CurrentCell), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
+        }
+
         /// <summary>Clicks an entry of the control's context menu (at any depth) by its name.</summary>
         public void Menu(Control control, string item) =>
             Items(control.ContextMenuStrip.Items).Single(i => i.Name == item).PerformClick();

@@ -398,6 +398,35 @@ namespace Wizard.Tests
             }
         }
 
+        // A drop onto a column header, or one that would carry part of the selection off the
+        // plate, leaves the layout as it was; a drop within the plate moves the cells.
+        [Fact]
+        public void PlateLayoutPageMovesOnlyADropOnThePlate()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                Func<int, int, System.Drawing.Point> at = (col, row) =>
+                {
+                    System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(col, row, false);
+                    return new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2);
+                };
+                Func<string> cells = () => string.Join(",", grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value));
+                string before = cells();
+                object moved = grid[0, 6].Value;
+                grid.ClearSelection();
+                grid[0, 6].Selected = true;
+                grid[0, 7].Selected = true;
+                w.Drop(grid, at(0, -1));
+                w.Drop(grid, at(0, 7));
+
+                Assert.Equal(before, cells());
+                w.Drop(grid, at(1, 6));
+                Assert.Equal(moved, grid[1, 6].Value);
+            }
+        }
+
         // In a Cut-Off protocol (switched to on the page the Immunoassay walk shows), positive
         // controls placed in their own row take one cell per replicate from the chosen well on.
         [Fact]
