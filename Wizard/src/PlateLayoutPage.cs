@@ -1804,7 +1804,7 @@ namespace Wizard
                     InsertColor = Color.LightGreen;
                     szInsertToolTip = "Negative Control";
                     szInsertString = "NCtrl";
-                    clearControlsToolStripMenuItem.Enabled = true;
+                    clearStandardsToolStripMenuItem.Enabled = true;
                     ePlateFlag = ePlateLayout.eNegCtrl;
                     break;
             }
@@ -1951,7 +1951,7 @@ namespace Wizard
                     InsertColor = Color.LightGreen;
                     szInsertToolTip = "Negative Control";
                     szInsertString = "NCtrl";
-                    clearControlsToolStripMenuItem.Enabled = true;
+                    clearStandardsToolStripMenuItem.Enabled = true;
                     ePlateFlag = ePlateLayout.eNegCtrl;
                     break;
             }

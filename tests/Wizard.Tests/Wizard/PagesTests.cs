@@ -446,6 +446,29 @@ namespace Wizard.Tests
             }
         }
 
+        // Cut-Off negative controls placed again from their menu (by column or by row) after
+        // clearing the plate count as on it: Next leaves without offering to drop them.
+        [Theory]
+        [InlineData("stdOwnRowToolStripMenuItem")]
+        [InlineData("stdContinuousToolStripMenuItem")]
+        public void PlateLayoutPageCountsCutOffNegativeControlsPlacedAgain(string item)
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                w.MainPara.protocol.ProtType = "Cut-Off";
+                w.MainPara.protocol.NegControl = true;
+                w.Menu(grid, "clearToolStripMenuItem");
+                w.Menu(grid, item);
+                w.Next();
+
+                Assert.Equal("ExportPage", w.Current);
+                Assert.Empty(w.Closed);
+                Assert.True(w.MainPara.protocol.NegControl);
+            }
+        }
+
         // Header, the export kind picked from the steps (one label: label export) and the
         // selected items are stored.
         [Fact]
