@@ -2641,8 +2641,8 @@ namespace Wizard
                     // the two must stay in step.
                     if (clearStandardsToolStripMenuItem.Enabled == false)
                     {
-                        standardsToolStripMenuItem.Enabled = false;
-                        clearStandardsToolStripMenuItem.Enabled = true;
+                        standardsToolStripMenuItem.Enabled = true;
+                        clearStandardsToolStripMenuItem.Enabled = false;
                         MessageBox.Show(Resources.Error_no_stds, System.Windows.Forms.Application.ProductName, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                         return false;
                     }

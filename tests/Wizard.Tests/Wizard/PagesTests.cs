@@ -398,6 +398,31 @@ namespace Wizard.Tests
             }
         }
 
+        // With a blank, a plate without standards keeps the page with a message on each Next;
+        // refilled in the usual order it leaves.
+        [Theory]
+        [InlineData("clearStandardsToolStripMenuItem")]
+        public void PlateLayoutPageKeepsAPlateWithoutStandardsFirst(string items)
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("SamplePage");
+                w.Find<NumericUpDown>(w.Page<SamplePage>(), "numericUpDown_NoBlanks").Value = 1;
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                foreach (string item in items.Split(' '))
+                    w.Menu(grid, item);
+                w.Next();
+                w.Next();
+
+                Assert.Equal("PlateLayoutPage", w.Current);
+                Assert.Equal(2, w.Closed.Count);
+                w.Menu(grid, "byColumnToolStripMenuItem");
+                w.Next();
+                Assert.Equal("ExportPage", w.Current);
+            }
+        }
+
         // A drop onto a column header, or one that would carry part of the selection off the
         // plate, leaves the layout as it was; a drop within the plate moves the cells.
         [Fact]
