@@ -2677,8 +2677,8 @@ namespace Wizard
                         protocol.NoControls = 0;
                     else
                     {
-                        clearControlsToolStripMenuItem.Enabled = true;
-                        controlsToolStripMenuItem.Enabled = false;
+                        clearControlsToolStripMenuItem.Enabled = false;
+                        controlsToolStripMenuItem.Enabled = true;
                         return false;
                     }
                 }
@@ -2695,8 +2695,8 @@ namespace Wizard
                             protocol.NegControl = false;
                         else
                         {
-                            clearStandardsToolStripMenuItem.Enabled = true;
-                            standardsToolStripMenuItem.Enabled = false;
+                            clearStandardsToolStripMenuItem.Enabled = false;
+                            standardsToolStripMenuItem.Enabled = true;
                             return false;
                         }
                     }
@@ -2711,8 +2711,8 @@ namespace Wizard
                             protocol.NoPosControls = 0;
                         else
                         {
-                            clearControlsToolStripMenuItem.Enabled = true;
-                            controlsToolStripMenuItem.Enabled = false;
+                            clearControlsToolStripMenuItem.Enabled = false;
+                            controlsToolStripMenuItem.Enabled = true;
                             return false;
                         }
                     }

@@ -423,6 +423,29 @@ namespace Wizard.Tests
             }
         }
 
+        // Controls missing from the plate and kept in the protocol (No to dropping them) keep
+        // the page on each Next; refilled in the usual order it leaves with them.
+        [Fact]
+        public void PlateLayoutPageKeepsAPlateWithoutTheControlsKept()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                w.Menu(grid, "clearControlsToolStripMenuItem");
+                w.BeforeOk = form => form.Controls.OfType<Button>().Single(b => b.Text == "No").PerformClick();
+                w.Next();
+                w.Next();
+
+                Assert.Equal("PlateLayoutPage", w.Current);
+                Assert.Equal(2, w.Closed.Count);
+                w.Menu(grid, "byColumnToolStripMenuItem");
+                w.Next();
+                Assert.Equal("ExportPage", w.Current);
+                Assert.Equal(1, w.MainPara.protocol.NoControls);
+            }
+        }
+
         // A drop onto a column header, or one that would carry part of the selection off the
         // plate, leaves the layout as it was; a drop within the plate moves the cells.
         [Fact]
