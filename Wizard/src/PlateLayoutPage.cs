@@ -2772,7 +2772,7 @@ namespace Wizard
                     for (int iCol = 0; iCol < m_nMaxCols; iCol++)
                     {
                         szValue = dataGridView1[iCol, iRow].Value.ToString();
-                        if (szValue.Contains("") == false) // found my content, where the layout is set
+                        if (szValue != "") // found my content, where the layout is set
                         {
                             if ((szValue.Contains("Blank")) || (szValue.Contains(p_szSearchString)))
                                 return true;
@@ -2793,7 +2793,7 @@ namespace Wizard
                     for (int iRow = 0; iRow < m_nMaxRows; iRow++)
                     {
                         szValue = dataGridView1[iCol, iRow].Value.ToString();
-                        if (szValue.Contains("") == false) // found my content, where the layout is set
+                        if (szValue != "") // found my content, where the layout is set
                         {
                             if ((szValue.Contains("Blank")) || (szValue.Contains(p_szSearchString)))
                                 return true;

@@ -398,10 +398,11 @@ namespace Wizard.Tests
             }
         }
 
-        // With a blank, a plate without standards keeps the page with a message on each Next;
-        // refilled in the usual order it leaves.
+        // With a blank, a plate without standards, or with controls measured before them, keeps
+        // the page with a message on each Next; refilled in the usual order it leaves.
         [Theory]
         [InlineData("clearStandardsToolStripMenuItem")]
+        [InlineData("clearToolStripMenuItem ctrlContinuousToolStripMenuItem stdContinuousToolStripMenuItem samplesByColumnToolStripMenuItem")]
         public void PlateLayoutPageKeepsAPlateWithoutStandardsFirst(string items)
         {
             using (var w = new PagesDriver("Immunoassay"))
