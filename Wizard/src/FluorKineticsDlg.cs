@@ -144,6 +144,20 @@ namespace Wizard
             if (!ValidateForm())
                 return; 
 
+            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2, comboBoxExcFilter, comboBoxExcFilter2);
+
+            // When a second measurement is on, both measurements must use the same emission slide
+            // and the same excitation slide. Only the filter inside a slide may differ. The check
+            // runs before obj is written, so a rejected OK leaves obj as it was.
+            if ((checkBoxSecondMeasurement.Checked && (m_nEmsSlide != m_nEmsSlide2)) ||
+                (checkBoxSecondMeasurement.Checked && (m_nExcSlide != m_nExcSlide2)))
+            {
+                MessageBox.Show(this, Resources.strMixingFilterSlides, this.Text);
+                this.ActiveControl = comboBoxExcFilter;
+                m_bCancel = true;
+                return;
+            }
+
             //Save the information first
             obj.Name = txtBoxName.Text;
             obj.TotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Constants.OSCultureInfo);
@@ -183,8 +197,6 @@ namespace Wizard
             obj.Type = m_nType;
             obj.ConstantVoltage = m_bConstantVoltage;
 
-            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2, comboBoxExcFilter, comboBoxExcFilter2);
-
             // Save all the combo boxes settings
             obj.EmsSlide = m_nEmsSlide;
             obj.EmsFilter = m_nEmsFilter;
@@ -195,19 +207,6 @@ namespace Wizard
             obj.ExcSlide2 = m_nExcSlide2;
             obj.ExcFilter2 = m_nExcFilter2;
 
-
-            // When a second measurement is on, both measurements must use the same emission slide
-            // and the same excitation slide. Only the filter inside a slide may differ.
-            if ((obj.SecondMeasurement && (obj.EmsSlide != obj.EmsSlide2)) ||
-                (obj.SecondMeasurement && (obj.ExcSlide != obj.ExcSlide2)))
-            {
-                MessageBox.Show(this, Resources.strMixingFilterSlides, this.Text);
-                this.ActiveControl = comboBoxExcFilter;
-                m_bCancel = true;
-            }
-            
-            // m_bCancel is set and the method does not return, so both this check and the slide
-            // check above can show their messages in one click.
             if ((obj.Repeats < RepeatsMin) || (obj.Repeats > Constants.RepeatMax))
             {
                 String strMsg = string.Format(Resources.strRepeatsLimitation, Constants.RepeatMax);

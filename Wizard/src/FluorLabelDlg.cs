@@ -88,6 +88,18 @@ namespace Wizard
         {
             if(!ValidateForm())
                 return;
+            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2, comboBoxExcFilter, comboBoxExcFilter2);
+            // Both measurements must use the same excitation slide and the same emission slide.
+            // The check runs before obj is written, so a rejected OK leaves obj as it was;
+            // m_bCancel keeps the dialog open.
+            if ((checkBoxSecondMeasurement.Checked && m_nEmsSlide != m_nEmsSlide2)
+                || (checkBoxSecondMeasurement.Checked && m_nExcSlide != m_nExcSlide2))
+            {
+                MessageBox.Show(this, Resources.strMixingFilterSlides, this.Text);
+                this.ActiveControl = comboBoxExcFilter;
+                m_bCancel = true;
+                return;
+            }
 
             obj.Name = txtBoxName.Text;
             obj.CountingTime = Convert.ToDouble(txtBoxCountingTime.Text, Constants.OSCultureInfo);
@@ -104,7 +116,6 @@ namespace Wizard
             obj.ExcAperture = radioBtnApertureWide.Checked ? 2 : 1;
             obj.SecondMeasurement = checkBoxSecondMeasurement.Checked;
             obj.MeasMode = (uint)(radioBtnByWell.Checked ? 1 : 0);
-            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2, comboBoxExcFilter, comboBoxExcFilter2);
             obj.EmsSlide = m_nEmsSlide;
             obj.EmsFilter = m_nEmsFilter;
             obj.EmsSlide2 = m_nEmsSlide2;
@@ -113,17 +124,6 @@ namespace Wizard
             obj.ExcFilter = m_nExcFilter;
             obj.ExcSlide2 = m_nExcSlide2;
             obj.ExcFilter2 = m_nExcFilter2;
-            // Both measurements must use the same excitation slide and the same emission slide.
-            // Setting m_bCancel and returning keeps the dialog open, but obj has already been
-            // updated above.
-            if ((obj.SecondMeasurement && obj.EmsSlide != obj.EmsSlide2)
-                || (obj.SecondMeasurement && obj.ExcSlide != obj.ExcSlide2))
-            {
-                MessageBox.Show(this, Resources.strMixingFilterSlides, this.Text);
-                this.ActiveControl = comboBoxExcFilter;
-                m_bCancel = true;
-                return;
-            }
         }
         private void trackBarLampEnergy_Scroll(object sender, EventArgs e)
         {

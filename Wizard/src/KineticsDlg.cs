@@ -135,6 +135,19 @@ namespace Wizard
             {
                 return;
             }
+            // Fills m_nEmsSlide and the other filter fields read below, so it must run before they
+            // are checked and copied.
+            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2);
+
+            // Both measurements must use filters on the same slide. The check runs before obj is
+            // written, so a rejected OK leaves obj as it was.
+            if (checkBoxSecondMeasurement.Checked && m_nEmsSlide != m_nEmsSlide2)
+            {
+                MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, this.Text);
+                ActiveControl = comboBoxEmsFilter;
+                m_bCancel = true;
+                return;
+            }
             obj.Name = txtBoxName.Text;
             obj.TotalTime = Convert.ToDouble(txtBoxTotalTime.Text, Utilities.Constants.OSCultureInfo);
             obj.CountingTime = Convert.ToDouble(txtBoxCountingTime.Text, Utilities.Constants.OSCultureInfo);
@@ -160,22 +173,10 @@ namespace Wizard
             obj.Diameter = m_dDiameter;
             obj.Type = m_nType;
 
-            // Fills m_nEmsSlide and the other filter fields read below, so it must run before they
-            // are copied.
-            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2);
-
             obj.EmsSlide = m_nEmsSlide;
             obj.EmsFilter = m_nEmsFilter;
             obj.EmsSlide2 = m_nEmsSlide2;
             obj.EmsFilter2 = m_nEmsFilter2;
-
-            // Both measurements must use filters on the same slide.
-            if (obj.SecondMeasurement && obj.EmsSlide != obj.EmsSlide2)
-            {
-                MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, this.Text);
-                ActiveControl = comboBoxEmsFilter;
-                m_bCancel = true;
-            }
 
             // Repeats are limited to 1 through 50000, matching the designer's range label.
             if (obj.Repeats < 1 || obj.Repeats > Utilities.Constants.RepeatMax)

@@ -93,6 +93,16 @@ namespace Wizard
         {
             if (!ValidateForm())
                 return;
+            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2);
+            // The slide check runs before obj is written, so a rejected OK leaves obj as it was;
+            // m_bCancel keeps the dialog open.
+            if (checkBoxSecondMeasurement.Checked && m_nEmsSlide != m_nEmsSlide2)
+            {
+                MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, this.Text);
+                this.ActiveControl = comboBoxEmsFilter;
+                m_bCancel = true;
+                return;
+            }
             obj.Name = this.txtBoxName.Text;
             // Parsed with the same OS culture used to format the text in Load, so a decimal comma
             // round-trips.
@@ -100,19 +110,10 @@ namespace Wizard
             obj.SecondMeasurement = checkBoxSecondMeasurement.Checked;
             obj.MeasMode = radioBtnByWell.Checked ? 1u : 0u;
 
-            OnFilterSave(comboBoxEmsFilter, comboBoxEmsFilter2);
             obj.EmsSlide = m_nEmsSlide;
             obj.EmsFilter = m_nEmsFilter;
             obj.EmsSlide2 = m_nEmsSlide2;
             obj.EmsFilter2 = m_nEmsFilter2;
-            // The slide check runs after obj has already been written, so a rejected OK still
-            // leaves the new values in obj; m_bCancel only keeps the dialog open.
-            if (obj.SecondMeasurement && obj.EmsSlide != obj.EmsSlide2)
-            {
-                MessageBox.Show(this, Utilities.Properties.Resources.strMixingFilterSlides, this.Text);
-                this.ActiveControl = comboBoxEmsFilter;
-                m_bCancel = true;
-            }
         }
 
         private void checkBoxSecondMeasurement_CheckedChanged(object sender, EventArgs e)

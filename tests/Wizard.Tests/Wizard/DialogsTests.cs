@@ -189,6 +189,37 @@ namespace Wizard.Tests
             }
         }
 
+        // A second measurement on a filter of another slide: OK is refused (its message answered)
+        // before the step takes any of the edits, so a Cancel after it keeps the step as it was.
+        [Theory]
+        [InlineData("LabelObj", "LabelDlg", OperationTypes.MOT_LABEL)]
+        [InlineData("ExtKineticsObj", "KineticsDlg", OperationTypes.MOT_KINETIC)]
+        [InlineData("FluoroLabelObj", "FluorLabelDlg", OperationTypes.MOT_FLUORO_LABEL)]
+        [InlineData("ExtFluoroKineticsObj", "FluorKineticsDlg", OperationTypes.MOT_FLUORO_KINETIC)]
+        public void OkRefusedForFiltersOnTwoSlidesLeavesTheStep(string objBase, string dialogBase, OperationTypes type)
+        {
+            File.AppendAllText(Constants.MprIniPath, "FilterID5=5,Fluo 520,F520,0,3,6,16\r\n");
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objBase, "Step", type, new MainPara());
+            PropertyInfo second = obj.GetType().GetProperty("SecondMeasurement");
+
+            using (var dlg = (Dialog)Activator.CreateInstance(typeof(Dialog).Assembly.GetType("Wizard." + dialogBase), obj))
+            using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                dlg.Show();
+                ((CheckBox)dlg.Controls.Find("checkBoxSecondMeasurement", true).Single()).Checked = true;
+                ((ComboBox)dlg.Controls.Find("comboBoxEmsFilter", true).Single()).SelectedIndex = 0;
+                ((ComboBox)dlg.Controls.Find("comboBoxEmsFilter2", true).Single()).SelectedIndex = 1;
+                answer.Tick += delegate
+                {
+                    foreach (Form message in Application.OpenForms.Cast<Form>().Where(f => f != dlg && f.Modal).ToArray())
+                        message.DialogResult = DialogResult.OK;
+                };
+                answer.Start();
+                ((Button)dlg.Controls.Find("btnOk", true).Single()).PerformClick();
+            }
+            Assert.False((bool)second.GetValue(obj));
+        }
+
         // Every well measured and given injector 1: ticking the injector lengthens a cycle, so the
         // cycle time rises to the new minimum at once, not only after the next time edit.
         [Theory]
