@@ -3751,10 +3751,7 @@ namespace Wizard
 					ExiOptUserTrf.Add(0, 0xFF);
 					ExiOptUserTrf.Add(1, 3);
 					ExiOptUserTrf.Add(2, 6);
-					// The stored value is looked up and then overridden, so TRF user mode always
-					// shows "Default" on load.
 					comboBoxExcOptic.SelectedIndex = GetIndex(ExiOptUserTrf, nExiOpt);
-					comboBoxExcOptic.SelectedIndex = 0;
 				}
 				else if (obj is FluoroLabelObj || obj is FluoroKineticsObj || obj is FluoroRepeatedObj || obj is FluoroScanObj || obj is FpLabelObj || obj is FpKineticsExObj || obj is FpRepeatedExObj)
 				{

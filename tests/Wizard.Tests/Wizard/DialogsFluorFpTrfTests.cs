@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using ParaLayer;
 using Utilities;
 using Xunit;
@@ -283,7 +284,7 @@ namespace Wizard.Tests
         private static void WithOptions(Action action)
         {
             bool halogen = DeviceOptions.HasHalogenLamp, flash = DeviceOptions.HasFlashLamp, percent = DeviceOptions.HasPercentHv;
-            bool filterPmt = DeviceOptions.HasCurrentFilterPMT;
+            bool filterPmt = DeviceOptions.HasCurrentFilterPMT, exiOpt = DeviceOptions.HasExiOpt;
             int expertHv = DeviceOptions.ExpertHv;
             try
             {
@@ -295,6 +296,7 @@ namespace Wizard.Tests
                 DeviceOptions.HasFlashLamp = flash;
                 DeviceOptions.HasPercentHv = percent;
                 DeviceOptions.HasCurrentFilterPMT = filterPmt;
+                DeviceOptions.HasExiOpt = exiOpt;
                 DeviceOptions.ExpertHv = expertHv;
             }
         }
@@ -398,6 +400,38 @@ namespace Wizard.Tests
             Assert.Equal(DialogResult.OK, Show("TrfScanDlgEx", scan, dlg => { }, "btnOk"));
             Assert.Equal(DialogResult.OK, Show("TrfKineticsDlgEx", kinetics, dlg => { }, "btnOk"));
             Assert.Equal(new[] { 320, 615, 320, 615, 320, 615 }, new[] { label.ExcWavelength, label.EmsWavelength, scan.ExcWavelength, scan.EmsWavelength, kinetics.ExcWavelength, kinetics.EmsWavelength });
+        }
+
+        // In user mode (the device's Expert entry 0) a TRF step opens at the excitation optic it
+        // stored, and OK keeps it.
+        [Fact]
+        public void TrfUserModeKeepsTheStoredExcitationOptic()
+        {
+            var label = (TrfLabelObj)ProtocolObjFactory.GetProtocolObj("", "TrfLabelObj", "Step", OperationTypes.MOT_TRFLUORO_LABEL, new MainPara());
+            Show("TrfLabelDlgEx", label, dlg => { }, "btnOk");
+            label.ExiOpt = 3;
+            Constants.Ident = 56600;
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"Software\Garmevo\MikroWin50\Device32Nrm1"))
+            {
+                object expert = key.GetValue("Expert");
+                key.SetValue("Expert", 0);
+                try
+                {
+                    WithOptions(() =>
+                    {
+                        DeviceOptions.HasExiOpt = true;
+                        Show("TrfLabelDlgEx", label, dlg => { }, "btnOk");
+                    });
+                }
+                finally
+                {
+                    if (expert == null)
+                        key.DeleteValue("Expert");
+                    else
+                        key.SetValue("Expert", expert);
+                }
+            }
+            Assert.Equal(3, label.ExiOpt);
         }
     }
 }
