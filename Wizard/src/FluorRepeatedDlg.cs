@@ -375,6 +375,7 @@ namespace Wizard
       else
         this.obj.LampEnergy = (int) Math.Round(num * (double) ushort.MaxValue / 100.0);
       this.obj.CounterPosition = this.radioBtnBottom.Checked ? 1 : 0;
+      this.obj.ExcAperture = this.radioBtnApertureWide.Checked ? 2 : 1;
       this.obj.MeasMode = (uint) (this.radioBtnByWell.Checked ? 1 : 0);
       this.obj.UseInjector1 = this.checkBoxUseInjector1.Checked;
       this.obj.UseInjector2 = this.checkBoxUseInjector2.Checked;

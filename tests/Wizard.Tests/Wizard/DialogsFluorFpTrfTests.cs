@@ -333,7 +333,9 @@ namespace Wizard.Tests
         private static DialogResult Show(string dialog, ProtocolObj obj, Action<Form> action, string button)
         {
             Type formType = typeof(DialogCtrl).Assembly.GetType("Wizard." + dialog);
-            using (var dlg = (Form)Activator.CreateInstance(formType, obj, default(FilterSlides)))
+            // The older Dialog-based forms take the step alone.
+            object[] args = dialog.EndsWith("Ex") ? new object[] { obj, default(FilterSlides) } : new object[] { obj };
+            using (var dlg = (Form)Activator.CreateInstance(formType, args))
             {
                 Exception failure = null;
                 ThreadExceptionEventHandler onError = (s, e) => failure = failure ?? e.Exception;
@@ -432,6 +434,17 @@ namespace Wizard.Tests
                 }
             }
             Assert.Equal(3, label.ExiOpt);
+        }
+
+        // The older Repeated dialog saves the beam size picked: wide 2, small 1.
+        [Fact]
+        public void FluorRepeatedDlgSavesTheBeamSize()
+        {
+            var obj = (FluoroRepeatedObj)ProtocolObjFactory.GetProtocolObj("", "FluoroRepeatedObj", "Step", OperationTypes.MOT_FLUORO_REPEATED, new MainPara());
+            Show("FluorRepeatedDlg", obj, dlg => ((RadioButton)dlg.Controls.Find("radioBtnApertureWide", true).Single()).Checked = true, "btnOk");
+            Assert.Equal(2, obj.ExcAperture);
+            Show("FluorRepeatedDlg", obj, dlg => ((RadioButton)dlg.Controls.Find("radioBtnApertureSmall", true).Single()).Checked = true, "btnOk");
+            Assert.Equal(1, obj.ExcAperture);
         }
     }
 }
