@@ -135,9 +135,11 @@ namespace Wizard
                     Obj.Aperture = 255;
                 }
 
-                // The numeric limits are set after the defaults. This way both spinners are
-                // clamped to the 300–850 nm range before ResetBindings pushes the object's values
-                // into them.
+                // The object's values reach the spinners before the numeric limits are set. A
+                // limit clamps the spinner's value and the binding writes it back into the object,
+                // so the limits clamp the step's own values to the 300–850 nm range, not the
+                // zeros the spinners were bound to before the defaults above were set.
+                bs.ResetBindings(false);
                 lblEmsStartWavelengthUnit.Text = String.Format("nm ({0} - {1} nm)", EmsStartWavelength.ToString(), EmsEndWavelength.ToString());
                 numUpDownEmsStartWavelength.Minimum = EmsStartWavelength;
                 lblEmsEndWavelengthUnit.Text = String.Format("nm ({0} - {1} nm)", EmsStartWavelength.ToString(), EmsEndWavelength.ToString());

@@ -244,6 +244,11 @@ namespace Wizard
                     this.Obj.DelayBefore = 0;
                     this.Obj.HV = this.HvMedium;
                     this.Obj.FlashLamp = 1; // xenon
+                    // The radio follows here, as in the fluorescence scan, so that its handler
+                    // sets the wavelength limits before the defaults below reach the spinners.
+                    // Later, the limits would clamp the spinners' old zeros and the binding would
+                    // write those over the defaults.
+                    this.radioBtnFlash.Checked = true;
                     this.Obj.LampEnergy = 100;
                     this.Obj.CounterPosition = 0; // top
                     this.Obj.Mono = true;

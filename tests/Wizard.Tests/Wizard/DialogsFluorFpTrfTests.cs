@@ -436,6 +436,18 @@ namespace Wizard.Tests
             Assert.Equal(3, label.ExiOpt);
         }
 
+        // A new spectral scan confirmed as it opens keeps its default range: 300 to 850 nm for
+        // luminescence, 215 to 850 nm for TRF.
+        [Fact]
+        public void NewSpectralScanKeepsItsDefaultRange()
+        {
+            var lumi = (LumiSpectralScanObj)ProtocolObjFactory.GetProtocolObj("", "LumiSpectralScanObj", "Step", OperationTypes.MOT_LUMI_SPECTRAL_SCAN, new MainPara());
+            var trf = (TrfSpectralScanObj)ProtocolObjFactory.GetProtocolObj("", "TrfSpectralScanObj", "Step", OperationTypes.MOT_TRFLUORO_SPECTRAL_SCAN, new MainPara());
+            Show("SpectralScanDlgEx", lumi, dlg => { }, "btnOk");
+            Show("TrfSpectralScanDlgEx", trf, dlg => { }, "btnOk");
+            Assert.Equal(new[] { 300, 850, 215, 850 }, new[] { lumi.EmsStartWavelength, lumi.EmsEndWavelength, trf.ExcStartWavelength, trf.ExcEndWavelength });
+        }
+
         // The older Repeated dialog saves the beam size picked: wide 2, small 1.
         [Fact]
         public void FluorRepeatedDlgSavesTheBeamSize()
