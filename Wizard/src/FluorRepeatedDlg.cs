@@ -381,10 +381,12 @@ namespace Wizard
       this.obj.UseInjector2 = this.checkBoxUseInjector2.Checked;
       this.obj.UseInjector3 = this.checkBoxUseInjector3.Checked;
       this.obj.UseInjector4 = this.checkBoxUseInjector4.Checked;
-      this.obj.InjectorRepeat1 = Convert.ToInt32(this.txtBoxInjectorCycle1.Text);
-      this.obj.InjectorRepeat2 = Convert.ToInt32(this.txtBoxInjectorCycle2.Text);
-      this.obj.InjectorRepeat3 = Convert.ToInt32(this.txtBoxInjectorCycle3.Text);
-      this.obj.InjectorRepeat4 = Convert.ToInt32(this.txtBoxInjectorCycle4.Text);
+      // A cycle box holding no whole number keeps the stored cycle, as the newer dialog does.
+      int cycle;
+      this.obj.InjectorRepeat1 = int.TryParse(this.txtBoxInjectorCycle1.Text, out cycle) ? cycle : this.obj.InjectorRepeat1;
+      this.obj.InjectorRepeat2 = int.TryParse(this.txtBoxInjectorCycle2.Text, out cycle) ? cycle : this.obj.InjectorRepeat2;
+      this.obj.InjectorRepeat3 = int.TryParse(this.txtBoxInjectorCycle3.Text, out cycle) ? cycle : this.obj.InjectorRepeat3;
+      this.obj.InjectorRepeat4 = int.TryParse(this.txtBoxInjectorCycle4.Text, out cycle) ? cycle : this.obj.InjectorRepeat4;
       this.obj.Volume1 = (int) this.numericUpDown_Vol_Inj1.Value;
       this.obj.Volume2 = (int) this.numericUpDown_Vol_Inj2.Value;
       this.obj.Volume3 = (int) this.numericUpDown_Vol_Inj3.Value;

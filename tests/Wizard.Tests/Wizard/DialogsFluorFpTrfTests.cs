@@ -458,5 +458,23 @@ namespace Wizard.Tests
             Show("FluorRepeatedDlg", obj, dlg => ((RadioButton)dlg.Controls.Find("radioBtnApertureSmall", true).Single()).Checked = true, "btnOk");
             Assert.Equal(1, obj.ExcAperture);
         }
+
+        // An injector cycle box cleared in the older Repeated dialog and confirmed keeps the
+        // stored cycle, as the newer dialog does.
+        [Fact]
+        public void FluorRepeatedDlgKeepsTheInjectorCycleForAnEmptyBox()
+        {
+            var mainPara = new MainPara();
+            for (int i = 0; i < 96; i++)
+                mainPara.Para.KaviStat[i] = 0x11;
+            var obj = (FluoroRepeatedObj)ProtocolObjFactory.GetProtocolObj("", "FluoroRepeatedObj", "Step", OperationTypes.MOT_FLUORO_REPEATED, mainPara);
+            obj.InjectorRepeat1 = 2;
+            Assert.Equal(DialogResult.OK, Show("FluorRepeatedDlg", obj, dlg =>
+            {
+                ((CheckBox)dlg.Controls.Find("checkBoxUseInjector1", true).Single()).Checked = true;
+                dlg.Controls.Find("txtBoxInjectorCycle1", true).Single().Text = "";
+            }, "btnOk"));
+            Assert.Equal(2, obj.InjectorRepeat1);
+        }
     }
 }
