@@ -710,10 +710,12 @@ namespace Wizard
             obj.UseInjector3 = checkBoxUseInjector3.Checked;
             obj.UseInjector4 = checkBoxUseInjector4.Checked;
 
-            obj.InjectorRepeat1 = Convert.ToInt32(txtBoxInjectorCycle1.Text);
-            obj.InjectorRepeat2 = Convert.ToInt32(txtBoxInjectorCycle2.Text);
-            obj.InjectorRepeat3 = Convert.ToInt32(txtBoxInjectorCycle3.Text);
-            obj.InjectorRepeat4 = Convert.ToInt32(txtBoxInjectorCycle4.Text);
+            // A cycle box holding no whole number keeps the stored cycle, as the newer dialog does.
+            int cycle;
+            obj.InjectorRepeat1 = int.TryParse(txtBoxInjectorCycle1.Text, out cycle) ? cycle : obj.InjectorRepeat1;
+            obj.InjectorRepeat2 = int.TryParse(txtBoxInjectorCycle2.Text, out cycle) ? cycle : obj.InjectorRepeat2;
+            obj.InjectorRepeat3 = int.TryParse(txtBoxInjectorCycle3.Text, out cycle) ? cycle : obj.InjectorRepeat3;
+            obj.InjectorRepeat4 = int.TryParse(txtBoxInjectorCycle4.Text, out cycle) ? cycle : obj.InjectorRepeat4;
 
             obj.Volume1 = (int)numericUpDown_Vol_Inj1.Value;
             obj.Volume2 = (int)numericUpDown_Vol_Inj2.Value;

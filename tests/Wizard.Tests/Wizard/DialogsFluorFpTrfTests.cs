@@ -459,22 +459,26 @@ namespace Wizard.Tests
             Assert.Equal(1, obj.ExcAperture);
         }
 
-        // An injector cycle box cleared in the older Repeated dialog and confirmed keeps the
+        // An injector cycle box cleared in an older Repeated dialog and confirmed keeps the
         // stored cycle, as the newer dialog does.
-        [Fact]
-        public void FluorRepeatedDlgKeepsTheInjectorCycleForAnEmptyBox()
+        [Theory]
+        [InlineData("FluoroRepeatedObj", "FluorRepeatedDlg", OperationTypes.MOT_FLUORO_REPEATED)]
+        [InlineData("AbsorbanceRepeatedObj", "AbsorbanceRepeatedDlg", OperationTypes.MOT_ABSORBANCE_REPEATED)]
+        public void RepeatedDlgKeepsTheInjectorCycleForAnEmptyBox(string objBase, string dialog, OperationTypes type)
         {
             var mainPara = new MainPara();
             for (int i = 0; i < 96; i++)
                 mainPara.Para.KaviStat[i] = 0x11;
-            var obj = (FluoroRepeatedObj)ProtocolObjFactory.GetProtocolObj("", "FluoroRepeatedObj", "Step", OperationTypes.MOT_FLUORO_REPEATED, mainPara);
-            obj.InjectorRepeat1 = 2;
-            Assert.Equal(DialogResult.OK, Show("FluorRepeatedDlg", obj, dlg =>
+            ProtocolObj obj = ProtocolObjFactory.GetProtocolObj("", objBase, "Step", type, mainPara);
+            // FluoroRepeatedObj declares its own InjectorRepeat1.
+            var cycle = obj.GetType().GetProperty("InjectorRepeat1", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly) ?? typeof(RepeatedObj).GetProperty("InjectorRepeat1");
+            cycle.SetValue(obj, 2);
+            Assert.Equal(DialogResult.OK, Show(dialog, obj, dlg =>
             {
                 ((CheckBox)dlg.Controls.Find("checkBoxUseInjector1", true).Single()).Checked = true;
                 dlg.Controls.Find("txtBoxInjectorCycle1", true).Single().Text = "";
             }, "btnOk"));
-            Assert.Equal(2, obj.InjectorRepeat1);
+            Assert.Equal(2, cycle.GetValue(obj));
         }
     }
 }
