@@ -198,10 +198,7 @@ namespace Wizard.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Calibrator replicates do not produce results.
-        ///
-        ///Choose new statistical summary.
-        ///.
+        ///   Looks up a localized string similar to Apart from blanks, the calibrators must be the first wells measured..
         /// </summary>
         internal static string Error_calis_first {
             get {
@@ -304,9 +301,7 @@ namespace Wizard.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to At least two standards are required for curve fitting.
-        ///Please specify more standards.
-        ///.
+        ///   Looks up a localized string similar to Apart from blanks, the standards must be the first wells measured..
         /// </summary>
         internal static string Error_stds_first {
             get {
