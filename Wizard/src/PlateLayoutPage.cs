@@ -2591,10 +2591,15 @@ namespace Wizard
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightGreen;
                         mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eStd;
                     }
-                    else if (szTemp.Contains("Ctrl"))
+                    else if (szTemp.StartsWith("Ctrl"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightCoral;
                         mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eCtrl;
+                    }
+                    else if (szTemp.Contains("PCtrl"))
+                    {
+                        dataGridView1[iCol, iRow].Style.BackColor = Color.LightCoral;
+                        mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.ePosCtrl;
                     }
                     else if (szTemp.Contains("Spl"))
                     {
@@ -2611,8 +2616,8 @@ namespace Wizard
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightBlue;
                         mainPara.protocol.PlateLayoutFlags[i] |= (uint)ePlateLayout.eCali;
                     }
-                    // This test is not chained to the one above, so a "NCtrl" cell ends up with
-                    // both the Control and negControl bits.
+                    // A "NCtrl" cell matches none of the tests above and gets the negControl bit
+                    // here.
                     if (szTemp.Contains("NCtrl"))
                     {
                         dataGridView1[iCol, iRow].Style.BackColor = Color.LightGreen;

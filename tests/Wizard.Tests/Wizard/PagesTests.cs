@@ -478,6 +478,8 @@ namespace Wizard.Tests
 
         // In a Cut-Off protocol (switched to on the page the Immunoassay walk shows), positive
         // controls placed in their own row take one cell per replicate from the chosen well on.
+        // The stored layout read again gives positive- and negative-control wells their own flag
+        // and not the control flag.
         [Fact]
         public void PlateLayoutPagePlacesCutOffPositiveControlsInTheirOwnRow()
         {
@@ -487,11 +489,20 @@ namespace Wizard.Tests
                 var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
                 w.MainPara.protocol.ProtType = "Cut-Off";
                 w.MainPara.protocol.PosControlsRepl[0] = 2;
+                w.MainPara.protocol.NegControl = true;
                 w.Menu(grid, "clearToolStripMenuItem");
-                grid.CurrentCell = grid[0, 1];
+                w.Menu(grid, "stdContinuousToolStripMenuItem");
+                grid.CurrentCell = grid[3, 1];
                 w.Menu(grid, "ctrlOwnRowToolStripMenuItem");
 
-                Assert.Equal(new object[] { "PCtrl 1/1", "PCtrl 1/2", "" }, new[] { grid[0, 1].Value, grid[1, 1].Value, grid[2, 1].Value });
+                Assert.Equal(new object[] { "PCtrl 1/1", "PCtrl 1/2", "" }, new[] { grid[3, 1].Value, grid[4, 1].Value, grid[5, 1].Value });
+                w.Back();
+                Array.Clear(w.MainPara.protocol.PlateLayoutFlags, 0, 96);
+                w.GoTo("PlateLayoutPage");
+                const uint kinds = (uint)(Utilities.ePlateLayout.ePosCtrl | Utilities.ePlateLayout.eNegCtrl | Utilities.ePlateLayout.eCtrl);
+                Assert.Equal("NCtrl 1/1", grid[0, 0].Value);
+                Assert.Equal((uint)Utilities.ePlateLayout.eNegCtrl, w.MainPara.protocol.PlateLayoutFlags[0] & kinds);
+                Assert.Equal((uint)Utilities.ePlateLayout.ePosCtrl, w.MainPara.protocol.PlateLayoutFlags[15] & kinds);
             }
         }
 
