@@ -2142,9 +2142,9 @@ namespace Wizard
                     this.protocol.NoSamples = (short)available;
                 if (eType != Protocol.eSampleType.eBlank)
                 {/* fill only samples, standards, calibrators, controls in ctxMenu.own row */
-                    // This loop runs one pass past available. The nNoSamples check and the
-                    // plate-end break stop it for non-sample types.
-                    for (int iPos = 1; iPos <= available + 1; iPos++)
+                    // One pass per position that fits. Non-sample types also stop after
+                    // nNoSamples positions, and every type at the end of the plate.
+                    for (int iPos = 1; iPos <= available; iPos++)
                     {
                         // Each pass places the sum replicates of one position in consecutive cells
                         // of the current row.

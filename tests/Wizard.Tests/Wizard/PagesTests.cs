@@ -529,6 +529,28 @@ namespace Wizard.Tests
             }
         }
 
+        // Samples placed in their own row take as many positions as the protocol counts; placed
+        // again, the count stays.
+        [Fact]
+        public void PlateLayoutPagePlacesOwnRowSamplesToTheirCount()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                w.MainPara.protocol.NoSamples = 2;
+                for (int n = 0; n < 2; n++)
+                {
+                    w.Menu(grid, "clearSamplesToolStripMenuItem");
+                    grid.CurrentCell = grid[6, 2];
+                    w.Menu(grid, "replicatesOwnRowToolStripMenuItem");
+
+                    Assert.Equal(2, w.MainPara.protocol.NoSamples);
+                    Assert.Equal(2 * w.MainPara.protocol.SamplesRepl, grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Count(c => c.Value.ToString().StartsWith("Sample")));
+                }
+            }
+        }
+
         // Header, the export kind picked from the steps (one label: label export) and the
         // selected items are stored.
         [Fact]
