@@ -263,6 +263,7 @@ namespace Wizard
                 #region Immunoassay
                 else if (this.protocol.ProtType == "Immunoassay")
                 {
+                    bool bSamplesRefilled = false;
                     // A change to anything other than samples invalidates the whole plate, so
                     // everything is cleared.
                     if (((WizardSheet)ParentForm).NoControlsChanged
@@ -282,6 +283,7 @@ namespace Wizard
                     {
                         ClearCells("Sample");
                         patientSamplesToolStripMenuItem.Enabled = false;
+                        bSamplesRefilled = true;
 
                         // fill only samples
                         switch (this.protocol.MeasModeSamples)
@@ -322,9 +324,10 @@ namespace Wizard
                     }
                     #endregion
 
-                    // An own-row sample layout (mode 2) is kept as it is. Otherwise the whole
-                    // plate is refilled in the measuring mode's order.
-                    if (protocol.MeasModeSamples != 2)
+                    // An own-row sample layout (mode 2), or samples just refilled alone, are kept
+                    // as they are. Otherwise the whole plate is refilled in the measuring mode's
+                    // order.
+                    if ((protocol.MeasModeSamples != 2) && !bSamplesRefilled)
                     {
                         if (this.protocol.MeasMode == 0) // by column
                         {

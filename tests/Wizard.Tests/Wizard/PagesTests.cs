@@ -551,6 +551,26 @@ namespace Wizard.Tests
             }
         }
 
+        // A new sample count refills the free wells with samples, and the protocol counts the
+        // positions placed.
+        [Fact]
+        public void PlateLayoutPageCountsTheSamplesOfANewSampleCount()
+        {
+            using (var w = new PagesDriver("Immunoassay"))
+            {
+                w.GoTo("PlateLayoutPage");
+                while (w.Current != "SamplePage")
+                    w.Back();
+                w.Find<NumericUpDown>(w.Page<SamplePage>(), "numericUpDown_NoSamples").Value = 5;
+                w.GoTo("PlateLayoutPage");
+                var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
+                int placed = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Count(c => c.Value.ToString().StartsWith("Sample"));
+
+                Assert.NotEqual(0, placed);
+                Assert.Equal(placed / w.MainPara.protocol.SamplesRepl, w.MainPara.protocol.NoSamples);
+            }
+        }
+
         // Header, the export kind picked from the steps (one label: label export) and the
         // selected items are stored.
         [Fact]
