@@ -125,6 +125,10 @@ namespace Wizard.Tests
             Raise(grid, "OnDragDrop", new DragEventArgs(new DataObject(grid.CurrentCell), 0, drop.X, drop.Y, DragDropEffects.Move, DragDropEffects.Move));
         }
 
+        /// <summary>The texts of the grid's cells, row by row.</summary>
+        public static List<string> Texts(DataGridView grid) =>
+            grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value.ToString()).ToList();
+
         /// <summary>Clicks an entry of the control's context menu (at any depth) by its name.</summary>
         public void Menu(Control control, string item) =>
             Items(control.ContextMenuStrip.Items).Single(i => i.Name == item).PerformClick();

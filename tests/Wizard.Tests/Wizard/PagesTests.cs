@@ -384,7 +384,7 @@ namespace Wizard.Tests
                 w.Find<NumericUpDown>(w.Page<SamplePage>(), "numericUpDown_NoBlanks").Value = 1;
                 w.GoTo("PlateLayoutPage");
                 var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
-                var cells = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value.ToString()).ToList();
+                var cells = PagesDriver.Texts(grid);
 
                 Assert.Equal("Blank 1/1", grid[0, 0].Value);
                 Assert.Equal(1, cells.Count(c => c.StartsWith("Blank")));
@@ -461,7 +461,7 @@ namespace Wizard.Tests
                     System.Drawing.Rectangle r = grid.GetCellDisplayRectangle(col, row, false);
                     return new System.Drawing.Point(r.X + r.Width / 2, r.Y + r.Height / 2);
                 };
-                Func<string> cells = () => string.Join(",", grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Select(c => c.Value));
+                Func<string> cells = () => string.Join(",", PagesDriver.Texts(grid));
                 string before = cells();
                 object moved = grid[0, 6].Value;
                 grid.ClearSelection();
@@ -546,7 +546,7 @@ namespace Wizard.Tests
                     w.Menu(grid, "replicatesOwnRowToolStripMenuItem");
 
                     Assert.Equal(2, w.MainPara.protocol.NoSamples);
-                    Assert.Equal(2 * w.MainPara.protocol.SamplesRepl, grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Count(c => c.Value.ToString().StartsWith("Sample")));
+                    Assert.Equal(2 * w.MainPara.protocol.SamplesRepl, PagesDriver.Texts(grid).Count(c => c.StartsWith("Sample")));
                 }
             }
         }
@@ -564,7 +564,7 @@ namespace Wizard.Tests
                 w.Find<NumericUpDown>(w.Page<SamplePage>(), "numericUpDown_NoSamples").Value = 5;
                 w.GoTo("PlateLayoutPage");
                 var grid = w.Find<DataGridView>(w.Page<PlateLayoutPage>(), "dataGridView1");
-                int placed = grid.Rows.Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>()).Count(c => c.Value.ToString().StartsWith("Sample"));
+                int placed = PagesDriver.Texts(grid).Count(c => c.StartsWith("Sample"));
 
                 Assert.NotEqual(0, placed);
                 Assert.Equal(placed / w.MainPara.protocol.SamplesRepl, w.MainPara.protocol.NoSamples);
